@@ -1,0 +1,9 @@
+namespace On {
+    public static partial class HoarderBugAI {
+        /// <summary>
+        /// Calls the original AnimateLooking on self.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_AnimateLooking(global::HoarderBugAI self);
+    }
+}

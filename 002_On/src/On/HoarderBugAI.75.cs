@@ -1,0 +1,9 @@
+namespace On {
+    public static partial class HoarderBugAI {
+        /// <summary>
+        /// Runs the original server sync with the Vector3.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_SyncNestPositionServerRpc(global::HoarderBugAI self, global::UnityEngine.Vector3 newNestPosition);
+    }
+}

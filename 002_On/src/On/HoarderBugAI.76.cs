@@ -1,0 +1,9 @@
+namespace On {
+    public static partial class HoarderBugAI {
+        /// <summary>
+        /// Calls the original Update on self.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::HoarderBugAI self);
+    }
+}

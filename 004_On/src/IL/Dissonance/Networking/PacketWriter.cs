@@ -1,0 +1,535 @@
+using System;
+using System.Reflection;
+using Dissonance;
+using MonoMod.Cil;
+using Dissonance.Networking;
+
+namespace IL.Dissonance.Networking 
+{
+    /// <summary>
+    /// Each event here resolves one method or constructor of the library's PacketWriter through
+    /// reflection, then passes the caller's IL manipulator to HookEndpointManager. Adding registers
+    /// the edit and removing takes it off. The lookup is repeated in both accessors, so the two
+    /// always target the same member as long as the parameter arrays stay identical.
+    /// </summary>
+    public static class PacketWriter
+    {
+        /// <summary>
+        /// The manipulator is registered under the hook_ctor_ByteArray delegate type from the On
+        /// namespace, so that type is the key HookEndpointManager uses to match this constructor.
+        /// </summary>
+        public static event ILContext.Manipulator ctor_ByteArray
+        {
+            add
+            {
+                ConstructorInfo oldctor;
+                // The lookup matches this exact parameter list. If the array is changed here but
+                // not in the remove accessor, the edit could never be taken off.
+                Type[] newParameters = new Type[] { typeof(byte[]) };
+
+                // The flags include NonPublic, so the constructor is found whatever its access
+                // level. The fourth argument carries no parameter modifiers.
+                oldctor = typeof(global::Dissonance.Networking.PacketWriter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, newParameters, null);
+                // Modify attaches an IL edit, which rewrites the method body. That differs from an
+                // On hook, which wraps the call.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_ctor_ByteArray>(oldctor, value);
+            }
+            remove
+            {
+                ConstructorInfo oldctor;
+                Type[] newParameters = new Type[] { typeof(byte[]) };
+
+                oldctor = typeof(global::Dissonance.Networking.PacketWriter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, newParameters, null);
+                // Unmodify has to get the same delegate instance that was passed to Modify. A new
+                // lambda with the same body is a different delegate and will not match.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_ctor_ByteArray>(oldctor, value);
+            }
+        }
+
+        /// <summary>
+        /// ArraySegment1 in the name stands for the generic arity of ArraySegment&lt;byte&gt;. This
+        /// keeps the event distinct from the byte[] constructor above.
+        /// </summary>
+        public static event ILContext.Manipulator ctor_ArraySegment1
+        {
+            add
+            {
+                ConstructorInfo oldctor;
+                // Only ArraySegment<byte> is looked up, so a segment of any other element type
+                // would not be found.
+                Type[] newParameters = new Type[] { typeof(ArraySegment<byte>) };
+
+                oldctor = typeof(global::Dissonance.Networking.PacketWriter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, newParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_ctor_ArraySegment1>(oldctor, value);
+            }
+            remove
+            {
+                ConstructorInfo oldctor;
+                Type[] newParameters = new Type[] { typeof(ArraySegment<byte>) };
+
+                oldctor = typeof(global::Dissonance.Networking.PacketWriter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, newParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_ctor_ArraySegment1>(oldctor, value);
+            }
+        }
+
+        /// <summary>
+        /// This event targets the Check overload that takes an int and a string, in that order.
+        /// </summary>
+        public static event ILContext.Manipulator Check
+        {
+            add
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(int), typeof(string) };
+
+                // GetMethod returns null when no member matches both the name and the parameter
+                // types. That null is passed straight on to Modify, with no check here.
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Check", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Check>(oldmeta, value);
+            }
+            remove
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(int), typeof(string) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Check", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Check>(oldmeta, value);
+            }
+        }
+
+        /// <summary>
+        /// Both FastWriteByte and Write_byte take a single byte. They are told apart only by the
+        /// method name passed to GetMethod.
+        /// </summary>
+        public static event ILContext.Manipulator FastWriteByte
+        {
+            add
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(byte) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("FastWriteByte", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_FastWriteByte>(oldmeta, value);
+            }
+            remove
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(byte) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("FastWriteByte", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_FastWriteByte>(oldmeta, value);
+            }
+        }
+
+        /// <summary>
+        /// Several Write overloads share one name. The type suffix in each event name is what keeps
+        /// the events apart, and the Type array is what picks the overload.
+        /// </summary>
+        public static event ILContext.Manipulator Write_byte
+        {
+            add
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(byte) };
+
+                // The name "Write" alone would be ambiguous across the overloads. The exact Type[]
+                // is what selects Write(byte).
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_byte>(oldmeta, value);
+            }
+            remove
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(byte) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_byte>(oldmeta, value);
+            }
+        }
+
+        /// <summary>
+        /// Write(ushort) is a separate overload. An edit here does not reach Write(byte) or
+        /// Write(uint).
+        /// </summary>
+        public static event ILContext.Manipulator Write_ushort
+        {
+            add
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(ushort) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_ushort>(oldmeta, value);
+            }
+            remove
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(ushort) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_ushort>(oldmeta, value);
+            }
+        }
+
+        /// <summary>
+        /// Write(uint) is matched exactly. Because the lookup requires exact types, a caller
+        /// writing a narrower integer type is not covered by this edit.
+        /// </summary>
+        public static event ILContext.Manipulator Write_uint
+        {
+            add
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(uint) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_uint>(oldmeta, value);
+            }
+            remove
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(uint) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_uint>(oldmeta, value);
+            }
+        }
+
+        /// <summary>
+        /// This edit changes only the single-argument Write(string). The three-argument string
+        /// overload is exposed separately, under Write_string_ushort_CodecSettings.
+        /// </summary>
+        public static event ILContext.Manipulator Write_string
+        {
+            add
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(string) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_string>(oldmeta, value);
+            }
+            remove
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(string) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_string>(oldmeta, value);
+            }
+        }
+
+        /// <summary>
+        /// Write(ArraySegment&lt;byte&gt;) is a separate overload from the constructor that takes
+        /// the same type, so each needs its own event.
+        /// </summary>
+        public static event ILContext.Manipulator Write_ArraySegment1
+        {
+            add
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(ArraySegment<byte>) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_ArraySegment1>(oldmeta, value);
+            }
+            remove
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(ArraySegment<byte>) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_ArraySegment1>(oldmeta, value);
+            }
+        }
+
+        /// <summary>
+        /// CodecSettings comes from the Dissonance namespace, which this file imports. A change to
+        /// its identity would make the lookup miss.
+        /// </summary>
+        public static event ILContext.Manipulator Write_CodecSettings
+        {
+            add
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(CodecSettings) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_CodecSettings>(oldmeta, value);
+            }
+            remove
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(CodecSettings) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_CodecSettings>(oldmeta, value);
+            }
+        }
+
+        /// <summary>
+        /// The parameter order must be string, ushort, CodecSettings. A different order names a
+        /// different method, or none.
+        /// </summary>
+        public static event ILContext.Manipulator Write_string_ushort_CodecSettings
+        {
+            add
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(string), typeof(ushort), typeof(CodecSettings) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_string_ushort_CodecSettings>(oldmeta, value);
+            }
+            remove
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(string), typeof(ushort), typeof(CodecSettings) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_string_ushort_CodecSettings>(oldmeta, value);
+            }
+        }
+
+        /// <summary>
+        /// An empty Type array matches only the parameterless WriteMagic. Passing null instead
+        /// would not restrict the lookup by signature.
+        /// </summary>
+        public static event ILContext.Manipulator WriteMagic
+        {
+            add
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] {  };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteMagic", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteMagic>(oldmeta, value);
+            }
+            remove
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] {  };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteMagic", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteMagic>(oldmeta, value);
+            }
+        }
+
+        /// <summary>
+        /// WriteHandshakeRequest is matched on the pair (string, CodecSettings).
+        /// </summary>
+        public static event ILContext.Manipulator WriteHandshakeRequest
+        {
+            add
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(string), typeof(CodecSettings) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteHandshakeRequest", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteHandshakeRequest>(oldmeta, value);
+            }
+            remove
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(string), typeof(CodecSettings) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteHandshakeRequest", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteHandshakeRequest>(oldmeta, value);
+            }
+        }
+
+        /// <summary>
+        /// WriteHandshakeP2P and WriteRemoveClient share the signature (uint, ushort). Only the
+        /// name passed to GetMethod separates them.
+        /// </summary>
+        public static event ILContext.Manipulator WriteHandshakeP2P
+        {
+            add
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(uint), typeof(ushort) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteHandshakeP2P", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteHandshakeP2P>(oldmeta, value);
+            }
+            remove
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(uint), typeof(ushort) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteHandshakeP2P", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteHandshakeP2P>(oldmeta, value);
+            }
+        }
+
+        /// <summary>
+        /// WriteClientState has two overloads that differ only in the last parameter. This one
+        /// takes Rooms.
+        /// </summary>
+        public static event ILContext.Manipulator WriteClientState_uint_string_ushort_CodecSettings_Rooms
+        {
+            add
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(CodecSettings), typeof(Rooms) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteClientState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteClientState_uint_string_ushort_CodecSettings_Rooms>(oldmeta, value);
+            }
+            remove
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(CodecSettings), typeof(Rooms) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteClientState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteClientState_uint_string_ushort_CodecSettings_Rooms>(oldmeta, value);
+            }
+        }
+
+        /// <summary>
+        /// This overload takes ReadOnlyCollection&lt;string&gt; as its last parameter. The suffix
+        /// ReadOnlyCollection1 records the arity, matching the naming used for ArraySegment1.
+        /// </summary>
+        public static event ILContext.Manipulator WriteClientState_uint_string_ushort_CodecSettings_ReadOnlyCollection1
+        {
+            add
+            {
+                MethodInfo oldmeta;
+                // ReadOnlyCollection is written out with its full namespace because
+                // System.Collections.ObjectModel is not imported in this file.
+                Type[] oldParameters = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(CodecSettings), typeof(System.Collections.ObjectModel.ReadOnlyCollection<string>) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteClientState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteClientState_uint_string_ushort_CodecSettings_ReadOnlyCollection1>(oldmeta, value);
+            }
+            remove
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(CodecSettings), typeof(System.Collections.ObjectModel.ReadOnlyCollection<string>) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteClientState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteClientState_uint_string_ushort_CodecSettings_ReadOnlyCollection1>(oldmeta, value);
+            }
+        }
+
+        /// <summary>
+        /// This shares the (uint, ushort) signature with WriteHandshakeP2P, so the name string must
+        /// stay "WriteRemoveClient".
+        /// </summary>
+        public static event ILContext.Manipulator WriteRemoveClient
+        {
+            add
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(uint), typeof(ushort) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteRemoveClient", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteRemoveClient>(oldmeta, value);
+            }
+            remove
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(uint), typeof(ushort) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteRemoveClient", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteRemoveClient>(oldmeta, value);
+            }
+        }
+
+        /// <summary>
+        /// The six parameter types must match in order. OpenChannel is taken from the Client
+        /// namespace and passed inside an IList, and a List would not match.
+        /// </summary>
+        public static event ILContext.Manipulator WriteVoiceData
+        {
+            add
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(uint), typeof(ushort), typeof(ushort), typeof(byte), typeof(System.Collections.Generic.IList<global::Dissonance.Networking.Client.OpenChannel>), typeof(ArraySegment<byte>) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteVoiceData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteVoiceData>(oldmeta, value);
+            }
+            remove
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(uint), typeof(ushort), typeof(ushort), typeof(byte), typeof(System.Collections.Generic.IList<global::Dissonance.Networking.Client.OpenChannel>), typeof(ArraySegment<byte>) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteVoiceData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteVoiceData>(oldmeta, value);
+            }
+        }
+
+        /// <summary>
+        /// The text packet writer takes a ChannelType between the two ushort values. Moving it
+        /// would resolve to nothing.
+        /// </summary>
+        public static event ILContext.Manipulator WriteTextPacket
+        {
+            add
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(uint), typeof(ushort), typeof(ChannelType), typeof(ushort), typeof(string) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteTextPacket", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteTextPacket>(oldmeta, value);
+            }
+            remove
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(uint), typeof(ushort), typeof(ChannelType), typeof(ushort), typeof(string) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteTextPacket", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteTextPacket>(oldmeta, value);
+            }
+        }
+
+        /// <summary>
+        /// WriteErrorWrongSession takes one uint.
+        /// </summary>
+        public static event ILContext.Manipulator WriteErrorWrongSession
+        {
+            add
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(uint) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteErrorWrongSession", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteErrorWrongSession>(oldmeta, value);
+            }
+            remove
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(uint) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteErrorWrongSession", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteErrorWrongSession>(oldmeta, value);
+            }
+        }
+
+        /// <summary>
+        /// The bool sits second here. This is the only writer in the class whose signature includes
+        /// a bool.
+        /// </summary>
+        public static event ILContext.Manipulator WriteDeltaChannelState
+        {
+            add
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(uint), typeof(bool), typeof(ushort), typeof(string) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteDeltaChannelState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteDeltaChannelState>(oldmeta, value);
+            }
+            remove
+            {
+                MethodInfo oldmeta;
+                Type[] oldParameters = new Type[] { typeof(uint), typeof(bool), typeof(ushort), typeof(string) };
+
+                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteDeltaChannelState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteDeltaChannelState>(oldmeta, value);
+            }
+        }
+
+    }
+}

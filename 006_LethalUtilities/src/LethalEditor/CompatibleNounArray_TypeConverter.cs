@@ -1,0 +1,50 @@
+using BepInEx.Configuration;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+
+namespace LethalEditor
+{
+    class CompatibleNounArray_TypeConverter : TypeConverter
+    {
+        public CompatibleNounArray_TypeConverter()
+        {
+            ConvertToObject = (string input, Type type) =>
+            {
+                if (type != typeof(CompatibleNoun[])) return new CompatibleNoun[0];
+                // Stored as keyword name to node name; names not found in loaded resources become
+                // null.
+                var temp = JsonConvert.DeserializeObject<Dictionary<string, string>>(input);
+                var tempList = new List<CompatibleNoun>();
+                foreach (var PAIR in temp)
+                {
+                    tempList.Add(new CompatibleNoun()
+                    {
+                        noun = Resources.FindObjectsOfTypeAll(typeof(TerminalKeyword)).Where(X => ConfigUtils.MakeNameFileSafe(((TerminalKeyword)X).name) == PAIR.Key).Count() > 0 ? (TerminalKeyword)Resources.FindObjectsOfTypeAll(typeof(TerminalKeyword)).Where(X => ConfigUtils.MakeNameFileSafe(((TerminalKeyword)X).name) == PAIR.Key).First() : null,
+                        result = Resources.FindObjectsOfTypeAll(typeof(TerminalNode)).Where(X => ConfigUtils.MakeNameFileSafe(((TerminalNode)X).name) == PAIR.Value).Count() > 0 ? (TerminalNode)Resources.FindObjectsOfTypeAll(typeof(TerminalNode)).Where(X => ConfigUtils.MakeNameFileSafe(((TerminalNode)X).name) == PAIR.Value).First() : null
+                    });
+                }
+                return tempList.ToArray();
+            };
+            ConvertToString = (input, type) =>
+            {
+                if (type != typeof(CompatibleNoun[])) return "{}";
+                var temp = new Dictionary<string, string>();
+                foreach (var REM in (CompatibleNoun[])input)
+                {
+                    // Entries without a noun are dropped, and only the first entry for each noun
+                    // name is kept.
+                    if (REM.noun == null || temp.ContainsKey(REM.noun?.name ?? "")) {
+                        continue;
+                    }
+                    // Raw names are written, while reading matches safe names, so names with
+                    // stripped characters will not match.
+                    temp.Add(REM.noun?.name ?? "", REM.result?.name ?? "");
+                }
+                return JsonConvert.SerializeObject(temp);
+            };
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using BepInEx.Configuration;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+
+namespace LethalEditor
+{
+    class IntWithRarityArray_TypeConverter : TypeConverter
+    {
+        public IntWithRarityArray_TypeConverter()
+        {
+            ConvertToObject = (string input, Type type) =>
+            {
+                if (type != typeof(IntWithRarity[])) return new IntWithRarity[0];
+                // Stored as a JSON object of id to rarity, such as {"3":50}.
+                var temp = JsonConvert.DeserializeObject<Dictionary<int, int>>(input);
+                var tempList = new List<IntWithRarity>();
+                foreach (var DEATH in temp)
+                {
+                    tempList.Add(new IntWithRarity() { id = DEATH.Key, rarity = DEATH.Value});
+                }
+                return tempList.ToArray();
+            };
+            ConvertToString = (input, type) =>
+            {
+                if (type != typeof(IntWithRarity[])) return "{}";
+                var temp = new Dictionary<int, int>();
+                foreach (var REM in (IntWithRarity[])input)
+                {
+                    // Add throws on a repeated id, so each id may appear only once.
+                    temp.Add(REM.id, REM.rarity);
+                }
+                return JsonConvert.SerializeObject(temp);
+            };
+        }
+    }
+}
