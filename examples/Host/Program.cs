@@ -1,0 +1,26 @@
+// The start: points BepInEx at the folder beside this program, lets the Chainloader start the plugins found in
+// BepInEx/plugins, loads the game's first menu scene and runs a few frames, printing what each frame's OnGUI drew.
+using System;
+using System.IO;
+using BepInEx;
+using BepInEx.Bootstrap;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+Paths.SetRoot(Path.Combine(AppContext.BaseDirectory, "BepInEx"));
+SceneManager.LoadScene("InitSceneLaunchOptions");
+Chainloader.Start();
+
+for (int frame = 1; frame <= 3; frame++)
+{
+    if (frame == 3)
+    {
+        GUI.Click("Display PC Specs");
+    }
+    EngineLoop.RunFrame();
+    Console.WriteLine($"-- frame {frame} in {SceneManager.GetActiveScene().name}: OnGUI drew");
+    foreach (string line in GUI.Drawn)
+    {
+        Console.WriteLine("   " + line);
+    }
+}

@@ -1,0 +1,59 @@
+// Plain stand-in for UnityEngine.ScriptableObject and UnityEngine.SceneManagement: the active scene is a name
+// and a path that the host sets with LoadScene; loading a scene destroys the objects not kept by DontDestroyOnLoad.
+using System;
+using System.Linq;
+using UnityEngine.SceneManagement;
+
+namespace UnityEngine
+{
+    public partial class ScriptableObject : Object
+    {
+        public static T CreateInstance<T>() where T : ScriptableObject => (T)CreateInstance(typeof(T));
+
+        public static ScriptableObject CreateInstance(Type type)
+        {
+            var created = (ScriptableObject)Activator.CreateInstance(type, true);
+            created.name = "";
+            return created;
+        }
+    }
+}
+
+namespace UnityEngine.SceneManagement
+{
+    public partial struct Scene
+    {
+        public string name { get; internal set; }
+
+        public string path { get; internal set; }
+
+        public bool isLoaded => name != null;
+    }
+
+    public enum LoadSceneMode
+    {
+        Single,
+        Additive
+    }
+
+    public static partial class SceneManager
+    {
+        private static Scene active = new Scene { name = "", path = "" };
+
+        public static Scene GetActiveScene() => active;
+
+        public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
+
+        public static void LoadScene(string sceneName, LoadSceneMode mode)
+        {
+            if (mode == LoadSceneMode.Single)
+            {
+                foreach (GameObject root in GameObject.roots.Where(r => !r.dontDestroyOnLoad).ToList())
+                {
+                    Object.DestroyImmediate(root);
+                }
+            }
+            active = new Scene { name = sceneName, path = $"Assets/Scenes/{sceneName}.unity" };
+        }
+    }
+}
