@@ -63,12 +63,12 @@ namespace IL.AmazingAssets.TerrainToMesh
                 // This event targets the one-argument TerrainData overload, and no other routine
                 // of that name.
                 Type[] argTypes = new Type[]{typeof(global::UnityEngine.TerrainData)};
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.up>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200B\u202E\u200C\u202D\u200F\u202A\u200D\u206B\u200E\u206C\u206C\u206E\u200B\u202E\u202D\u202D\u200D\u202E\u202E\u200C\u206E\u200E\u202A\u200D\u200E\u200E\u200C\u206D\u206B\u206B\u206B\u206A\u206A\u200E\u202A\u206D\u200F\u202E\u202B\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetTerrainTextures>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200B\u202E\u200C\u202D\u200F\u202A\u200D\u206B\u200E\u206C\u206C\u206E\u200B\u202E\u202D\u202D\u200D\u202E\u202E\u200C\u206E\u200E\u202A\u200D\u200E\u200E\u200C\u206D\u206B\u206B\u206B\u206A\u206A\u200E\u202A\u206D\u200F\u202E\u202B\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
             }
             remove
             {
                 Type[] argTypes = new Type[]{typeof(global::UnityEngine.TerrainData)};
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.up>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200B\u202E\u200C\u202D\u200F\u202A\u200D\u206B\u200E\u206C\u206C\u206E\u200B\u202E\u202D\u202D\u200D\u202E\u202E\u200C\u206E\u200E\u202A\u200D\u200E\u200E\u200C\u206D\u206B\u206B\u206B\u206A\u206A\u200E\u202A\u206D\u200F\u202E\u202B\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetTerrainTextures>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200B\u202E\u200C\u202D\u200F\u202A\u200D\u206B\u200E\u206C\u206C\u206E\u200B\u202E\u202D\u202D\u200D\u202E\u202E\u200C\u206E\u200E\u202A\u200D\u200E\u200E\u200C\u206D\u206B\u206B\u206B\u206A\u206A\u200E\u202A\u206D\u200F\u202E\u202B\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
             }
         }
 
@@ -79,12 +79,12 @@ namespace IL.AmazingAssets.TerrainToMesh
                 // The order of the types matters: (Material, string) and (string, Material) are
                 // different signatures to GetMethod.
                 Type[] argTypes = new Type[]{typeof(global::UnityEngine.Material), typeof(string)};
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.ur>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u206D\u206E\u200C\u206A\u206B\u206A\u200B\u202C\u206C\u200D\u202E\u202D\u202B\u202E\u206C\u206A\u206D\u206C\u206D\u206F\u206D\u206B\u206F\u202B\u206C\u200D\u200C\u206B\u202B\u206F\u200C\u200C\u206C\u200E\u200F\u202B\u202C\u200F\u200C\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_FixMaterialTerrainLayerKeywords>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u206D\u206E\u200C\u206A\u206B\u206A\u200B\u202C\u206C\u200D\u202E\u202D\u202B\u202E\u206C\u206A\u206D\u206C\u206D\u206F\u206D\u206B\u206F\u202B\u206C\u200D\u200C\u206B\u202B\u206F\u200C\u200C\u206C\u200E\u200F\u202B\u202C\u200F\u200C\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
             }
             remove
             {
                 Type[] argTypes = new Type[]{typeof(global::UnityEngine.Material), typeof(string)};
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.ur>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u206D\u206E\u200C\u206A\u206B\u206A\u200B\u202C\u206C\u200D\u202E\u202D\u202B\u202E\u206C\u206A\u206D\u206C\u206D\u206F\u206D\u206B\u206F\u202B\u206C\u200D\u200C\u206B\u202B\u206F\u200C\u200C\u206C\u200E\u200F\u202B\u202C\u200F\u200C\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_FixMaterialTerrainLayerKeywords>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u206D\u206E\u200C\u206A\u206B\u206A\u200B\u202C\u206C\u200D\u202E\u202D\u202B\u202E\u206C\u206A\u206D\u206C\u206D\u206F\u206D\u206B\u206F\u202B\u206C\u200D\u200C\u206B\u202B\u206F\u200C\u200C\u206C\u200E\u200F\u202B\u202C\u200F\u200C\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
             }
         }
 
@@ -95,12 +95,12 @@ namespace IL.AmazingAssets.TerrainToMesh
                 // System.Single is the runtime name of C# float. The routine has to declare a
                 // float third parameter, not a double, for this lookup to match.
                 Type[] argTypes = new Type[]{typeof(global::UnityEngine.Material), typeof(string), typeof(global::System.Single)};
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.ut>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u200E\u200C\u206C\u200F\u206E\u202C\u200E\u206C\u200D\u206E\u206F\u202D\u206E\u206B\u202C\u206B\u200D\u206F\u202A\u202D\u206A\u206E\u200F\u200F\u206A\u200F\u202D\u206F\u202B\u206C\u200C\u200D\u202B\u202B\u202E\u206F\u200D\u202D\u200F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_FixMaterialKeywords>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u200E\u200C\u206C\u200F\u206E\u202C\u200E\u206C\u200D\u206E\u206F\u202D\u206E\u206B\u202C\u206B\u200D\u206F\u202A\u202D\u206A\u206E\u200F\u200F\u206A\u200F\u202D\u206F\u202B\u206C\u200C\u200D\u202B\u202B\u202E\u206F\u200D\u202D\u200F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
             }
             remove
             {
                 Type[] argTypes = new Type[]{typeof(global::UnityEngine.Material), typeof(string), typeof(global::System.Single)};
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.ut>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u200E\u200C\u206C\u200F\u206E\u202C\u200E\u206C\u200D\u206E\u206F\u202D\u206E\u206B\u202C\u206B\u200D\u206F\u202A\u202D\u206A\u206E\u200F\u200F\u206A\u200F\u202D\u206F\u202B\u206C\u200C\u200D\u202B\u202B\u202E\u206F\u200D\u202D\u200F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_FixMaterialKeywords>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u200E\u200C\u206C\u200F\u206E\u202C\u200E\u206C\u200D\u206E\u206F\u202D\u206E\u206B\u202C\u206B\u200D\u206F\u202A\u202D\u206A\u206E\u200F\u200F\u206A\u200F\u202D\u206F\u202B\u206C\u200C\u200D\u202B\u202B\u202E\u206F\u200D\u202D\u200F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
             }
         }
 
@@ -112,12 +112,12 @@ namespace IL.AmazingAssets.TerrainToMesh
                 // by the method name string, so that string must be copied exactly when it is
                 // edited.
                 Type[] argTypes = new Type[]{typeof(global::UnityEngine.TerrainLayer)};
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.uv>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202B\u200E\u206D\u206D\u200D\u202A\u206B\u200E\u202A\u206A\u206E\u200D\u202B\u206B\u202B\u206F\u206F\u206B\u200E\u200D\u202A\u206E\u200C\u200E\u200B\u200B\u202C\u200F\u202D\u202B\u200E\u202D\u206A\u206F\u206C\u206D\u206F\u206C\u206A\u206F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetAlbedoTexture>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202B\u200E\u206D\u206D\u200D\u202A\u206B\u200E\u202A\u206A\u206E\u200D\u202B\u206B\u202B\u206F\u206F\u206B\u200E\u200D\u202A\u206E\u200C\u200E\u200B\u200B\u202C\u200F\u202D\u202B\u200E\u202D\u206A\u206F\u206C\u206D\u206F\u206C\u206A\u206F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
             }
             remove
             {
                 Type[] argTypes = new Type[]{typeof(global::UnityEngine.TerrainLayer)};
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.uv>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202B\u200E\u206D\u206D\u200D\u202A\u206B\u200E\u202A\u206A\u206E\u200D\u202B\u206B\u202B\u206F\u206F\u206B\u200E\u200D\u202A\u206E\u200C\u200E\u200B\u200B\u202C\u200F\u202D\u202B\u200E\u202D\u206A\u206F\u206C\u206D\u206F\u206C\u206A\u206F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetAlbedoTexture>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202B\u200E\u206D\u206D\u200D\u202A\u206B\u200E\u202A\u206A\u206E\u200D\u202B\u206B\u202B\u206F\u206F\u206B\u200E\u200D\u202A\u206E\u200C\u200E\u200B\u200B\u202C\u200F\u202D\u202B\u200E\u202D\u206A\u206F\u206C\u206D\u206F\u206C\u206A\u206F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
             }
         }
 
@@ -128,12 +128,12 @@ namespace IL.AmazingAssets.TerrainToMesh
                 // This has the same parameter list as the previous event, but a different routine
                 // name and hook delegate. Keep each name paired with its own delegate type.
                 Type[] argTypes = new Type[]{typeof(global::UnityEngine.TerrainLayer)};
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.ux>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200E\u206A\u206D\u202C\u200B\u206E\u200F\u206A\u206F\u202E\u206F\u206D\u200F\u202A\u200E\u202C\u206B\u202E\u200F\u206D\u202D\u206D\u202C\u202B\u200B\u206F\u200B\u200B\u200E\u202B\u202B\u200B\u200F\u202E\u202A\u202C\u206B\u206F\u206D\u200C\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetMaskTexture_TerrainLayer>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200E\u206A\u206D\u202C\u200B\u206E\u200F\u206A\u206F\u202E\u206F\u206D\u200F\u202A\u200E\u202C\u206B\u202E\u200F\u206D\u202D\u206D\u202C\u202B\u200B\u206F\u200B\u200B\u200E\u202B\u202B\u200B\u200F\u202E\u202A\u202C\u206B\u206F\u206D\u200C\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
             }
             remove
             {
                 Type[] argTypes = new Type[]{typeof(global::UnityEngine.TerrainLayer)};
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.ux>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200E\u206A\u206D\u202C\u200B\u206E\u200F\u206A\u206F\u202E\u206F\u206D\u200F\u202A\u200E\u202C\u206B\u202E\u200F\u206D\u202D\u206D\u202C\u202B\u200B\u206F\u200B\u200B\u200E\u202B\u202B\u200B\u200F\u202E\u202A\u202C\u206B\u206F\u206D\u200C\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetMaskTexture_TerrainLayer>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200E\u206A\u206D\u202C\u200B\u206E\u200F\u206A\u206F\u202E\u206F\u206D\u200F\u202A\u200E\u202C\u206B\u202E\u200F\u206D\u202D\u206D\u202C\u202B\u200B\u206F\u200B\u200B\u200E\u202B\u202B\u200B\u200F\u202E\u202A\u202C\u206B\u206F\u206D\u200C\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
             }
         }
 
@@ -192,12 +192,12 @@ namespace IL.AmazingAssets.TerrainToMesh
                 // This is a single-TerrainLayer routine. Its add and remove paths share the name
                 // and type array so that they resolve to the same method.
                 Type[] argTypes = new Type[]{typeof(global::UnityEngine.TerrainLayer)};
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.vf>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u202A\u200F\u200C\u202E\u200E\u206D\u200F\u206F\u200B\u206F\u206E\u206A\u200E\u206A\u200C\u200B\u202E\u202E\u206F\u202B\u202D\u202E\u206D\u202E\u206A\u202C\u200E\u202B\u206E\u206D\u202E\u202D\u206C\u206D\u206B\u206E\u206A\u200D\u206F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetTerrainLayerMetallic>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u202A\u200F\u200C\u202E\u200E\u206D\u200F\u206F\u200B\u206F\u206E\u206A\u200E\u206A\u200C\u200B\u202E\u202E\u206F\u202B\u202D\u202E\u206D\u202E\u206A\u202C\u200E\u202B\u206E\u206D\u202E\u202D\u206C\u206D\u206B\u206E\u206A\u200D\u206F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
             }
             remove
             {
                 Type[] argTypes = new Type[]{typeof(global::UnityEngine.TerrainLayer)};
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.vf>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u202A\u200F\u200C\u202E\u200E\u206D\u200F\u206F\u200B\u206F\u206E\u206A\u200E\u206A\u200C\u200B\u202E\u202E\u206F\u202B\u202D\u202E\u206D\u202E\u206A\u202C\u200E\u202B\u206E\u206D\u202E\u202D\u206C\u206D\u206B\u206E\u206A\u200D\u206F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetTerrainLayerMetallic>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u202A\u200F\u200C\u202E\u200E\u206D\u200F\u206F\u200B\u206F\u206E\u206A\u200E\u206A\u200C\u200B\u202E\u202E\u206F\u202B\u202D\u202E\u206D\u202E\u206A\u202C\u200E\u202B\u206E\u206D\u202E\u202D\u206C\u206D\u206B\u206E\u206A\u200D\u206F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
             }
         }
 
@@ -223,12 +223,12 @@ namespace IL.AmazingAssets.TerrainToMesh
                 // This is a single-TerrainLayer routine. Keep the name identical in both
                 // accessors.
                 Type[] argTypes = new Type[]{typeof(global::UnityEngine.TerrainLayer)};
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.vj>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u202C\u202B\u206F\u200D\u200D\u200F\u202A\u200F\u206A\u200F\u206B\u200F\u206F\u206B\u206D\u206E\u206C\u200F\u202B\u206D\u206B\u200D\u202D\u200C\u202D\u200C\u200F\u202D\u202D\u200F\u202E\u206A\u200F\u200F\u206F\u206B\u206E\u202B\u202C\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetTerrainLayerSmoothness>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u202C\u202B\u206F\u200D\u200D\u200F\u202A\u200F\u206A\u200F\u206B\u200F\u206F\u206B\u206D\u206E\u206C\u200F\u202B\u206D\u206B\u200D\u202D\u200C\u202D\u200C\u200F\u202D\u202D\u200F\u202E\u206A\u200F\u200F\u206F\u206B\u206E\u202B\u202C\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
             }
             remove
             {
                 Type[] argTypes = new Type[]{typeof(global::UnityEngine.TerrainLayer)};
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.vj>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u202C\u202B\u206F\u200D\u200D\u200F\u202A\u200F\u206A\u200F\u206B\u200F\u206F\u206B\u206D\u206E\u206C\u200F\u202B\u206D\u206B\u200D\u202D\u200C\u202D\u200C\u200F\u202D\u202D\u200F\u202E\u206A\u200F\u200F\u206F\u206B\u206E\u202B\u202C\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetTerrainLayerSmoothness>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u202C\u202B\u206F\u200D\u200D\u200F\u202A\u200F\u206A\u200F\u206B\u200F\u206F\u206B\u206D\u206E\u206C\u200F\u202B\u206D\u206B\u200D\u202D\u200C\u202D\u200C\u200F\u202D\u202D\u200F\u202E\u206A\u200F\u200F\u206F\u206B\u206E\u202B\u202C\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
             }
         }
 
@@ -270,12 +270,12 @@ namespace IL.AmazingAssets.TerrainToMesh
                 // This is the last single-TerrainLayer routine. Its name string must match in both
                 // the add and the remove accessor.
                 Type[] argTypes = new Type[]{typeof(global::UnityEngine.TerrainLayer)};
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.vp>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u200E\u206D\u206F\u200E\u206B\u202E\u202D\u202E\u202A\u206B\u206D\u206E\u206B\u202E\u206B\u200D\u202A\u206D\u206A\u200F\u200C\u206C\u202B\u202D\u202A\u206F\u200D\u202A\u202C\u206F\u206E\u200D\u202D\u202C\u200F\u206E\u202A\u206A\u206D\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetSplatmapMaterialSmoothnessRemapping>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u200E\u206D\u206F\u200E\u206B\u202E\u202D\u202E\u202A\u206B\u206D\u206E\u206B\u202E\u206B\u200D\u202A\u206D\u206A\u200F\u200C\u206C\u202B\u202D\u202A\u206F\u200D\u202A\u202C\u206F\u206E\u200D\u202D\u202C\u200F\u206E\u202A\u206A\u206D\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
             }
             remove
             {
                 Type[] argTypes = new Type[]{typeof(global::UnityEngine.TerrainLayer)};
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.vp>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u200E\u206D\u206F\u200E\u206B\u202E\u202D\u202E\u202A\u206B\u206D\u206E\u206B\u202E\u206B\u200D\u202A\u206D\u206A\u200F\u200C\u206C\u202B\u202D\u202A\u206F\u200D\u202A\u202C\u206F\u206E\u200D\u202D\u202C\u200F\u206E\u202A\u206A\u206D\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetSplatmapMaterialSmoothnessRemapping>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u200E\u206D\u206F\u200E\u206B\u202E\u202D\u202E\u202A\u206B\u206D\u206E\u206B\u202E\u206B\u200D\u202A\u206D\u206A\u200F\u200C\u206C\u202B\u202D\u202A\u206F\u200D\u202A\u202C\u206F\u206E\u200D\u202D\u202C\u200F\u206E\u202A\u206A\u206D\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, argTypes, null), value);
             }
         }
     }

@@ -34,10 +34,10 @@ namespace IL.AmazingAssets.TerrainToMesh {
       add {
         // Like Start, the lookup asks for an instance method with no parameters. Only the name
         // literal and the generic type argument tell this event apart from dpu.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.yn>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202D\u206E\u200E\u206D\u202D\u200D\u206A\u200E\u206B\u200F\u200D\u200C\u200C\u202E\u202B\u200F\u206E\u200E\u206F\u202A\u200C\u206A\u202C\u200E\u202E\u206F\u202E\u202D\u206A\u206F\u206D\u200E\u206E\u206C\u200F\u200F\u200B\u206E\u200C\u206C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_RefreshDetails>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202D\u206E\u200E\u206D\u202D\u200D\u206A\u200E\u206B\u200F\u200D\u200C\u200C\u202E\u202B\u200F\u206E\u200E\u206F\u202A\u200C\u206A\u202C\u200E\u202E\u206F\u202E\u202D\u206A\u206F\u206D\u200E\u206E\u206C\u200F\u200F\u200B\u206E\u200C\u206C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.yn>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202D\u206E\u200E\u206D\u202D\u200D\u206A\u200E\u206B\u200F\u200D\u200C\u200C\u202E\u202B\u200F\u206E\u200E\u206F\u202A\u200C\u206A\u202C\u200E\u202E\u206F\u202E\u202D\u206A\u206F\u206D\u200E\u206E\u206C\u200F\u200F\u200B\u206E\u200C\u206C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_RefreshDetails>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202D\u206E\u200E\u206D\u202D\u200D\u206A\u200E\u206B\u200F\u200D\u200C\u200C\u202E\u202B\u200F\u206E\u200E\u206F\u202A\u200C\u206A\u202C\u200E\u202E\u206F\u202E\u202D\u206A\u206F\u206D\u200E\u206E\u206C\u200F\u200F\u200B\u206E\u200C\u206C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
     }
 
@@ -47,7 +47,7 @@ namespace IL.AmazingAssets.TerrainToMesh {
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator dpt {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.yp>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200E\u206F\u206C\u202D\u200C\u206E\u206A\u206D\u206C\u200F\u200D\u200B\u200C\u202A\u200F\u202E\u200B\u206B\u200D\u206A\u200D\u202B\u202B\u202C\u202E\u200B\u206C\u206D\u200D\u206D\u202C\u206E\u200B\u206D\u206A\u200D\u206E\u202C\u202E\u206E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[3]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_StoreMeshDetails>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200E\u206F\u206C\u202D\u200C\u206E\u206A\u206D\u206C\u200F\u200D\u200B\u200C\u202A\u200F\u202E\u200B\u206B\u200D\u206A\u200D\u202B\u202B\u202C\u202E\u200B\u206C\u206D\u200D\u206D\u202C\u206E\u200B\u206D\u206A\u200D\u206E\u202C\u202E\u206E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[3]
         {
           typeof (UnityEngine.Mesh),
           typeof (UnityEngine.Mesh),
@@ -57,7 +57,7 @@ namespace IL.AmazingAssets.TerrainToMesh {
       // The three-entry Type array is repeated here and must match the add accessor entry for
       // entry.
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.yp>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200E\u206F\u206C\u202D\u200C\u206E\u206A\u206D\u206C\u200F\u200D\u200B\u200C\u202A\u200F\u202E\u200B\u206B\u200D\u206A\u200D\u202B\u202B\u202C\u202E\u200B\u206C\u206D\u200D\u206D\u202C\u206E\u200B\u206D\u206A\u200D\u206E\u202C\u202E\u206E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[3]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_StoreMeshDetails>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200E\u206F\u206C\u202D\u200C\u206E\u206A\u206D\u206C\u200F\u200D\u200B\u200C\u202A\u200F\u202E\u200B\u206B\u200D\u206A\u200D\u202B\u202B\u202C\u202E\u200B\u206C\u206D\u200D\u206D\u202C\u206E\u200B\u206D\u206A\u200D\u206E\u202C\u202E\u206E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[3]
         {
           typeof (UnityEngine.Mesh),
           typeof (UnityEngine.Mesh),
@@ -72,10 +72,10 @@ namespace IL.AmazingAssets.TerrainToMesh {
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator dpu {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.yr>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200C\u200D\u200B\u200C\u200B\u206D\u200F\u206E\u206B\u206A\u202E\u206F\u200F\u200C\u202C\u200E\u202E\u200D\u202D\u206E\u200F\u202C\u200E\u202C\u200F\u206D\u200C\u206B\u206D\u206F\u202D\u202C\u202A\u202D\u206D\u200D\u206D\u202A\u200E\u202E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_SplitMeshTo24BitMeshes>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200C\u200D\u200B\u200C\u200B\u206D\u200F\u206E\u206B\u206A\u202E\u206F\u200F\u200C\u202C\u200E\u202E\u200D\u202D\u206E\u200F\u202C\u200E\u202C\u200F\u206D\u200C\u206B\u206D\u206F\u202D\u202C\u202A\u202D\u206D\u200D\u206D\u202A\u200E\u202E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.yr>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200C\u200D\u200B\u200C\u200B\u206D\u200F\u206E\u206B\u206A\u202E\u206F\u200F\u200C\u202C\u200E\u202E\u200D\u202D\u206E\u200F\u202C\u200E\u202C\u200F\u206D\u200C\u206B\u206D\u206F\u202D\u202C\u202A\u202D\u206D\u200D\u206D\u202A\u200E\u202E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_SplitMeshTo24BitMeshes>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200C\u200D\u200B\u200C\u200B\u206D\u200F\u206E\u206B\u206A\u202E\u206F\u200F\u200C\u202C\u200E\u202E\u200D\u202D\u206E\u200F\u202C\u200E\u202C\u200F\u206D\u200C\u206B\u206D\u206F\u202D\u202C\u202A\u202D\u206D\u200D\u206D\u202A\u200E\u202E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
     }
 
@@ -103,13 +103,13 @@ namespace IL.AmazingAssets.TerrainToMesh {
       add {
         // Single-parameter lookup: the method must take exactly one UnityEngine.Mesh. A method
         // with a derived or extra parameter does not match.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.yt>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200B\u200D\u202C\u202C\u202B\u200F\u202E\u206F\u200C\u206A\u206C\u200F\u206A\u202D\u200D\u206F\u206A\u202C\u200E\u206F\u202A\u202B\u202B\u206F\u202C\u206E\u206B\u206A\u202B\u200B\u202C\u206F\u202A\u200E\u206A\u206E\u200D\u202E\u200C\u206E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_get_Vertices>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200B\u200D\u202C\u202C\u202B\u200F\u202E\u206F\u200C\u206A\u206C\u200F\u206A\u202D\u200D\u206F\u206A\u202C\u200E\u206F\u202A\u202B\u202B\u206F\u202C\u206E\u206B\u206A\u202B\u200B\u202C\u206F\u202A\u200E\u206A\u206E\u200D\u202E\u200C\u206E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (UnityEngine.Mesh)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.yt>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200B\u200D\u202C\u202C\u202B\u200F\u202E\u206F\u200C\u206A\u206C\u200F\u206A\u202D\u200D\u206F\u206A\u202C\u200E\u206F\u202A\u202B\u202B\u206F\u202C\u206E\u206B\u206A\u202B\u200B\u202C\u206F\u202A\u200E\u206A\u206E\u200D\u202E\u200C\u206E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_get_Vertices>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200B\u200D\u202C\u202C\u202B\u200F\u202E\u206F\u200C\u206A\u206C\u200F\u206A\u202D\u200D\u206F\u206A\u202C\u200E\u206F\u202A\u202B\u202B\u206F\u202C\u206E\u206B\u206A\u202B\u200B\u202C\u206F\u202A\u200E\u206A\u206E\u200D\u202E\u200C\u206E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (UnityEngine.Mesh)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
@@ -123,13 +123,13 @@ namespace IL.AmazingAssets.TerrainToMesh {
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator dpw {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.yv>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202D\u200C\u202B\u206D\u200C\u206A\u202E\u200C\u200B\u202E\u200E\u200F\u206A\u202A\u200E\u206D\u206A\u206C\u202B\u200B\u206B\u206E\u200E\u202E\u200E\u202C\u200C\u206D\u206E\u206C\u200C\u206A\u206C\u200B\u206C\u202D\u206F\u206D\u206D\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_get_UV2>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202D\u200C\u202B\u206D\u200C\u206A\u202E\u200C\u200B\u202E\u200E\u200F\u206A\u202A\u200E\u206D\u206A\u206C\u202B\u200B\u206B\u206E\u200E\u202E\u200E\u202C\u200C\u206D\u206E\u206C\u200C\u206A\u206C\u200B\u206C\u202D\u206F\u206D\u206D\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (UnityEngine.Mesh)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.yv>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202D\u200C\u202B\u206D\u200C\u206A\u202E\u200C\u200B\u202E\u200E\u200F\u206A\u202A\u200E\u206D\u206A\u206C\u202B\u200B\u206B\u206E\u200E\u202E\u200E\u202C\u200C\u206D\u206E\u206C\u200C\u206A\u206C\u200B\u206C\u202D\u206F\u206D\u206D\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_get_UV2>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202D\u200C\u202B\u206D\u200C\u206A\u202E\u200C\u200B\u202E\u200E\u200F\u206A\u202A\u200E\u206D\u206A\u206C\u202B\u200B\u206B\u206E\u200E\u202E\u200E\u202C\u200C\u206D\u206E\u206C\u200C\u206A\u206C\u200B\u206C\u202D\u206F\u206D\u206D\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (UnityEngine.Mesh)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
@@ -142,13 +142,13 @@ namespace IL.AmazingAssets.TerrainToMesh {
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator dpx {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.yx>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200C\u200F\u200D\u202D\u206B\u200E\u200E\u202D\u206B\u202D\u202C\u202B\u200E\u206D\u202B\u206A\u200E\u202D\u206C\u202D\u206B\u202B\u202D\u200C\u200C\u200F\u202E\u200B\u200C\u202A\u202E\u202C\u202A\u202A\u200B\u202E\u202E\u202C\u202C\u206D\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_get_UV3>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200C\u200F\u200D\u202D\u206B\u200E\u200E\u202D\u206B\u202D\u202C\u202B\u200E\u206D\u202B\u206A\u200E\u202D\u206C\u202D\u206B\u202B\u202D\u200C\u200C\u200F\u202E\u200B\u200C\u202A\u202E\u202C\u202A\u202A\u200B\u202E\u202E\u202C\u202C\u206D\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (UnityEngine.Mesh)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.yx>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200C\u200F\u200D\u202D\u206B\u200E\u200E\u202D\u206B\u202D\u202C\u202B\u200E\u206D\u202B\u206A\u200E\u202D\u206C\u202D\u206B\u202B\u202D\u200C\u200C\u200F\u202E\u200B\u200C\u202A\u202E\u202C\u202A\u202A\u200B\u202E\u202E\u202C\u202C\u206D\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_get_UV3>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200C\u200F\u200D\u202D\u206B\u200E\u200E\u202D\u206B\u202D\u202C\u202B\u200E\u206D\u202B\u206A\u200E\u202D\u206C\u202D\u206B\u202B\u202D\u200C\u200C\u200F\u202E\u200B\u200C\u202A\u202E\u202C\u202A\u202A\u200B\u202E\u202E\u202C\u202C\u206D\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (UnityEngine.Mesh)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
@@ -161,13 +161,13 @@ namespace IL.AmazingAssets.TerrainToMesh {
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator dpy {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.yz>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u206F\u206B\u206D\u200B\u206D\u206D\u206F\u200B\u200E\u206B\u206D\u200C\u206B\u206F\u200C\u206C\u202A\u200D\u200C\u200B\u202D\u206E\u202E\u206F\u206E\u206C\u206F\u200C\u202B\u200F\u200E\u200D\u206C\u206B\u206E\u202D\u202E\u202D\u202B\u200D\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_get_Normals>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u206F\u206B\u206D\u200B\u206D\u206D\u206F\u200B\u200E\u206B\u206D\u200C\u206B\u206F\u200C\u206C\u202A\u200D\u200C\u200B\u202D\u206E\u202E\u206F\u206E\u206C\u206F\u200C\u202B\u200F\u200E\u200D\u206C\u206B\u206E\u202D\u202E\u202D\u202B\u200D\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (UnityEngine.Mesh)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.yz>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u206F\u206B\u206D\u200B\u206D\u206D\u206F\u200B\u200E\u206B\u206D\u200C\u206B\u206F\u200C\u206C\u202A\u200D\u200C\u200B\u202D\u206E\u202E\u206F\u206E\u206C\u206F\u200C\u202B\u200F\u200E\u200D\u206C\u206B\u206E\u202D\u202E\u202D\u202B\u200D\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_get_Normals>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u206F\u206B\u206D\u200B\u206D\u206D\u206F\u200B\u200E\u206B\u206D\u200C\u206B\u206F\u200C\u206C\u202A\u200D\u200C\u200B\u202D\u206E\u202E\u206F\u206E\u206C\u206F\u200C\u202B\u200F\u200E\u200D\u206C\u206B\u206E\u202D\u202E\u202D\u202B\u200D\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (UnityEngine.Mesh)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
@@ -179,13 +179,13 @@ namespace IL.AmazingAssets.TerrainToMesh {
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator dpz {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.zb>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202D\u200E\u206F\u202D\u200E\u206B\u202B\u200F\u206B\u206C\u206D\u200E\u202D\u206E\u202E\u200F\u200D\u200F\u200D\u202D\u200B\u206A\u206D\u206B\u206A\u202D\u200C\u200C\u202D\u202A\u206C\u202C\u206D\u202A\u200D\u202E\u206C\u200E\u202B\u200E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_get_Tangents>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202D\u200E\u206F\u202D\u200E\u206B\u202B\u200F\u206B\u206C\u206D\u200E\u202D\u206E\u202E\u200F\u200D\u200F\u200D\u202D\u200B\u206A\u206D\u206B\u206A\u202D\u200C\u200C\u202D\u202A\u206C\u202C\u206D\u202A\u200D\u202E\u206C\u200E\u202B\u200E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (UnityEngine.Mesh)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.zb>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202D\u200E\u206F\u202D\u200E\u206B\u202B\u200F\u206B\u206C\u206D\u200E\u202D\u206E\u202E\u200F\u200D\u200F\u200D\u202D\u200B\u206A\u206D\u206B\u206A\u202D\u200C\u200C\u202D\u202A\u206C\u202C\u206D\u202A\u200D\u202E\u206C\u200E\u202B\u200E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_get_Tangents>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202D\u200E\u206F\u202D\u200E\u206B\u202B\u200F\u206B\u206C\u206D\u200E\u202D\u206E\u202E\u200F\u200D\u200F\u200D\u202D\u200B\u206A\u206D\u206B\u206A\u202D\u200C\u200C\u202D\u202A\u206C\u202C\u206D\u202A\u200D\u202E\u206C\u200E\u202B\u200E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (UnityEngine.Mesh)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
@@ -200,14 +200,14 @@ namespace IL.AmazingAssets.TerrainToMesh {
       add {
         // The array parameter is matched by its exact type. Vector3[] does not match a method
         // declared with Vector2[] or Vector4[], and the Mesh must come first.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.zd>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u206A\u206A\u206A\u200E\u200E\u202D\u200B\u200B\u202D\u202E\u206F\u206E\u206E\u200F\u200B\u200E\u206F\u206B\u206C\u200E\u202E\u202A\u202B\u200C\u206E\u202E\u200E\u202A\u200E\u200F\u206F\u206A\u200F\u202E\u206A\u202B\u206A\u206D\u206F\u206F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_set_Vertices>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u206A\u206A\u206A\u200E\u200E\u202D\u200B\u200B\u202D\u202E\u206F\u206E\u206E\u200F\u200B\u200E\u206F\u206B\u206C\u200E\u202E\u202A\u202B\u200C\u206E\u202E\u200E\u202A\u200E\u200F\u206F\u206A\u200F\u202E\u206A\u202B\u206A\u206D\u206F\u206F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
         {
           typeof (UnityEngine.Mesh),
           typeof (UnityEngine.Vector3[])
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.zd>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u206A\u206A\u206A\u200E\u200E\u202D\u200B\u200B\u202D\u202E\u206F\u206E\u206E\u200F\u200B\u200E\u206F\u206B\u206C\u200E\u202E\u202A\u202B\u200C\u206E\u202E\u200E\u202A\u200E\u200F\u206F\u206A\u200F\u202E\u206A\u202B\u206A\u206D\u206F\u206F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_set_Vertices>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u206A\u206A\u206A\u200E\u200E\u202D\u200B\u200B\u202D\u202E\u206F\u206E\u206E\u200F\u200B\u200E\u206F\u206B\u206C\u200E\u202E\u202A\u202B\u200C\u206E\u202E\u200E\u202A\u200E\u200F\u206F\u206A\u200F\u202E\u206A\u202B\u206A\u206D\u206F\u206F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
         {
           typeof (UnityEngine.Mesh),
           typeof (UnityEngine.Vector3[])
@@ -222,14 +222,14 @@ namespace IL.AmazingAssets.TerrainToMesh {
     public static event MonoMod.Cil.ILContext.Manipulator dqb {
       add {
         // Type order matters: Mesh first, then the Vector2 array.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.zf>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202A\u200B\u206A\u202B\u206A\u206D\u202B\u202D\u206F\u202D\u202E\u206C\u206D\u202A\u200B\u200E\u200D\u206F\u200E\u206B\u200D\u206C\u206E\u206C\u202E\u206C\u202A\u202D\u206C\u200F\u206B\u206E\u200C\u206D\u202A\u200C\u202A\u206E\u200B\u202C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_set_UV2>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202A\u200B\u206A\u202B\u206A\u206D\u202B\u202D\u206F\u202D\u202E\u206C\u206D\u202A\u200B\u200E\u200D\u206F\u200E\u206B\u200D\u206C\u206E\u206C\u202E\u206C\u202A\u202D\u206C\u200F\u206B\u206E\u200C\u206D\u202A\u200C\u202A\u206E\u200B\u202C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
         {
           typeof (UnityEngine.Mesh),
           typeof (UnityEngine.Vector2[])
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.zf>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202A\u200B\u206A\u202B\u206A\u206D\u202B\u202D\u206F\u202D\u202E\u206C\u206D\u202A\u200B\u200E\u200D\u206F\u200E\u206B\u200D\u206C\u206E\u206C\u202E\u206C\u202A\u202D\u206C\u200F\u206B\u206E\u200C\u206D\u202A\u200C\u202A\u206E\u200B\u202C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_set_UV2>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202A\u200B\u206A\u202B\u206A\u206D\u202B\u202D\u206F\u202D\u202E\u206C\u206D\u202A\u200B\u200E\u200D\u206F\u200E\u206B\u200D\u206C\u206E\u206C\u202E\u206C\u202A\u202D\u206C\u200F\u206B\u206E\u200C\u206D\u202A\u200C\u202A\u206E\u200B\u202C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
         {
           typeof (UnityEngine.Mesh),
           typeof (UnityEngine.Vector2[])
@@ -243,14 +243,14 @@ namespace IL.AmazingAssets.TerrainToMesh {
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator dqc {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.zh>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202E\u206F\u206E\u202E\u200C\u206E\u202D\u202E\u206B\u202E\u206E\u202D\u202E\u206C\u200F\u206F\u202D\u206E\u206C\u202E\u206F\u200C\u200E\u202E\u200C\u200E\u202C\u206D\u200D\u200E\u200E\u200D\u200D\u202E\u206B\u206A\u206C\u206D\u206F\u206B\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_set_UV3>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202E\u206F\u206E\u202E\u200C\u206E\u202D\u202E\u206B\u202E\u206E\u202D\u202E\u206C\u200F\u206F\u202D\u206E\u206C\u202E\u206F\u200C\u200E\u202E\u200C\u200E\u202C\u206D\u200D\u200E\u200E\u200D\u200D\u202E\u206B\u206A\u206C\u206D\u206F\u206B\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
         {
           typeof (UnityEngine.Mesh),
           typeof (UnityEngine.Vector2[])
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.zh>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202E\u206F\u206E\u202E\u200C\u206E\u202D\u202E\u206B\u202E\u206E\u202D\u202E\u206C\u200F\u206F\u202D\u206E\u206C\u202E\u206F\u200C\u200E\u202E\u200C\u200E\u202C\u206D\u200D\u200E\u200E\u200D\u200D\u202E\u206B\u206A\u206C\u206D\u206F\u206B\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_set_UV3>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u202E\u206F\u206E\u202E\u200C\u206E\u202D\u202E\u206B\u202E\u206E\u202D\u202E\u206C\u200F\u206F\u202D\u206E\u206C\u202E\u206F\u200C\u200E\u202E\u200C\u200E\u202C\u206D\u200D\u200E\u200E\u200D\u200D\u202E\u206B\u206A\u206C\u206D\u206F\u206B\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
         {
           typeof (UnityEngine.Mesh),
           typeof (UnityEngine.Vector2[])
@@ -264,14 +264,14 @@ namespace IL.AmazingAssets.TerrainToMesh {
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator dqd {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.zj>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200B\u200D\u206C\u200B\u206D\u200B\u200E\u200F\u200D\u200D\u206B\u202C\u206A\u200B\u202C\u206E\u200D\u202B\u200F\u206A\u202B\u206A\u202A\u206E\u206D\u202D\u206A\u206A\u206E\u206D\u206C\u202C\u202E\u202B\u206A\u202A\u200B\u206D\u206A\u202C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_set_Normals>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200B\u200D\u206C\u200B\u206D\u200B\u200E\u200F\u200D\u200D\u206B\u202C\u206A\u200B\u202C\u206E\u200D\u202B\u200F\u206A\u202B\u206A\u202A\u206E\u206D\u202D\u206A\u206A\u206E\u206D\u206C\u202C\u202E\u202B\u206A\u202A\u200B\u206D\u206A\u202C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
         {
           typeof (UnityEngine.Mesh),
           typeof (UnityEngine.Vector3[])
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.zj>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200B\u200D\u206C\u200B\u206D\u200B\u200E\u200F\u200D\u200D\u206B\u202C\u206A\u200B\u202C\u206E\u200D\u202B\u200F\u206A\u202B\u206A\u202A\u206E\u206D\u202D\u206A\u206A\u206E\u206D\u206C\u202C\u202E\u202B\u206A\u202A\u200B\u206D\u206A\u202C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_set_Normals>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u200B\u200D\u206C\u200B\u206D\u200B\u200E\u200F\u200D\u200D\u206B\u202C\u206A\u200B\u202C\u206E\u200D\u202B\u200F\u206A\u202B\u206A\u202A\u206E\u206D\u202D\u206A\u206A\u206E\u206D\u206C\u202C\u202E\u202B\u206A\u202A\u200B\u206D\u206A\u202C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
         {
           typeof (UnityEngine.Mesh),
           typeof (UnityEngine.Vector3[])
@@ -285,14 +285,14 @@ namespace IL.AmazingAssets.TerrainToMesh {
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator dqe {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.zl>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u206E\u202C\u200F\u200F\u200D\u200D\u206C\u206E\u202A\u202D\u202B\u200C\u202D\u202B\u200B\u206F\u206A\u202C\u202E\u202B\u206F\u206C\u200C\u206A\u202B\u200D\u202D\u200B\u200D\u206E\u202A\u200E\u202B\u202B\u200E\u206E\u200C\u202A\u202B\u200F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_set_Tangents>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u206E\u202C\u200F\u200F\u200D\u200D\u206C\u206E\u202A\u202D\u202B\u200C\u202D\u202B\u200B\u206F\u206A\u202C\u202E\u202B\u206F\u206C\u200C\u206A\u202B\u200D\u202D\u200B\u200D\u206E\u202A\u200E\u202B\u202B\u200E\u206E\u200C\u202A\u202B\u200F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
         {
           typeof (UnityEngine.Mesh),
           typeof (UnityEngine.Vector4[])
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
       }
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.zl>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u206E\u202C\u200F\u200F\u200D\u200D\u206C\u206E\u202A\u202D\u202B\u200C\u202D\u202B\u200B\u206F\u206A\u202C\u202E\u202B\u206F\u206C\u200C\u206A\u202B\u200D\u202D\u200B\u200D\u206E\u202A\u200E\u202B\u202B\u200E\u206E\u200C\u202A\u202B\u200F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_set_Tangents>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u206E\u202C\u200F\u200F\u200D\u200D\u206C\u206E\u202A\u202D\u202B\u200C\u202D\u202B\u200B\u206F\u206A\u202C\u202E\u202B\u206F\u206C\u200C\u206A\u202B\u200D\u202D\u200B\u200D\u206E\u202A\u200E\u202B\u202B\u200E\u206E\u200C\u202A\u202B\u200F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[2]
         {
           typeof (UnityEngine.Mesh),
           typeof (UnityEngine.Vector4[])
@@ -306,7 +306,7 @@ namespace IL.AmazingAssets.TerrainToMesh {
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator dqf {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.zn>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u206B\u206A\u200D\u206D\u200D\u202D\u206C\u202D\u206A\u200D\u202D\u200F\u202C\u206B\u202A\u206D\u206D\u206B\u202C\u202A\u200C\u200C\u202B\u200B\u200D\u206A\u200D\u206A\u206A\u202A\u200C\u200D\u202B\u202A\u202A\u200E\u200D\u202A\u200B\u202B\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_get_VertexAttributeCount>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u206B\u206A\u200D\u206D\u200D\u202D\u206C\u202D\u206A\u200D\u202D\u200F\u202C\u206B\u202A\u206D\u206D\u206B\u202C\u202A\u200C\u200C\u202B\u200B\u200D\u206A\u200D\u206A\u206A\u202A\u200C\u200D\u202B\u202A\u202A\u200E\u200D\u202A\u200B\u202B\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (UnityEngine.Mesh)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
@@ -314,7 +314,7 @@ namespace IL.AmazingAssets.TerrainToMesh {
       // Removal mirrors the add accessor. A mismatch in flags, name or Type array sends Unmodify a
       // different method, or none.
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.zn>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u206B\u206A\u200D\u206D\u200D\u202D\u206C\u202D\u206A\u200D\u202D\u200F\u202C\u206B\u202A\u206D\u206D\u206B\u202C\u202A\u200C\u200C\u202B\u200B\u200D\u206A\u200D\u206A\u206A\u202A\u200C\u200D\u202B\u202A\u202A\u200E\u200D\u202A\u200B\u202B\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails.hook_get_VertexAttributeCount>(typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshConversionDetails).GetMethod("\u206B\u206A\u200D\u206D\u200D\u202D\u206C\u202D\u206A\u200D\u202D\u200F\u202C\u206B\u202A\u206D\u206D\u206B\u202C\u202A\u200C\u200C\u202B\u200B\u200D\u206A\u200D\u206A\u206A\u202A\u200C\u200D\u202B\u202A\u202A\u200E\u200D\u202A\u200B\u202B\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
         {
           typeof (UnityEngine.Mesh)
         }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);

@@ -13,13 +13,13 @@ namespace IL.AmazingAssets.TerrainToMesh {
             // hook under. Modify and the matching Unmodify must use the same delegate type and
             // resolve the same MethodBase, or the remove call will not find what the add call
             // registered.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.rz>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u202D\u200D\u200B\u200C\u202D\u206D\u202C\u206F\u202D\u206F\u202B\u206D\u202E\u202A\u200D\u202A\u200D\u200D\u202A\u200E\u202A\u202B\u200D\u200E\u206E\u200B\u200F\u206B\u202C\u202E\u200E\u206C\u202E\u200B\u202E\u206B\u202D\u200B\u200E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_DestroyMesh>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u202D\u200D\u200B\u200C\u202D\u206D\u202C\u206F\u202D\u206F\u202B\u206D\u202E\u202A\u200D\u202A\u200D\u200D\u202A\u200E\u202A\u202B\u200D\u200E\u206E\u200B\u200F\u206B\u202C\u202E\u200E\u206C\u202E\u200B\u202E\u206B\u202D\u200B\u200E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
 typeof(UnityEngine.Mesh)
 }, null), value);
             // Unmodify has to receive the very same manipulator instance that was passed to
             // Modify. A new delegate built from the same lambda or method group is not the same
             // instance, so passing one would leave the original manipulator attached.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.rz>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u202D\u200D\u200B\u200C\u202D\u206D\u202C\u206F\u202D\u206F\u202B\u206D\u202E\u202A\u200D\u202A\u200D\u200D\u202A\u200E\u202A\u202B\u200D\u200E\u206E\u200B\u200F\u206B\u202C\u202E\u200E\u206C\u202E\u200B\u202E\u206B\u202D\u200B\u200E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_DestroyMesh>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u202D\u200D\u200B\u200C\u202D\u206D\u202C\u206F\u202D\u206F\u202B\u206D\u202E\u202A\u200D\u202A\u200D\u200D\u202A\u200E\u202A\u202B\u200D\u200E\u206E\u200B\u200F\u206B\u202C\u202E\u200E\u206C\u202E\u200B\u202E\u206B\u202D\u200B\u200E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
 typeof(UnityEngine.Mesh)
 }, null), value);
         }
@@ -48,14 +48,14 @@ typeof(int)
         /// parameters by position.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator dlm {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.sd>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u206E\u206B\u202C\u202A\u206A\u206F\u202A\u206C\u200F\u202C\u200C\u202D\u202B\u200B\u200F\u202E\u202E\u202A\u202E\u202B\u202E\u206A\u202A\u206B\u206D\u200C\u202E\u202D\u200C\u206C\u202E\u202C\u202A\u202E\u206D\u202B\u206E\u206D\u200F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_updateMeshTriangles>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u206E\u206B\u202C\u202A\u206A\u206F\u202A\u206C\u200F\u202C\u200C\u202D\u202B\u200B\u200F\u202E\u202E\u202A\u202E\u202B\u202E\u206A\u202A\u206B\u206D\u200C\u202E\u202D\u200C\u206C\u202E\u202C\u202A\u202E\u206D\u202B\u206E\u206D\u200F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
 typeof(UnityEngine.Mesh),
 typeof(int[]),
 typeof(int)
 }, null), value);
             // This must mirror the add accessor's name, binding flags and types exactly, so that
             // remove detaches from the same method the handler was attached to.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.sd>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u206E\u206B\u202C\u202A\u206A\u206F\u202A\u206C\u200F\u202C\u200C\u202D\u202B\u200B\u200F\u202E\u202E\u202A\u202E\u202B\u202E\u206A\u202A\u206B\u206D\u200C\u202E\u202D\u200C\u206C\u202E\u202C\u202A\u202E\u206D\u202B\u206E\u206D\u200F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_updateMeshTriangles>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u206E\u206B\u202C\u202A\u206A\u206F\u202A\u206C\u200F\u202C\u200C\u202D\u202B\u200B\u200F\u202E\u202E\u202A\u202E\u202B\u202E\u206A\u202A\u206B\u206D\u200C\u202E\u202D\u200C\u206C\u202E\u202C\u202A\u202E\u206D\u202B\u206E\u206D\u200F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
 typeof(UnityEngine.Mesh),
 typeof(int[]),
 typeof(int)
@@ -130,11 +130,11 @@ typeof(UnityEngine.Object)
         /// to another event's method.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator dlr {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.sn>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200C\u200F\u202A\u202E\u202D\u206D\u202C\u202D\u206D\u206A\u202B\u206A\u200C\u206C\u200C\u202E\u200D\u202B\u200B\u206B\u202C\u200D\u200B\u206E\u200C\u206A\u206E\u206B\u200F\u200E\u206B\u202E\u202B\u200D\u200F\u200C\u206D\u206C\u206E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetUniqueNameForAssetObject>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200C\u200F\u202A\u202E\u202D\u206D\u202C\u202D\u206D\u206A\u202B\u206A\u200C\u206C\u200C\u202E\u200D\u202B\u200B\u206B\u202C\u200D\u200B\u206E\u200C\u206A\u206E\u206B\u200F\u200E\u206B\u202E\u202B\u200D\u200F\u200C\u206D\u206C\u206E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
 typeof(UnityEngine.Object)
 }, null), value);
             // This must mirror the add accessor's lookup exactly, name string included.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.sn>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200C\u200F\u202A\u202E\u202D\u206D\u202C\u202D\u206D\u206A\u202B\u206A\u200C\u206C\u200C\u202E\u200D\u202B\u200B\u206B\u202C\u200D\u200B\u206E\u200C\u206A\u206E\u206B\u200F\u200E\u206B\u202E\u202B\u200D\u200F\u200C\u206D\u206C\u206E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetUniqueNameForAssetObject>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200C\u200F\u202A\u202E\u202D\u206D\u202C\u202D\u206D\u206A\u202B\u206A\u200C\u206C\u200C\u202E\u200D\u202B\u200B\u206B\u202C\u200D\u200B\u206E\u200C\u206A\u206E\u206B\u200F\u200E\u206B\u202E\u202B\u200D\u200F\u200C\u206D\u206C\u206E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
 typeof(UnityEngine.Object)
 }, null), value);
         }
@@ -145,10 +145,10 @@ typeof(UnityEngine.Object)
         /// two targets apart.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator dls {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.sp>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u202D\u202D\u206E\u200B\u206A\u206B\u202B\u206E\u206F\u206A\u206E\u206A\u200F\u200F\u206F\u206A\u200B\u200B\u202E\u200D\u202B\u206A\u206A\u200E\u202E\u206C\u202A\u200F\u206E\u202C\u202B\u200E\u200F\u206F\u200E\u200E\u202C\u202A\u206F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_get_isMCLMinimalBuild>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u202D\u202D\u206E\u200B\u206A\u206B\u202B\u206E\u206F\u206A\u206E\u206A\u200F\u200F\u206F\u206A\u200B\u200B\u202E\u200D\u202B\u206A\u206A\u200E\u202E\u206C\u202A\u200F\u206E\u202C\u202B\u200E\u200F\u206F\u200E\u200E\u202C\u202A\u206F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
 }, null), value);
             // This must mirror the add accessor's lookup exactly, including the empty type array.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.sp>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u202D\u202D\u206E\u200B\u206A\u206B\u202B\u206E\u206F\u206A\u206E\u206A\u200F\u200F\u206F\u206A\u200B\u200B\u202E\u200D\u202B\u206A\u206A\u200E\u202E\u206C\u202A\u200F\u206E\u202C\u202B\u200E\u200F\u206F\u200E\u200E\u202C\u202A\u206F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_get_isMCLMinimalBuild>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u202D\u202D\u206E\u200B\u206A\u206B\u202B\u206E\u206F\u206A\u206E\u206A\u200F\u200F\u206F\u206A\u200B\u200B\u202E\u200D\u202B\u206A\u206A\u200E\u202E\u206C\u202A\u200F\u206E\u202C\u202B\u200E\u200F\u206F\u200E\u200E\u202C\u202A\u206F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {
 }, null), value);
         }
         /// <summary>
@@ -226,7 +226,7 @@ typeof(object)
 }, null), value);
         }
         /// <summary>
-        /// This event targets the second parameterless method, which is distinguished from the sp
+        /// This event targets the second parameterless method, which is distinguished from the dls
         /// event only by its name string.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator dly {

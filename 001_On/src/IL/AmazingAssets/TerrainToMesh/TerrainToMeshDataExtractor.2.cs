@@ -218,7 +218,7 @@ namespace IL.AmazingAssets.TerrainToMesh
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.qh>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u200C\u202B\u200D\u206E\u200D\u202B\u206A\u206C\u202B\u206B\u200D\u200B\u202C\u202A\u206C\u206C\u206E\u206C\u206F\u206D\u200B\u202B\u200F\u200C\u206C\u200D\u202D\u202B\u206D\u200B\u206F\u200C\u206C\u206E\u206C\u206D\u206B\u202B\u200E\u202E", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_ExportTreeMeshesMcl_int_int_int_int_int_int_bool_bool>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u200C\u202B\u200D\u206E\u200D\u202B\u206A\u206C\u202B\u206B\u200D\u200B\u202C\u202A\u206C\u206C\u206E\u206C\u206F\u206D\u200B\u202B\u200F\u200C\u206C\u200D\u202D\u202B\u206D\u200B\u206F\u200C\u206C\u206E\u206C\u206D\u206B\u202B\u200E\u202E", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(TerrainData),
 					typeof(int),
@@ -234,7 +234,7 @@ namespace IL.AmazingAssets.TerrainToMesh
 			// This must match the add accessor's name, flags and nine-entry Type array.
 			remove
 			{
-				HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.qh>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u200C\u202B\u200D\u206E\u200D\u202B\u206A\u206C\u202B\u206B\u200D\u200B\u202C\u202A\u206C\u206C\u206E\u206C\u206F\u206D\u200B\u202B\u200F\u200C\u206C\u200D\u202D\u202B\u206D\u200B\u206F\u200C\u206C\u206E\u206C\u206D\u206B\u202B\u200E\u202E", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_ExportTreeMeshesMcl_int_int_int_int_int_int_bool_bool>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u200C\u202B\u200D\u206E\u200D\u202B\u206A\u206C\u202B\u206B\u200D\u200B\u202C\u202A\u206C\u206C\u206E\u206C\u206F\u206D\u200B\u202B\u200F\u200C\u206C\u200D\u202D\u202B\u206D\u200B\u206F\u200C\u206C\u206E\u206C\u206D\u206B\u202B\u200E\u202E", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(TerrainData),
 					typeof(int),
@@ -444,7 +444,7 @@ namespace IL.AmazingAssets.TerrainToMesh
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.qj>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u202C\u206B\u206E\u200B\u202D\u202C\u202A\u202A\u206A\u200E\u202E\u200E\u206B\u200D\u200E\u202C\u202A\u202A\u206D\u202D\u202C\u202E\u206D\u202C\u206B\u200E\u202D\u200E\u200D\u206F\u206E\u202C\u206C\u200D\u206E\u200D\u202D\u202B\u206A\u202E", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_ExportDetailMeshesMcl_Int_Int_Int_Int_Int_Int_Int_Bool_Bool_Int_Float>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u202C\u206B\u206E\u200B\u202D\u202C\u202A\u202A\u206A\u200E\u202E\u200E\u206B\u200D\u200E\u202C\u202A\u202A\u206D\u202D\u202C\u202E\u206D\u202C\u206B\u200E\u202D\u200E\u200D\u206F\u206E\u202C\u206C\u200D\u206E\u200D\u202D\u202B\u206A\u202E", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(TerrainData),
 					typeof(bool),
@@ -463,7 +463,7 @@ namespace IL.AmazingAssets.TerrainToMesh
 			// This must match the add accessor's name, flags and twelve-entry Type array.
 			remove
 			{
-				HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.qj>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u202C\u206B\u206E\u200B\u202D\u202C\u202A\u202A\u206A\u200E\u202E\u200E\u206B\u200D\u200E\u202C\u202A\u202A\u206D\u202D\u202C\u202E\u206D\u202C\u206B\u200E\u202D\u200E\u200D\u206F\u206E\u202C\u206C\u200D\u206E\u200D\u202D\u202B\u206A\u202E", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify<On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_ExportDetailMeshesMcl_Int_Int_Int_Int_Int_Int_Int_Bool_Bool_Int_Float>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u202C\u206B\u206E\u200B\u202D\u202C\u202A\u202A\u206A\u200E\u202E\u200E\u206B\u200D\u200E\u202C\u202A\u202A\u206D\u202D\u202C\u202E\u206D\u202C\u206B\u200E\u202D\u200E\u200D\u206F\u206E\u202C\u206C\u200D\u206E\u200D\u202D\u202B\u206A\u202E", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(TerrainData),
 					typeof(bool),

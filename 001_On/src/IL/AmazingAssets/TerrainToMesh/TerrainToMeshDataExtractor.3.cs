@@ -64,8 +64,8 @@ namespace IL.AmazingAssets.TerrainToMesh
         /// </summary>
         public static event ILContext.Manipulator dkx
         {
-            add => HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.qz>(FindTarget("\u200E\u200F\u200D\u202C\u202C\u206B\u202B\u200C\u202C\u200D\u200F\u200C\u206F\u200C\u200E\u206E\u200B\u200F\u206E\u200E\u202A\u202A\u200C\u200D\u206F\u206B\u206A\u200D\u200E\u206A\u206A\u202C\u202E\u202A\u200C\u200F\u206E\u200C\u206F\u202D\u202E", typeof(Mesh), typeof(int[])), value);
-            remove => HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.qz>(FindTarget("\u200E\u200F\u200D\u202C\u202C\u206B\u202B\u200C\u202C\u200D\u200F\u200C\u206F\u200C\u200E\u206E\u200B\u200F\u206E\u200E\u202A\u202A\u200C\u200D\u206F\u206B\u206A\u200D\u200E\u206A\u206A\u202C\u202E\u202A\u200C\u200F\u206E\u200C\u206F\u202D\u202E", typeof(Mesh), typeof(int[])), value);
+            add => HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_updateMeshUVs>(FindTarget("\u200E\u200F\u200D\u202C\u202C\u206B\u202B\u200C\u202C\u200D\u200F\u200C\u206F\u200C\u200E\u206E\u200B\u200F\u206E\u200E\u202A\u202A\u200C\u200D\u206F\u206B\u206A\u200D\u200E\u206A\u206A\u202C\u202E\u202A\u200C\u200F\u206E\u200C\u206F\u202D\u202E", typeof(Mesh), typeof(int[])), value);
+            remove => HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_updateMeshUVs>(FindTarget("\u200E\u200F\u200D\u202C\u202C\u206B\u202B\u200C\u202C\u200D\u200F\u200C\u206F\u200C\u200E\u206E\u200B\u200F\u206E\u200E\u202A\u202A\u200C\u200D\u206F\u206B\u206A\u200D\u200E\u206A\u206A\u202C\u202E\u202A\u200C\u200F\u206E\u200C\u206F\u202D\u202E", typeof(Mesh), typeof(int[])), value);
         }
 
         /// <summary>
@@ -103,8 +103,8 @@ namespace IL.AmazingAssets.TerrainToMesh
         /// </summary>
         public static event ILContext.Manipulator dlb
         {
-            add => HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.rh>(FindTarget("\u202A\u202C\u206C\u200B\u202B\u206E\u200C\u206E\u200B\u202E\u206A\u206E\u206D\u206E\u200B\u200D\u206D\u206C\u202A\u200D\u206E\u200D\u202B\u206D\u206B\u200B\u202C\u206D\u200B\u200C\u206E\u202C\u202E\u206E\u200E\u200F\u200C\u206E\u206D\u206B\u202E", typeof(TerrainData), typeof(float), typeof(float)), value);
-            remove => HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.rh>(FindTarget("\u202A\u202C\u206C\u200B\u202B\u206E\u200C\u206E\u200B\u202E\u206A\u206E\u206D\u206E\u200B\u200D\u206D\u206C\u202A\u200D\u206E\u200D\u202B\u206D\u206B\u200B\u202C\u206D\u200B\u200C\u206E\u202C\u202E\u206E\u200E\u200F\u200C\u206E\u206D\u206B\u202E", typeof(TerrainData), typeof(float), typeof(float)), value);
+            add => HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_TerrainDataGetInterpolatedNormalObsolete>(FindTarget("\u202A\u202C\u206C\u200B\u202B\u206E\u200C\u206E\u200B\u202E\u206A\u206E\u206D\u206E\u200B\u200D\u206D\u206C\u202A\u200D\u206E\u200D\u202B\u206D\u206B\u200B\u202C\u206D\u200B\u200C\u206E\u202C\u202E\u206E\u200E\u200F\u200C\u206E\u206D\u206B\u202E", typeof(TerrainData), typeof(float), typeof(float)), value);
+            remove => HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_TerrainDataGetInterpolatedNormalObsolete>(FindTarget("\u202A\u202C\u206C\u200B\u202B\u206E\u200C\u206E\u200B\u202E\u206A\u206E\u206D\u206E\u200B\u200D\u206D\u206C\u202A\u200D\u206E\u200D\u202B\u206D\u206B\u200B\u202C\u206D\u200B\u200C\u206E\u202C\u202E\u206E\u200E\u200F\u200C\u206E\u206D\u206B\u202E", typeof(TerrainData), typeof(float), typeof(float)), value);
         }
 
         /// <summary>
@@ -160,8 +160,8 @@ namespace IL.AmazingAssets.TerrainToMesh
         /// </summary>
         public static event ILContext.Manipulator dlh
         {
-            add => HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.rt>(FindTarget("\u202A\u206C\u206E\u200D\u206F\u200D\u200E\u202B\u206A\u202B\u206A\u206F\u202B\u206D\u200F\u206C\u206E\u200D\u206B\u206B\u200C\u202E\u200E\u202C\u202B\u200E\u200F\u200E\u206A\u206D\u206A\u200C\u200E\u206B\u206E\u206E\u202D\u206E\u202A\u202C\u202E", typeof(Mesh)), value);
-            remove => HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.rt>(FindTarget("\u202A\u206C\u206E\u200D\u206F\u200D\u200E\u202B\u206A\u202B\u206A\u206F\u202B\u206D\u200F\u206C\u206E\u200D\u206B\u206B\u200C\u202E\u200E\u202C\u202B\u200E\u200F\u200E\u206A\u206D\u206A\u200C\u200E\u206B\u206E\u206E\u202D\u206E\u202A\u202C\u202E", typeof(Mesh)), value);
+            add => HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetMeshVertices>(FindTarget("\u202A\u206C\u206E\u200D\u206F\u200D\u200E\u202B\u206A\u202B\u206A\u206F\u202B\u206D\u200F\u206C\u206E\u200D\u206B\u206B\u200C\u202E\u200E\u202C\u202B\u200E\u200F\u200E\u206A\u206D\u206A\u200C\u200E\u206B\u206E\u206E\u202D\u206E\u202A\u202C\u202E", typeof(Mesh)), value);
+            remove => HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetMeshVertices>(FindTarget("\u202A\u206C\u206E\u200D\u206F\u200D\u200E\u202B\u206A\u202B\u206A\u206F\u202B\u206D\u200F\u206C\u206E\u200D\u206B\u206B\u200C\u202E\u200E\u202C\u202B\u200E\u200F\u200E\u206A\u206D\u206A\u200C\u200E\u206B\u206E\u206E\u202D\u206E\u202A\u202C\u202E", typeof(Mesh)), value);
         }
 
         /// <summary>
@@ -169,8 +169,8 @@ namespace IL.AmazingAssets.TerrainToMesh
         /// </summary>
         public static event ILContext.Manipulator dli
         {
-            add => HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.rv>(FindTarget("\u202B\u200C\u202E\u200E\u206E\u206E\u206A\u206B\u202C\u200D\u206B\u202D\u202E\u202C\u200B\u200B\u206A\u200F\u206E\u206E\u200F\u200F\u200E\u200F\u202D\u206B\u206E\u206B\u200C\u200D\u200E\u206B\u202A\u200D\u206B\u200D\u202E\u202C\u206E\u202A\u202E", typeof(Mesh)), value);
-            remove => HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.rv>(FindTarget("\u202B\u200C\u202E\u200E\u206E\u206E\u206A\u206B\u202C\u200D\u206B\u202D\u202E\u202C\u200B\u200B\u206A\u200F\u206E\u206E\u200F\u200F\u200E\u200F\u202D\u206B\u206E\u206B\u200C\u200D\u200E\u206B\u202A\u200D\u206B\u200D\u202E\u202C\u206E\u202A\u202E", typeof(Mesh)), value);
+            add => HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetMeshTriangles>(FindTarget("\u202B\u200C\u202E\u200E\u206E\u206E\u206A\u206B\u202C\u200D\u206B\u202D\u202E\u202C\u200B\u200B\u206A\u200F\u206E\u206E\u200F\u200F\u200E\u200F\u202D\u206B\u206E\u206B\u200C\u200D\u200E\u206B\u202A\u200D\u206B\u200D\u202E\u202C\u206E\u202A\u202E", typeof(Mesh)), value);
+            remove => HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetMeshTriangles>(FindTarget("\u202B\u200C\u202E\u200E\u206E\u206E\u206A\u206B\u202C\u200D\u206B\u202D\u202E\u202C\u200B\u200B\u206A\u200F\u206E\u206E\u200F\u200F\u200E\u200F\u202D\u206B\u206E\u206B\u200C\u200D\u200E\u206B\u202A\u200D\u206B\u200D\u202E\u202C\u206E\u202A\u202E", typeof(Mesh)), value);
         }
 
         /// <summary>

@@ -59,7 +59,7 @@ namespace IL.AmazingAssets.TerrainToMesh
                     typeof(int),
                     typeof(int),
                     typeof(Normal),
-                    typeof(EdgeFall)
+                    typeof(global::AmazingAssets.TerrainToMesh.EdgeFall)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             // Uses the same overload selection as add, so the change is removed from the method it
@@ -71,7 +71,7 @@ namespace IL.AmazingAssets.TerrainToMesh
                     typeof(int),
                     typeof(int),
                     typeof(Normal),
-                    typeof(EdgeFall)
+                    typeof(global::AmazingAssets.TerrainToMesh.EdgeFall)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -92,7 +92,7 @@ namespace IL.AmazingAssets.TerrainToMesh
                     typeof(int),
                     typeof(bool),
                     typeof(Normal),
-                    typeof(EdgeFall)
+                    typeof(global::AmazingAssets.TerrainToMesh.EdgeFall)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
@@ -107,7 +107,7 @@ namespace IL.AmazingAssets.TerrainToMesh
                     typeof(int),
                     typeof(bool),
                     typeof(Normal),
-                    typeof(EdgeFall)
+                    typeof(global::AmazingAssets.TerrainToMesh.EdgeFall)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -132,7 +132,7 @@ namespace IL.AmazingAssets.TerrainToMesh
                     typeof(int),
                     typeof(bool),
                     typeof(Normal),
-                    typeof(EdgeFall)
+                    typeof(global::AmazingAssets.TerrainToMesh.EdgeFall)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
             remove
@@ -149,7 +149,7 @@ namespace IL.AmazingAssets.TerrainToMesh
                     typeof(int),
                     typeof(bool),
                     typeof(Normal),
-                    typeof(EdgeFall)
+                    typeof(global::AmazingAssets.TerrainToMesh.EdgeFall)
                 }, (ParameterModifier[])null), (Delegate)value);
             }
         }
@@ -165,7 +165,7 @@ namespace IL.AmazingAssets.TerrainToMesh
                 // The lookup name is a literal of invisible characters and must stay exactly as
                 // written, character for character. Retyping, trimming or normalising it changes
                 // the string, and reflection then finds no method.
-                HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.oz>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u206E\u202E\u202B\u206B\u200E\u206F\u206B\u202A\u206B\u206F\u206F\u200E\u206C\u200C\u200E\u200D\u206A\u206C\u206F\u206D\u206F\u202E\u206B\u202B\u200E\u200C\u200D\u200D\u200D\u200F\u206A\u206F\u206F\u200E\u206D\u200C\u200F\u206E\u202D\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[16]
+                HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_CalculateTangents>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u206E\u202E\u202B\u206B\u200E\u206F\u206B\u202A\u206B\u206F\u206F\u200E\u206C\u200C\u200E\u200D\u206A\u206C\u206F\u206D\u206F\u202E\u206B\u202B\u200E\u200C\u200D\u200D\u200D\u200F\u206A\u206F\u206F\u200E\u206D\u200C\u200F\u206E\u202D\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[16]
                 {
                     typeof(int),
                     typeof(int),
@@ -190,7 +190,7 @@ namespace IL.AmazingAssets.TerrainToMesh
                 // Must repeat the add lookup exactly, with the same name, flags and sixteen types
                 // in the same order. Unmodify only undoes a change recorded against the same
                 // method and delegate.
-                HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.oz>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u206E\u202E\u202B\u206B\u200E\u206F\u206B\u202A\u206B\u206F\u206F\u200E\u206C\u200C\u200E\u200D\u206A\u206C\u206F\u206D\u206F\u202E\u206B\u202B\u200E\u200C\u200D\u200D\u200D\u200F\u206A\u206F\u206F\u200E\u206D\u200C\u200F\u206E\u202D\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[16]
+                HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_CalculateTangents>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u206E\u202E\u202B\u206B\u200E\u206F\u206B\u202A\u206B\u206F\u206F\u200E\u206C\u200C\u200E\u200D\u206A\u206C\u206F\u206D\u206F\u202E\u206B\u202B\u200E\u200C\u200D\u200D\u200D\u200F\u206A\u206F\u206F\u200E\u206D\u200C\u200F\u206E\u202D\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[16]
                 {
                     typeof(int),
                     typeof(int),
@@ -251,7 +251,7 @@ namespace IL.AmazingAssets.TerrainToMesh
         {
             add
             {
-                HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.pd>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200C\u206F\u206B\u206C\u202C\u200C\u202E\u206F\u200E\u202B\u206F\u200C\u206B\u206B\u202D\u206B\u206B\u200B\u206A\u206A\u200F\u206A\u206F\u200C\u202B\u206E\u206A\u202C\u206D\u202B\u206C\u206A\u206E\u202E\u202E\u206B\u206A\u200E\u200F\u200D\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[2]
+                HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetHoles>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200C\u206F\u206B\u206C\u202C\u200C\u202E\u206F\u200E\u202B\u206F\u200C\u206B\u206B\u202D\u206B\u206B\u200B\u206A\u206A\u200F\u206A\u206F\u200C\u202B\u206E\u206A\u202C\u206D\u202B\u206C\u206A\u206E\u202E\u202E\u206B\u206A\u200E\u200F\u200D\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[2]
                 {
                     typeof(int),
                     typeof(int)
@@ -261,7 +261,7 @@ namespace IL.AmazingAssets.TerrainToMesh
             {
                 // Repeats the add lookup. A different name literal would point at a different
                 // two-int helper.
-                HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.pd>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200C\u206F\u206B\u206C\u202C\u200C\u202E\u206F\u200E\u202B\u206F\u200C\u206B\u206B\u202D\u206B\u206B\u200B\u206A\u206A\u200F\u206A\u206F\u200C\u202B\u206E\u206A\u202C\u206D\u202B\u206C\u206A\u206E\u202E\u202E\u206B\u206A\u200E\u200F\u200D\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[2]
+                HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetHoles>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200C\u206F\u206B\u206C\u202C\u200C\u202E\u206F\u200E\u202B\u206F\u200C\u206B\u206B\u202D\u206B\u206B\u200B\u206A\u206A\u200F\u206A\u206F\u200C\u202B\u206E\u206A\u202C\u206D\u202B\u206C\u206A\u206E\u202E\u202E\u206B\u206A\u200E\u200F\u200D\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[2]
                 {
                     typeof(int),
                     typeof(int)
@@ -340,7 +340,7 @@ namespace IL.AmazingAssets.TerrainToMesh
         {
             add
             {
-                HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.pj>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u200B\u200D\u202A\u200D\u206F\u202E\u206A\u206F\u206A\u202C\u206C\u202D\u206F\u202A\u200C\u200F\u200F\u202C\u200D\u202D\u206A\u202D\u206F\u206A\u202B\u202A\u206C\u202C\u206B\u200D\u206B\u202A\u202A\u200D\u202C\u200C\u202D\u206C\u206E\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[2]
+                HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetHoleEdges>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u200B\u200D\u202A\u200D\u206F\u202E\u206A\u206F\u206A\u202C\u206C\u202D\u206F\u202A\u200C\u200F\u200F\u202C\u200D\u202D\u206A\u202D\u206F\u206A\u202B\u202A\u206C\u202C\u206B\u200D\u206B\u202A\u202A\u200D\u202C\u200C\u202D\u206C\u206E\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[2]
                 {
                     typeof(int),
                     typeof(int)
@@ -349,7 +349,7 @@ namespace IL.AmazingAssets.TerrainToMesh
             remove
             {
                 // Repeats the add lookup, so that Unmodify reaches the method Modify changed.
-                HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.pj>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u200B\u200D\u202A\u200D\u206F\u202E\u206A\u206F\u206A\u202C\u206C\u202D\u206F\u202A\u200C\u200F\u200F\u202C\u200D\u202D\u206A\u202D\u206F\u206A\u202B\u202A\u206C\u202C\u206B\u200D\u206B\u202A\u202A\u200D\u202C\u200C\u202D\u206C\u206E\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[2]
+                HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetHoleEdges>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u200B\u200D\u202A\u200D\u206F\u202E\u206A\u206F\u206A\u202C\u206C\u202D\u206F\u202A\u200C\u200F\u200F\u202C\u200D\u202D\u206A\u202D\u206F\u206A\u202B\u202A\u206C\u202C\u206B\u200D\u206B\u202A\u202A\u200D\u202C\u200C\u202D\u206C\u206E\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[2]
                 {
                     typeof(int),
                     typeof(int)
@@ -392,7 +392,7 @@ namespace IL.AmazingAssets.TerrainToMesh
         {
             add
             {
-                HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.pn>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u206C\u206E\u200D\u202B\u200E\u202A\u200F\u206C\u200B\u202D\u202A\u202A\u200C\u206B\u206E\u206D\u200C\u200E\u206C\u202C\u206C\u206D\u200C\u200C\u206A\u206E\u206F\u206F\u206F\u202E\u206B\u200F\u206F\u206C\u206F\u202E\u206B\u202D\u206B\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[2]
+                HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetHoleVertices>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u206C\u206E\u200D\u202B\u200E\u202A\u200F\u206C\u200B\u202D\u202A\u202A\u200C\u206B\u206E\u206D\u200C\u200E\u206C\u202C\u206C\u206D\u200C\u200C\u206A\u206E\u206F\u206F\u206F\u202E\u206B\u200F\u206F\u206C\u206F\u202E\u206B\u202D\u206B\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[2]
                 {
                     typeof(int),
                     typeof(int)
@@ -401,7 +401,7 @@ namespace IL.AmazingAssets.TerrainToMesh
             remove
             {
                 // Repeats the add lookup with the same name literal and two ints.
-                HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.pn>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u206C\u206E\u200D\u202B\u200E\u202A\u200F\u206C\u200B\u202D\u202A\u202A\u200C\u206B\u206E\u206D\u200C\u200E\u206C\u202C\u206C\u206D\u200C\u200C\u206A\u206E\u206F\u206F\u206F\u202E\u206B\u200F\u206F\u206C\u206F\u202E\u206B\u202D\u206B\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[2]
+                HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_GetHoleVertices>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u206C\u206E\u200D\u202B\u200E\u202A\u200F\u206C\u200B\u202D\u202A\u202A\u200C\u206B\u206E\u206D\u200C\u200E\u206C\u202C\u206C\u206D\u200C\u200C\u206A\u206E\u206F\u206F\u206F\u202E\u206B\u200F\u206F\u206C\u206F\u202E\u206B\u202D\u206B\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[2]
                 {
                     typeof(int),
                     typeof(int)
@@ -417,7 +417,7 @@ namespace IL.AmazingAssets.TerrainToMesh
         {
             add
             {
-                HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.pp>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u200B\u202A\u200D\u202E\u206C\u202C\u206D\u202A\u202C\u206F\u200D\u206D\u206B\u202E\u200F\u206A\u200D\u206C\u202D\u206C\u200F\u200C\u206B\u200F\u206E\u206F\u206C\u206D\u200D\u206A\u202D\u202E\u202C\u206F\u206B\u206B\u202B\u200C\u200C\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[4]
+                HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_CalculateUV>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u200B\u202A\u200D\u202E\u206C\u202C\u206D\u202A\u202C\u206F\u200D\u206D\u206B\u202E\u200F\u206A\u200D\u206C\u202D\u206C\u200F\u200C\u206B\u200F\u206E\u206F\u206C\u206D\u200D\u206A\u202D\u202E\u202C\u206F\u206B\u206B\u202B\u200C\u200C\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[4]
                 {
                     typeof(Vector2[]),
                     typeof(int[]),
@@ -429,7 +429,7 @@ namespace IL.AmazingAssets.TerrainToMesh
             {
                 // Repeats the add lookup, including the argument order of Vector2[], int[], bool
                 // and bool.
-                HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.pp>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u200B\u202A\u200D\u202E\u206C\u202C\u206D\u202A\u202C\u206F\u200D\u206D\u206B\u202E\u200F\u206A\u200D\u206C\u202D\u206C\u200F\u200C\u206B\u200F\u206E\u206F\u206C\u206D\u200D\u206A\u202D\u202E\u202C\u206F\u206B\u206B\u202B\u200C\u200C\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[4]
+                HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_CalculateUV>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u200B\u202A\u200D\u202E\u206C\u202C\u206D\u202A\u202C\u206F\u200D\u206D\u206B\u202E\u200F\u206A\u200D\u206C\u202D\u206C\u200F\u200C\u206B\u200F\u206E\u206F\u206C\u206D\u200D\u206A\u202D\u202E\u202C\u206F\u206B\u206B\u202B\u200C\u200C\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[4]
                 {
                     typeof(Vector2[]),
                     typeof(int[]),
@@ -472,7 +472,7 @@ namespace IL.AmazingAssets.TerrainToMesh
         {
             add
             {
-                HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.pt>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200D\u202D\u200B\u202D\u202E\u206D\u200E\u202C\u200B\u200C\u206D\u206C\u202D\u206B\u200E\u202C\u206A\u202E\u202E\u206B\u202D\u200C\u200F\u200F\u206B\u202E\u202E\u202B\u206D\u200E\u206E\u200D\u200D\u200C\u200E\u206F\u206B\u202E\u206D\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[2]
+                HookEndpointManager.Modify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_ExtractAndAdjustHoleEdges>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200D\u202D\u200B\u202D\u202E\u206D\u200E\u202C\u200B\u200C\u206D\u206C\u202D\u206B\u200E\u202C\u206A\u202E\u202E\u206B\u202D\u200C\u200F\u200F\u206B\u202E\u202E\u202B\u206D\u200E\u206E\u200D\u200D\u200C\u200E\u206F\u206B\u202E\u206D\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[2]
                 {
                     typeof(int),
                     typeof(int)
@@ -481,7 +481,7 @@ namespace IL.AmazingAssets.TerrainToMesh
             remove
             {
                 // Repeats the add lookup with the same name literal and two ints.
-                HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.pt>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200D\u202D\u200B\u202D\u202E\u206D\u200E\u202C\u200B\u200C\u206D\u206C\u202D\u206B\u200E\u202C\u206A\u202E\u202E\u206B\u202D\u200C\u200F\u200F\u206B\u202E\u202E\u202B\u206D\u200E\u206E\u200D\u200D\u200C\u200E\u206F\u206B\u202E\u206D\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[2]
+                HookEndpointManager.Unmodify<global::On.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor.hook_ExtractAndAdjustHoleEdges>((MethodBase)typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200D\u202D\u200B\u202D\u202E\u206D\u200E\u202C\u200B\u200C\u206D\u206C\u202D\u206B\u200E\u202C\u206A\u202E\u202E\u206B\u202D\u200C\u200F\u200F\u206B\u202E\u202E\u202B\u206D\u200E\u206E\u200D\u200D\u200C\u200E\u206F\u206B\u202E\u206D\u202E", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new System.Type[2]
                 {
                     typeof(int),
                     typeof(int)

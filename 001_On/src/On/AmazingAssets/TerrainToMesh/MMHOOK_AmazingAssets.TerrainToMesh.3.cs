@@ -146,135 +146,135 @@ namespace On.AmazingAssets.TerrainToMesh {
         /// is why the events above search with BindingFlags.Static.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int[] hook_GetHoleEdges(orig_GetHoleEdges orig, int p1, int p2);
+        public delegate int[] hook_GetHoleEdges(pi orig, int p1, int p2);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetHoleEdgesCount(orig_GetHoleEdgesCount orig, TerrainData p1);
+        public delegate int hook_GetHoleEdgesCount(ws orig, TerrainData p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Shader hook_GetSplatmapShader(orig_GetSplatmapShader orig, string p1);
+        public delegate Shader hook_GetSplatmapShader(tm orig, string p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_GetTerrainLayerMetallic(orig_GetTerrainLayerMetallic orig, TerrainLayer p1);
+        public delegate float hook_GetTerrainLayerMetallic(ve orig, TerrainLayer p1);
         /// <summary>
         /// This matches the event at the top of the class: TerrainData followed by five ints,
         /// returning a two-dimensional int array.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int[,] hook_ApplyHolesToHeightmap(orig_ApplyHolesToHeightmap orig, TerrainData p1, int p2, int p3, int p4, int p5, int p6);
+        public delegate int[,] hook_ApplyHolesToHeightmap(xg orig, TerrainData p1, int p2, int p3, int p4, int p5, int p6);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Rasterize_Texture2D(orig_Rasterize_Texture2D orig, Texture2D p1);
+        public delegate void hook_Rasterize_Texture2D(ui orig, Texture2D p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int[] hook_GetTerrainPatch_TerrainData_int_int_int_int(orig_GetTerrainPatch_TerrainData_int_int_int_int orig, TerrainData p1, int p2, int p3, int p4, int p5);
+        public delegate int[] hook_GetTerrainPatch_TerrainData_int_int_int_int(wu orig, TerrainData p1, int p2, int p3, int p4, int p5);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool[,] hook_GetTerrainHoleData_TerrainData_int_int_int_int(orig_GetTerrainHoleData_TerrainData_int_int_int_int orig, TerrainData p1, int p2, int p3, int p4, int p5);
+        public delegate bool[,] hook_GetTerrainHoleData_TerrainData_int_int_int_int(we orig, TerrainData p1, int p2, int p3, int p4, int p5);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Vector2 hook_GetTerrainLayerTiling(orig_GetTerrainLayerTiling orig, TerrainLayer p1);
+        public delegate Vector2 hook_GetTerrainLayerTiling(vq orig, TerrainLayer p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetTerrainHoleDataCount(orig_GetTerrainHoleDataCount orig, TerrainData p1);
+        public delegate int hook_GetTerrainHoleDataCount(wq orig, TerrainData p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetUniqueNameForChunk_TerrainData(orig_GetUniqueNameForChunk_TerrainData orig, TerrainData p1, int p2, int p3, int p4, int p5);
+        public delegate string hook_GetUniqueNameForChunk_TerrainData(py orig, TerrainData p1, int p2, int p3, int p4, int p5);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int[] hook_GetHoles(orig_GetHoles orig, int p1, int p2);
+        public delegate int[] hook_GetHoles(pc orig, int p1, int p2);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Texture2D[] hook_GetTerrainTextures(orig_GetTerrainTextures orig, TerrainData p1);
+        public delegate Texture2D[] hook_GetTerrainTextures(uo orig, TerrainData p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetUniqueNameForAssetObject(orig_GetUniqueNameForAssetObject orig, UnityEngine.Object p1);
+        public delegate string hook_GetUniqueNameForAssetObject(sm orig, UnityEngine.Object p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Vector4 hook_GetTerrainLayerSmoothnessSource(orig_GetTerrainLayerSmoothnessSource orig, TerrainLayer p1);
+        public delegate Vector4 hook_GetTerrainLayerSmoothnessSource(vu orig, TerrainLayer p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_ExtractAndAdjustHoleEdges(orig_ExtractAndAdjustHoleEdges orig, int p1, int p2);
+        public delegate int hook_ExtractAndAdjustHoleEdges(ps orig, int p1, int p2);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_GetTerrainLayerSmoothness(orig_GetTerrainLayerSmoothness orig, TerrainLayer p1);
+        public delegate float hook_GetTerrainLayerSmoothness(vi orig, TerrainLayer p1);
         /// <summary>
         /// The TerrainData here is followed by a bool and then seven ints. The order of parameters
         /// must match the target exactly, or hooking fails.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::AmazingAssets.TerrainToMesh.DetailPrototypesData[] hook_ExportDetailMeshesMcl_Int_Int_Int_Int_Int_Int_Int_Bool_Bool_Int_Float(orig_ExportDetailMeshesMcl_Int_Int_Int_Int_Int_Int_Int_Bool_Bool_Int_Float orig, TerrainData p1, bool p2, int p3, int p4, int p5, int p6, int p7, int p8, bool p9, bool p10, int p11, float p12);
+        public delegate global::AmazingAssets.TerrainToMesh.DetailPrototypesData[] hook_ExportDetailMeshesMcl_Int_Int_Int_Int_Int_Int_Int_Bool_Bool_Int_Float(qi orig, TerrainData p1, bool p2, int p3, int p4, int p5, int p6, int p7, int p8, bool p9, bool p10, int p11, float p12);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_updateDepthAndStencilTextures(orig_updateDepthAndStencilTextures orig, Texture p1);
+        public delegate int hook_updateDepthAndStencilTextures(tu orig, Texture p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate GameObject hook_CreateGameObjectFromObject_DetailPrototype(orig_CreateGameObjectFromObject_DetailPrototype orig, UnityEngine.DetailPrototype p1);
+        public delegate GameObject hook_CreateGameObjectFromObject_DetailPrototype(xe orig, UnityEngine.DetailPrototype p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate GameObject hook_CreateGameObjectFromObject_TreePrototype(orig_CreateGameObjectFromObject_TreePrototype orig, UnityEngine.TreePrototype p1);
+        public delegate GameObject hook_CreateGameObjectFromObject_TreePrototype(wi orig, UnityEngine.TreePrototype p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_updateMaskTexture(orig_updateMaskTexture orig, Texture p1);
+        public delegate int hook_updateMaskTexture(ts orig, Texture p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_updateMeshUVs(orig_updateMeshUVs orig, Mesh p1, int[] p2);
+        public delegate void hook_updateMeshUVs(qy orig, Mesh p1, int[] p2);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Vector3 hook_GetCorrectedTransformScale(orig_GetCorrectedTransformScale orig, Transform p1);
+        public delegate Vector3 hook_GetCorrectedTransformScale(wo orig, Transform p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Texture2D hook_GetMaskTexture_TerrainLayer(orig_GetMaskTexture_TerrainLayer orig, TerrainLayer p1);
+        public delegate Texture2D hook_GetMaskTexture_TerrainLayer(uw orig, TerrainLayer p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_GetEdgeFallOperationProgress(orig_GetEdgeFallOperationProgress orig);
+        public delegate float hook_GetEdgeFallOperationProgress(xk orig);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Transform hook_CreateGameObjectFromPrefab(orig_CreateGameObjectFromPrefab orig, GameObject p1);
+        public delegate Transform hook_CreateGameObjectFromPrefab(wk orig, GameObject p1);
         /// <summary>
         /// This takes six ints between TerrainData and two trailing bools. That order is different
         /// from the detail-mesh variant above, so the two are not interchangeable.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::AmazingAssets.TerrainToMesh.TreePrototypesData[] hook_ExportTreeMeshesMcl_int_int_int_int_int_int_bool_bool(orig_ExportTreeMeshesMcl_int_int_int_int_int_int_bool_bool orig, TerrainData p1, int p2, int p3, int p4, int p5, int p6, int p7, bool p8, bool p9);
+        public delegate global::AmazingAssets.TerrainToMesh.TreePrototypesData[] hook_ExportTreeMeshesMcl_int_int_int_int_int_int_bool_bool(qg orig, TerrainData p1, int p2, int p3, int p4, int p5, int p6, int p7, bool p8, bool p9);
         /// <summary>
         /// The argument arrives as an untyped System.Array. A hook that reads elements must check
         /// or cast the actual element type itself.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_ComputeUVCount(orig_ComputeUVCount orig, System.Array p1);
+        public delegate int hook_ComputeUVCount(xi orig, System.Array p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Texture2D hook_GetTexture(orig_GetTexture orig, UnityEngine.DetailPrototype p1);
+        public delegate Texture2D hook_GetTexture(xc orig, UnityEngine.DetailPrototype p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Vector2 hook_GetSplatmapMaterialSmoothnessRemapping(orig_GetSplatmapMaterialSmoothnessRemapping orig, TerrainLayer p1);
+        public delegate Vector2 hook_GetSplatmapMaterialSmoothnessRemapping(vo orig, TerrainLayer p1);
         /// <summary>
         /// This hooks a property getter, so its delegate takes only orig. Whatever it returns
         /// replaces the property value for every reader.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_get_isMCLMinimalBuild(orig_get_isMCLMinimalBuild orig);
+        public delegate bool hook_get_isMCLMinimalBuild(so orig);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Rasterize_RenderTexture(orig_Rasterize_RenderTexture orig, RenderTexture p1);
+        public delegate void hook_Rasterize_RenderTexture(ue orig, RenderTexture p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int[] hook_GetHoleVertices(orig_GetHoleVertices orig, int p1, int p2);
+        public delegate int[] hook_GetHoleVertices(pm orig, int p1, int p2);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_updateMeshTriangles(orig_updateMeshTriangles orig, Mesh p1, int[] p2, int p3);
+        public delegate void hook_updateMeshTriangles(sc orig, Mesh p1, int[] p2, int p3);
         /// <summary>
         /// The Vector2 array comes first, then the int array, then two bools. A hook that calls
         /// orig may pass arrays it has changed.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Vector2[] hook_CalculateUV(orig_CalculateUV orig, UnityEngine.Vector2[] p1, int[] p2, bool p3, bool p4);
+        public delegate Vector2[] hook_CalculateUV(po orig, UnityEngine.Vector2[] p1, int[] p2, bool p3, bool p4);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate UnityEngine.DetailPrototype[] hook_ExportDetailMeshes(orig_ExportDetailMeshes orig, TerrainData p1);
+        public delegate UnityEngine.DetailPrototype[] hook_ExportDetailMeshes(xa orig, TerrainData p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixMaterialKeywords(orig_FixMaterialKeywords orig, Material p1, string p2, float p3);
+        public delegate void hook_FixMaterialKeywords(us orig, Material p1, string p2, float p3);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Vector3 hook_TerrainDataGetInterpolatedNormalObsolete(orig_TerrainDataGetInterpolatedNormalObsolete orig, TerrainData p1, float p2, float p3);
+        public delegate Vector3 hook_TerrainDataGetInterpolatedNormalObsolete(rg orig, TerrainData p1, float p2, float p3);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DestroyMesh(orig_DestroyMesh orig, Mesh p1);
+        public delegate void hook_DestroyMesh(ry orig, Mesh p1);
         /// <summary>
         /// The Rect is followed by two ints. Since the method returns nothing, its effect is only
         /// on the texture passed in.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_updateTextureMipmap(orig_updateTextureMipmap orig, Texture2D p1, Rect p2, int p3, int p4);
+        public delegate void hook_updateTextureMipmap(ug orig, Texture2D p1, Rect p2, int p3, int p4);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Vector3[] hook_GetMeshVertices(orig_GetMeshVertices orig, Mesh p1);
+        public delegate Vector3[] hook_GetMeshVertices(rs orig, Mesh p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixMaterialTerrainLayerKeywords(orig_FixMaterialTerrainLayerKeywords orig, Material p1, string p2);
+        public delegate void hook_FixMaterialTerrainLayerKeywords(uq orig, Material p1, string p2);
         /// <summary>
         /// p12 through p16 are out parameters. Every hook must assign all five before returning,
         /// either by calling orig with them or by setting them directly. C# rejects a handler that
         /// leaves any of them unassigned.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CalculateTangents(orig_CalculateTangents orig, int p1, int p2, int p3, int p4, int p5, int p6, UnityEngine.Vector3[] p7, UnityEngine.Vector2[] p8, bool p9, bool p10, float p11, out UnityEngine.Vector3[] p12, out int[] p13, out UnityEngine.Vector3[] p14, out UnityEngine.Vector4[] p15, out UnityEngine.Vector2[] p16);
+        public delegate void hook_CalculateTangents(oy orig, int p1, int p2, int p3, int p4, int p5, int p6, UnityEngine.Vector3[] p7, UnityEngine.Vector2[] p8, bool p9, bool p10, float p11, out UnityEngine.Vector3[] p12, out int[] p13, out UnityEngine.Vector3[] p14, out UnityEngine.Vector4[] p15, out UnityEngine.Vector2[] p16);
         /// <summary>
         /// The Texture source, RenderTexture destination, Material and int are passed in this
         /// order. A void hook that skips orig leaves the destination however the hook leaves it.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_BilinearInterpolation(orig_BilinearInterpolation orig, Texture p1, RenderTexture p2, Material p3, int p4);
+        public delegate void hook_BilinearInterpolation(ua orig, Texture p1, RenderTexture p2, Material p3, int p4);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int[] hook_GetMeshTriangles(orig_GetMeshTriangles orig, Mesh p1);
+        public delegate int[] hook_GetMeshTriangles(ru orig, Mesh p1);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Texture2D hook_GetAlbedoTexture(orig_GetAlbedoTexture orig, TerrainLayer p1);
+        public delegate Texture2D hook_GetAlbedoTexture(uu orig, TerrainLayer p1);
     }
 }

@@ -270,8 +270,8 @@ namespace On.AmazingAssets.TerrainToMesh {
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate global::AmazingAssets.TerrainToMesh.TreePrototypesData[] orig_ExportTreeData_int_int_int_int_int_int(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor self, int vertexCountHorizontal, int vertexCountVertical, int chunkCountHorizontal, int chunkCountVertical, int positionX, int positionY);
         /// <summary>
-        /// Delegates without an orig parameter describe the signatures of static members that are
-        /// called directly rather than hooked. They take no instance, so parameters start at p0 and
+        /// These are the orig delegates of the static hooks from hook_GetHoleEdges onward, in the
+        /// same order. They take no instance, so parameters start at p0 and
         /// the first parameter is a normal argument.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]

@@ -5,7 +5,7 @@ namespace On.AmazingAssets.TerrainToMesh
     /// extractor type of the same name. A detour is bound by signature, so reordering, retyping or
     /// dropping a parameter here stops the hook from attaching.
     /// </summary>
-    public static class TerrainToMeshDataExtractor
+    public static partial class TerrainToMeshDataExtractor
     {
         /// <summary>
         /// The attribute only hides these types from editor completion. Code that names them

@@ -121,14 +121,14 @@ namespace On.AmazingAssets.TerrainToMesh
         /// Renaming this event leaves the target unchanged, while editing the string changes or
         /// breaks the target.
         /// </summary>
-        public static event zp SampleTerrainPosition
+        public static event hook_IsChunkInsideHole SampleTerrainPosition
         {
             add
             {
                 // The lookup string must stay byte-for-byte identical to the target's name,
                 // invisible characters included. Retyping it by hand or normalizing it would make
                 // the lookup miss.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<zp>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u200D\u200F\u202C\u202D\u206B\u206B\u202C\u200D\u202C\u202A\u200C\u200C\u202D\u206B\u200C\u202B\u202D\u202B\u200B\u206D\u206E\u202B\u206C\u200D\u200E\u202B\u200D\u200B\u202D\u206F\u206B\u202E\u206C\u206E\u202C\u202D\u206B\u200B\u202E\u206D\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsChunkInsideHole>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u200D\u200F\u202C\u202D\u206B\u206B\u202C\u200D\u202C\u202A\u200C\u200C\u202D\u206B\u200C\u202B\u202D\u202B\u200B\u206D\u206E\u202B\u206C\u200D\u200E\u202B\u200D\u200B\u202D\u206F\u206B\u202E\u206C\u206E\u202C\u202D\u206B\u200B\u202E\u206D\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(global::UnityEngine.TerrainData),
                     typeof(global::UnityEngine.Vector3),
                     typeof(global::System.Int32),
@@ -141,7 +141,7 @@ namespace On.AmazingAssets.TerrainToMesh
             // rather than rewrite it.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<zp>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u200D\u200F\u202C\u202D\u206B\u206B\u202C\u200D\u202C\u202A\u200C\u200C\u202D\u206B\u200C\u202B\u202D\u202B\u200B\u206D\u206E\u202B\u206C\u200D\u200E\u202B\u200D\u200B\u202D\u206F\u206B\u202E\u206C\u206E\u202C\u202D\u206B\u200B\u202E\u206D\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsChunkInsideHole>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u200D\u200F\u202C\u202D\u206B\u206B\u202C\u200D\u202C\u202A\u200C\u200C\u202D\u206B\u200C\u202B\u202D\u202B\u200B\u206D\u206E\u202B\u206C\u200D\u200E\u202B\u200D\u200B\u202D\u206F\u206B\u202E\u206C\u206E\u202C\u202D\u206B\u200B\u202E\u206D\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(global::UnityEngine.TerrainData),
                     typeof(global::UnityEngine.Vector3),
                     typeof(global::System.Int32),
@@ -156,13 +156,13 @@ namespace On.AmazingAssets.TerrainToMesh
         /// This target takes four Vector3 values by value. A hook receives copies, because Vector3
         /// is a struct.
         /// </summary>
-        public static event zr CombineFourVectors
+        public static event hook_IsQuadValid CombineFourVectors
         {
             add
             {
                 // The lookup string is again the exact target name and is unrelated to the event
                 // name. Four Vector3 entries keep the match unique by arity as well as by type.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<zr>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u202D\u206C\u202B\u202A\u202B\u200B\u206B\u202A\u202D\u200E\u202A\u200E\u202A\u200E\u200D\u202A\u206A\u206A\u200F\u206A\u200E\u206F\u202D\u200E\u200C\u202C\u200B\u202B\u202D\u202C\u202C\u202E\u202A\u206B\u200E\u202A\u202A\u206B\u202A\u206C\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsQuadValid>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u202D\u206C\u202B\u202A\u202B\u200B\u206B\u202A\u202D\u200E\u202A\u200E\u202A\u200E\u200D\u202A\u206A\u206A\u200F\u206A\u200E\u206F\u202D\u200E\u200C\u202C\u200B\u202B\u202D\u202C\u202C\u202E\u202A\u206B\u200E\u202A\u202A\u206B\u202A\u206C\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(global::UnityEngine.Vector3),
                     typeof(global::UnityEngine.Vector3),
                     typeof(global::UnityEngine.Vector3),
@@ -171,7 +171,7 @@ namespace On.AmazingAssets.TerrainToMesh
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<zr>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u202D\u206C\u202B\u202A\u202B\u200B\u206B\u202A\u202D\u200E\u202A\u200E\u202A\u200E\u200D\u202A\u206A\u206A\u200F\u206A\u200E\u206F\u202D\u200E\u200C\u202C\u200B\u202B\u202D\u202C\u202C\u202E\u202A\u206B\u200E\u202A\u202A\u206B\u202A\u206C\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsQuadValid>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u202D\u206C\u202B\u202A\u202B\u200B\u206B\u202A\u202D\u200E\u202A\u200E\u202A\u200E\u200D\u202A\u206A\u206A\u200F\u206A\u200E\u206F\u202D\u200E\u200C\u202C\u200B\u202B\u202D\u202C\u202C\u202E\u202A\u206B\u200E\u202A\u202A\u206B\u202A\u206C\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(global::UnityEngine.Vector3),
                     typeof(global::UnityEngine.Vector3),
                     typeof(global::UnityEngine.Vector3),
@@ -183,13 +183,13 @@ namespace On.AmazingAssets.TerrainToMesh
         /// <summary>
         /// The two Vector3 outputs of this target are passed by reference.
         /// </summary>
-        public static event zt GetTerrainVectors
+        public static event hook_CalculateChunkBounds GetTerrainVectors
         {
             add
             {
                 // Vector3.MakeByRefType matches the by-ref parameters. A plain Vector3 entry there
                 // would describe a different signature.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<zt>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u200C\u206C\u200C\u202B\u200B\u206E\u206F\u200C\u200B\u202C\u206E\u206D\u206A\u200F\u202A\u206F\u200C\u206B\u206D\u206D\u206B\u206D\u206A\u202E\u200E\u206F\u206C\u206F\u206D\u202A\u200E\u206F\u202D\u202D\u206B\u200B\u200C\u202D\u202E\u202E\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CalculateChunkBounds>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u200C\u206C\u200C\u202B\u200B\u206E\u206F\u200C\u200B\u202C\u206E\u206D\u206A\u200F\u202A\u206F\u200C\u206B\u206D\u206D\u206B\u206D\u206A\u202E\u200E\u206F\u206C\u206F\u206D\u202A\u200E\u206F\u202D\u202D\u206B\u200B\u200C\u202D\u202E\u202E\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(global::UnityEngine.TerrainData),
                     typeof(global::System.Int32),
                     typeof(global::System.Int32),
@@ -199,7 +199,7 @@ namespace On.AmazingAssets.TerrainToMesh
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<zt>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u200C\u206C\u200C\u202B\u200B\u206E\u206F\u200C\u200B\u202C\u206E\u206D\u206A\u200F\u202A\u206F\u200C\u206B\u206D\u206D\u206B\u206D\u206A\u202E\u200E\u206F\u206C\u206F\u206D\u202A\u200E\u206F\u202D\u202D\u206B\u200B\u200C\u202D\u202E\u202E\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CalculateChunkBounds>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u200C\u206C\u200C\u202B\u200B\u206E\u206F\u200C\u200B\u202C\u206E\u206D\u206A\u200F\u202A\u206F\u200C\u206B\u206D\u206D\u206B\u206D\u206A\u202E\u200E\u206F\u206C\u206F\u206D\u202A\u200E\u206F\u202D\u202D\u206B\u200B\u200C\u202D\u202E\u202E\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(global::UnityEngine.TerrainData),
                     typeof(global::System.Int32),
                     typeof(global::System.Int32),
@@ -212,13 +212,13 @@ namespace On.AmazingAssets.TerrainToMesh
         /// <summary>
         /// This target takes eight parameters, and the last four are by-ref Vector3 values.
         /// </summary>
-        public static event zv GetTerrainQuadVectors
+        public static event hook_GetChunkCorners GetTerrainQuadVectors
         {
             add
             {
                 // All four trailing entries need MakeByRefType. Missing even one changes the
                 // signature and makes the lookup miss.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<zv>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u206B\u202E\u206E\u202C\u206D\u200D\u202B\u202E\u202E\u202B\u206A\u200E\u206A\u200C\u202D\u200C\u206F\u202B\u200C\u206A\u200B\u206A\u206A\u206D\u206A\u206D\u202D\u206B\u206A\u206D\u200F\u200C\u206F\u206C\u206C\u202E\u202D\u206F\u202C\u200C\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetChunkCorners>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u206B\u202E\u206E\u202C\u206D\u200D\u202B\u202E\u202E\u202B\u206A\u200E\u206A\u200C\u202D\u200C\u206F\u202B\u200C\u206A\u200B\u206A\u206A\u206D\u206A\u206D\u202D\u206B\u206A\u206D\u200F\u200C\u206F\u206C\u206C\u202E\u202D\u206F\u202C\u200C\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(global::UnityEngine.TerrainData),
                     typeof(global::UnityEngine.Vector3),
                     typeof(global::System.Int32),
@@ -232,7 +232,7 @@ namespace On.AmazingAssets.TerrainToMesh
             // Keep the four by-ref entries in both accessors in step with each other.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<zv>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u206B\u202E\u206E\u202C\u206D\u200D\u202B\u202E\u202E\u202B\u206A\u200E\u206A\u200C\u202D\u200C\u206F\u202B\u200C\u206A\u200B\u206A\u206A\u206D\u206A\u206D\u202D\u206B\u206A\u206D\u200F\u200C\u206F\u206C\u206C\u202E\u202D\u206F\u202C\u200C\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetChunkCorners>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u206B\u202E\u206E\u202C\u206D\u200D\u202B\u202E\u202E\u202B\u206A\u200E\u206A\u200C\u202D\u200C\u206F\u202B\u200C\u206A\u200B\u206A\u206A\u206D\u206A\u206D\u202D\u206B\u206A\u206D\u200F\u200C\u206F\u206C\u206C\u202E\u202D\u206F\u202C\u200C\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(global::UnityEngine.TerrainData),
                     typeof(global::UnityEngine.Vector3),
                     typeof(global::System.Int32),
@@ -297,13 +297,13 @@ namespace On.AmazingAssets.TerrainToMesh
         /// The generic List of CombineInstance must be a closed constructed type that matches
         /// exactly. A base type or an interface such as IEnumerable would not match.
         /// </summary>
-        public static event zx CombineMeshInstances
+        public static event hook_CreateCombinedMesh CombineMeshInstances
         {
             add
             {
                 // IndexFormat comes from UnityEngine.Rendering, and the fully qualified type must
                 // be the one the target declares.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<zx>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u202A\u206C\u206E\u202C\u202B\u202E\u202C\u202C\u206A\u206D\u200E\u202C\u202C\u202D\u206D\u206C\u206C\u206D\u200F\u206D\u200E\u206C\u206D\u202C\u200B\u202E\u202D\u202B\u202E\u200F\u200D\u202E\u202C\u206C\u200D\u206A\u200E\u202A\u202D\u202E\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateCombinedMesh>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u202A\u206C\u206E\u202C\u202B\u202E\u202C\u202C\u206A\u206D\u200E\u202C\u202C\u202D\u206D\u206C\u206C\u206D\u200F\u206D\u200E\u206C\u206D\u202C\u200B\u202E\u202D\u202B\u202E\u200F\u200D\u202E\u202C\u206C\u200D\u206A\u200E\u202A\u202D\u202E\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(global::UnityEngine.GameObject),
                     typeof(global::System.Collections.Generic.List<global::UnityEngine.CombineInstance>),
                     typeof(global::UnityEngine.Material),
@@ -315,7 +315,7 @@ namespace On.AmazingAssets.TerrainToMesh
             // The generic type argument must be the same in both accessors.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<zx>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u202A\u206C\u206E\u202C\u202B\u202E\u202C\u202C\u206A\u206D\u200E\u202C\u202C\u202D\u206D\u206C\u206C\u206D\u200F\u206D\u200E\u206C\u206D\u202C\u200B\u202E\u202D\u202B\u202E\u200F\u200D\u202E\u202C\u206C\u200D\u206A\u200E\u202A\u202D\u202E\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateCombinedMesh>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u202A\u206C\u206E\u202C\u202B\u202E\u202C\u202C\u206A\u206D\u200E\u202C\u202C\u202D\u206D\u206C\u206C\u206D\u200F\u206D\u200E\u206C\u206D\u202C\u200B\u202E\u202D\u202B\u202E\u200F\u200D\u202E\u202C\u206C\u200D\u206A\u200E\u202A\u202D\u202E\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(global::UnityEngine.GameObject),
                     typeof(global::System.Collections.Generic.List<global::UnityEngine.CombineInstance>),
                     typeof(global::UnityEngine.Material),
@@ -475,19 +475,19 @@ namespace On.AmazingAssets.TerrainToMesh
         /// <summary>
         /// The empty Type array restricts the match to a parameterless method with this exact name.
         /// </summary>
-        public static event zz ParameterlessHelper
+        public static event hook_GetNewLine ParameterlessHelper
         {
             add
             {
                 // The string must equal the target's name exactly. The empty array is still needed
                 // to exclude any overloads with parameters.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<zz>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u206B\u206E\u200B\u202E\u202A\u206E\u202B\u206F\u202B\u202C\u206E\u206D\u206F\u202C\u202D\u200B\u200C\u200D\u206F\u206E\u202B\u202B\u200C\u206C\u206D\u206A\u206E\u206D\u200D\u206F\u200E\u202E\u206B\u200C\u202C\u206B\u200E\u206F\u206E\u206F\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetNewLine>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u206B\u206E\u200B\u202E\u202A\u206E\u202B\u206F\u202B\u202C\u206E\u206D\u206F\u202C\u202D\u200B\u200C\u200D\u206F\u206E\u202B\u202B\u200C\u206C\u206D\u206A\u206E\u206D\u200D\u206F\u200E\u202E\u206B\u200C\u202C\u206B\u200E\u206F\u206E\u206F\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 
                 }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<zz>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u206B\u206E\u200B\u202E\u202A\u206E\u202B\u206F\u202B\u202C\u206E\u206D\u206F\u202C\u202D\u200B\u200C\u200D\u206F\u206E\u202B\u202B\u200C\u206C\u206D\u206A\u206E\u206D\u200D\u206F\u200E\u202E\u206B\u200C\u202C\u206B\u200E\u206F\u206E\u206F\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetNewLine>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u206B\u206E\u200B\u202E\u202A\u206E\u202B\u206F\u202B\u202C\u206E\u206D\u206F\u202C\u202D\u200B\u200C\u200D\u206F\u206E\u202B\u202B\u200C\u206C\u206D\u206A\u206E\u206D\u200D\u206F\u200E\u202E\u206B\u200C\u202C\u206B\u200E\u206F\u206E\u206F\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
 
                 }, null), value);
             }
@@ -497,13 +497,13 @@ namespace On.AmazingAssets.TerrainToMesh
         /// This target takes seven parameters. Two Vector3[] entries occupy the fourth and sixth
         /// positions, so the match depends on order and not only on the set of types.
         /// </summary>
-        public static event aab WriteOBJMeshData
+        public static event hook_WriteOBJSubmesh WriteOBJMeshData
         {
             add
             {
                 // The arrays are passed as references, so a hook that edits their elements before
                 // calling the original changes what the original reads.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<aab>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u202E\u206A\u206B\u202D\u202D\u202B\u200C\u202B\u206C\u200E\u200D\u206A\u200C\u200B\u206C\u202A\u206D\u200B\u206E\u200F\u202B\u206C\u200B\u202D\u206A\u202D\u206E\u200D\u202B\u200C\u202E\u206C\u202B\u206F\u206A\u206B\u200D\u206C\u202B\u202D\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteOBJSubmesh>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u202E\u206A\u206B\u202D\u202D\u202B\u200C\u202B\u206C\u200E\u200D\u206A\u200C\u200B\u206C\u202A\u206D\u200B\u206E\u200F\u202B\u206C\u200B\u202D\u206A\u202D\u206E\u200D\u202B\u200C\u202E\u206C\u202B\u206F\u206A\u206B\u200D\u206C\u202B\u202D\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(global::System.IO.StreamWriter),
                     typeof(global::System.String),
                     typeof(global::System.Int32),
@@ -517,7 +517,7 @@ namespace On.AmazingAssets.TerrainToMesh
             // that was added.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<aab>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u202E\u206A\u206B\u202D\u202D\u202B\u200C\u202B\u206C\u200E\u200D\u206A\u200C\u200B\u206C\u202A\u206D\u200B\u206E\u200F\u202B\u206C\u200B\u202D\u206A\u202D\u206E\u200D\u202B\u200C\u202E\u206C\u202B\u206F\u206A\u206B\u200D\u206C\u202B\u202D\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteOBJSubmesh>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u202E\u206A\u206B\u202D\u202D\u202B\u200C\u202B\u206C\u200E\u200D\u206A\u200C\u200B\u206C\u202A\u206D\u200B\u206E\u200F\u202B\u206C\u200B\u202D\u206A\u202D\u206E\u200D\u202B\u200C\u202E\u206C\u202B\u206F\u206A\u206B\u200D\u206C\u202B\u202D\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(global::System.IO.StreamWriter),
                     typeof(global::System.String),
                     typeof(global::System.Int32),
@@ -532,13 +532,13 @@ namespace On.AmazingAssets.TerrainToMesh
         /// <summary>
         /// This target takes a Single and a String. Single is required; Double would not match.
         /// </summary>
-        public static event aad FormatFloat
+        public static event hook_FormatFloat FormatFloat
         {
             add
             {
                 // The string is the target's exact name, and the Single and String order must be
                 // kept.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<aad>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u206C\u206B\u206E\u206D\u206C\u200C\u200C\u200B\u206D\u200D\u200F\u206E\u206F\u206E\u200B\u206E\u202D\u200E\u202A\u202D\u202A\u206C\u206A\u206B\u200F\u200C\u206F\u206D\u206F\u202E\u200D\u200D\u200D\u202D\u202D\u200F\u202A\u202A\u200D\u202B\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FormatFloat>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u206C\u206B\u206E\u206D\u206C\u200C\u200C\u200B\u206D\u200D\u200F\u206E\u206F\u206E\u200B\u206E\u202D\u200E\u202A\u202D\u202A\u206C\u206A\u206B\u200F\u200C\u206F\u206D\u206F\u202E\u200D\u200D\u200D\u202D\u202D\u200F\u202A\u202A\u200D\u202B\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(global::System.Single),
                     typeof(global::System.String)
                 }, null), value);
@@ -546,7 +546,7 @@ namespace On.AmazingAssets.TerrainToMesh
             // Keep this accessor identical to add so that removal resolves to the same method.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<aad>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u206C\u206B\u206E\u206D\u206C\u200C\u200C\u200B\u206D\u200D\u200F\u206E\u206F\u206E\u200B\u206E\u202D\u200E\u202A\u202D\u202A\u206C\u206A\u206B\u200F\u200C\u206F\u206D\u206F\u202E\u200D\u200D\u200D\u202D\u202D\u200F\u202A\u202A\u200D\u202B\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FormatFloat>((global::System.Reflection.MethodBase)typeof(global::AmazingAssets.TerrainToMesh.Utilities).GetMethod("\u206C\u206B\u206E\u206D\u206C\u200C\u200C\u200B\u206D\u200D\u200F\u206E\u206F\u206E\u200B\u206E\u202D\u200E\u202A\u202D\u202A\u206C\u206A\u206B\u200F\u200C\u206F\u206D\u206F\u202E\u200D\u200D\u200D\u202D\u202D\u200F\u202A\u202A\u200D\u202B\u202E", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{
                     typeof(global::System.Single),
                     typeof(global::System.String)
                 }, null), value);

@@ -52,9 +52,9 @@ namespace On.AmazingAssets.TerrainToMesh {
                 }, null), value);
             }
         }
-        public static event wf djg {
+        public static event hook_GetTerrainHoleData_TerrainData_int_int_int_int djg {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<wf>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u206F\u206C\u200D\u200F\u206D\u206F\u200B\u206F\u206A\u206B\u206A\u200F\u206F\u202B\u206F\u202C\u206E\u202D\u200B\u206C\u206A\u206B\u206E\u206F\u200E\u200F\u202A\u206E\u206D\u206E\u202A\u200E\u202C\u206F\u200D\u202D\u200B\u206B\u200E\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTerrainHoleData_TerrainData_int_int_int_int>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u206F\u206C\u200D\u200F\u206D\u206F\u200B\u206F\u206A\u206B\u206A\u200F\u206F\u202B\u206F\u202C\u206E\u202D\u200B\u206C\u206A\u206B\u206E\u206F\u200E\u200F\u202A\u206E\u206D\u206E\u202A\u200E\u202C\u206F\u200D\u202D\u200B\u206B\u200E\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.TerrainData),
@@ -65,7 +65,7 @@ namespace On.AmazingAssets.TerrainToMesh {
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<wf>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u206F\u206C\u200D\u200F\u206D\u206F\u200B\u206F\u206A\u206B\u206A\u200F\u206F\u202B\u206F\u202C\u206E\u202D\u200B\u206C\u206A\u206B\u206E\u206F\u200E\u200F\u202A\u206E\u206D\u206E\u202A\u200E\u202C\u206F\u200D\u202D\u200B\u206B\u200E\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetTerrainHoleData_TerrainData_int_int_int_int>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u206F\u206C\u200D\u200F\u206D\u206F\u200B\u206F\u206A\u206B\u206A\u200F\u206F\u202B\u206F\u202C\u206E\u202D\u200B\u206C\u206A\u206B\u206E\u206F\u200E\u200F\u202A\u206E\u206D\u206E\u202A\u200E\u202C\u206F\u200D\u202D\u200B\u206B\u200E\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.TerrainData),
@@ -94,32 +94,32 @@ namespace On.AmazingAssets.TerrainToMesh {
                 }, null), value);
             }
         }
-        public static event wj dji {
+        public static event hook_CreateGameObjectFromObject_TreePrototype dji {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<wj>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u206D\u202A\u206B\u206C\u200F\u202B\u206B\u200E\u200B\u200F\u200E\u202A\u206C\u206F\u200D\u200D\u202A\u206C\u206A\u200F\u200B\u206B\u200D\u202E\u202D\u202D\u202C\u202B\u206D\u200C\u202B\u202B\u200F\u206C\u206E\u200E\u206B\u200F\u206C\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateGameObjectFromObject_TreePrototype>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u206D\u202A\u206B\u206C\u200F\u202B\u206B\u200E\u200B\u200F\u200E\u202A\u206C\u206F\u200D\u200D\u202A\u206C\u206A\u200F\u200B\u206B\u200D\u202E\u202D\u202D\u202C\u202B\u206D\u200C\u202B\u202B\u200F\u206C\u206E\u200E\u206B\u200F\u206C\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.TreePrototype)
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<wj>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u206D\u202A\u206B\u206C\u200F\u202B\u206B\u200E\u200B\u200F\u200E\u202A\u206C\u206F\u200D\u200D\u202A\u206C\u206A\u200F\u200B\u206B\u200D\u202E\u202D\u202D\u202C\u202B\u206D\u200C\u202B\u202B\u200F\u206C\u206E\u200E\u206B\u200F\u206C\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateGameObjectFromObject_TreePrototype>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u206D\u202A\u206B\u206C\u200F\u202B\u206B\u200E\u200B\u200F\u200E\u202A\u206C\u206F\u200D\u200D\u202A\u206C\u206A\u200F\u200B\u206B\u200D\u202E\u202D\u202D\u202C\u202B\u206D\u200C\u202B\u202B\u200F\u206C\u206E\u200E\u206B\u200F\u206C\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.TreePrototype)
                 }, null), value);
             }
         }
-        public static event wl djj {
+        public static event hook_CreateGameObjectFromPrefab djj {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<wl>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200E\u206C\u206E\u200C\u202A\u202C\u202B\u206E\u206F\u206E\u202C\u200C\u200C\u200D\u200E\u206E\u202E\u202D\u206C\u200B\u200D\u202A\u202C\u206E\u202E\u200D\u206E\u206B\u202D\u206B\u202B\u206B\u202D\u206A\u202A\u206A\u206E\u206C\u206D\u200C\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateGameObjectFromPrefab>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200E\u206C\u206E\u200C\u202A\u202C\u202B\u206E\u206F\u206E\u202C\u200C\u200C\u200D\u200E\u206E\u202E\u202D\u206C\u200B\u200D\u202A\u202C\u206E\u202E\u200D\u206E\u206B\u202D\u206B\u202B\u206B\u202D\u206A\u202A\u206A\u206E\u206C\u206D\u200C\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.GameObject)
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<wl>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200E\u206C\u206E\u200C\u202A\u202C\u202B\u206E\u206F\u206E\u202C\u200C\u200C\u200D\u200E\u206E\u202E\u202D\u206C\u200B\u200D\u202A\u202C\u206E\u202E\u200D\u206E\u206B\u202D\u206B\u202B\u206B\u202D\u206A\u202A\u206A\u206E\u206C\u206D\u200C\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateGameObjectFromPrefab>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200E\u206C\u206E\u200C\u202A\u202C\u202B\u206E\u206F\u206E\u202C\u200C\u200C\u200D\u200E\u206E\u202E\u202D\u206C\u200B\u200D\u202A\u202C\u206E\u202E\u200D\u206E\u206B\u202D\u206B\u202B\u206B\u202D\u206A\u202A\u206A\u206E\u206C\u206D\u200C\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.GameObject)
@@ -142,57 +142,57 @@ namespace On.AmazingAssets.TerrainToMesh {
                 }, null), value);
             }
         }
-        public static event wp djl {
+        public static event hook_GetCorrectedTransformScale djl {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<wp>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200E\u202C\u200B\u202D\u200E\u206D\u206D\u200F\u202D\u200B\u206A\u202A\u200B\u206B\u206F\u206A\u206B\u206F\u206E\u206D\u202C\u200B\u200C\u200C\u206B\u202B\u200F\u200E\u202C\u206D\u206C\u200C\u200F\u200C\u206C\u206C\u202D\u206C\u206E\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCorrectedTransformScale>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200E\u202C\u200B\u202D\u200E\u206D\u206D\u200F\u202D\u200B\u206A\u202A\u200B\u206B\u206F\u206A\u206B\u206F\u206E\u206D\u202C\u200B\u200C\u200C\u206B\u202B\u200F\u200E\u202C\u206D\u206C\u200C\u200F\u200C\u206C\u206C\u202D\u206C\u206E\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.Transform)
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<wp>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200E\u202C\u200B\u202D\u200E\u206D\u206D\u200F\u202D\u200B\u206A\u202A\u200B\u206B\u206F\u206A\u206B\u206F\u206E\u206D\u202C\u200B\u200C\u200C\u206B\u202B\u200F\u200E\u202C\u206D\u206C\u200C\u200F\u200C\u206C\u206C\u202D\u206C\u206E\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCorrectedTransformScale>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200E\u202C\u200B\u202D\u200E\u206D\u206D\u200F\u202D\u200B\u206A\u202A\u200B\u206B\u206F\u206A\u206B\u206F\u206E\u206D\u202C\u200B\u200C\u200C\u206B\u202B\u200F\u200E\u202C\u206D\u206C\u200C\u200F\u200C\u206C\u206C\u202D\u206C\u206E\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.Transform)
                 }, null), value);
             }
         }
-        public static event wr djm {
+        public static event hook_GetTerrainHoleDataCount djm {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<wr>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200C\u200E\u200D\u202D\u206D\u202C\u200F\u200F\u206F\u206F\u200B\u206C\u202E\u200C\u200C\u206E\u202E\u202A\u206D\u200B\u206D\u206D\u202A\u206D\u200F\u206E\u202D\u200E\u206E\u206D\u200C\u200F\u200F\u206F\u206E\u200E\u200C\u202D\u206A\u202C\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTerrainHoleDataCount>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200C\u200E\u200D\u202D\u206D\u202C\u200F\u200F\u206F\u206F\u200B\u206C\u202E\u200C\u200C\u206E\u202E\u202A\u206D\u200B\u206D\u206D\u202A\u206D\u200F\u206E\u202D\u200E\u206E\u206D\u200C\u200F\u200F\u206F\u206E\u200E\u200C\u202D\u206A\u202C\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.TerrainData)
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<wr>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200C\u200E\u200D\u202D\u206D\u202C\u200F\u200F\u206F\u206F\u200B\u206C\u202E\u200C\u200C\u206E\u202E\u202A\u206D\u200B\u206D\u206D\u202A\u206D\u200F\u206E\u202D\u200E\u206E\u206D\u200C\u200F\u200F\u206F\u206E\u200E\u200C\u202D\u206A\u202C\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetTerrainHoleDataCount>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200C\u200E\u200D\u202D\u206D\u202C\u200F\u200F\u206F\u206F\u200B\u206C\u202E\u200C\u200C\u206E\u202E\u202A\u206D\u200B\u206D\u206D\u202A\u206D\u200F\u206E\u202D\u200E\u206E\u206D\u200C\u200F\u200F\u206F\u206E\u200E\u200C\u202D\u206A\u202C\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.TerrainData)
                 }, null), value);
             }
         }
-        public static event wt djn {
+        public static event hook_GetHoleEdgesCount djn {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<wt>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u200D\u200D\u206E\u202C\u200B\u200F\u200B\u202D\u206B\u200D\u200B\u202D\u202C\u200E\u202B\u200F\u202B\u202B\u202A\u206B\u200F\u202A\u200F\u202D\u202A\u206D\u202C\u202E\u206E\u206D\u206D\u200F\u206C\u202E\u206C\u202E\u206D\u200E\u206E\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHoleEdgesCount>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u200D\u200D\u206E\u202C\u200B\u200F\u200B\u202D\u206B\u200D\u200B\u202D\u202C\u200E\u202B\u200F\u202B\u202B\u202A\u206B\u200F\u202A\u200F\u202D\u202A\u206D\u202C\u202E\u206E\u206D\u206D\u200F\u206C\u202E\u206C\u202E\u206D\u200E\u206E\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.TerrainData)
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<wt>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u200D\u200D\u206E\u202C\u200B\u200F\u200B\u202D\u206B\u200D\u200B\u202D\u202C\u200E\u202B\u200F\u202B\u202B\u202A\u206B\u200F\u202A\u200F\u202D\u202A\u206D\u202C\u202E\u206E\u206D\u206D\u200F\u206C\u202E\u206C\u202E\u206D\u200E\u206E\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHoleEdgesCount>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u200D\u200D\u206E\u202C\u200B\u200F\u200B\u202D\u206B\u200D\u200B\u202D\u202C\u200E\u202B\u200F\u202B\u202B\u202A\u206B\u200F\u202A\u200F\u202D\u202A\u206D\u202C\u202E\u206E\u206D\u206D\u200F\u206C\u202E\u206C\u202E\u206D\u200E\u206E\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.TerrainData)
                 }, null), value);
             }
         }
-        public static event wv djo {
+        public static event hook_GetTerrainPatch_TerrainData_int_int_int_int djo {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<wv>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u206D\u206B\u202C\u206B\u200E\u206B\u202A\u200B\u200D\u206E\u206D\u206D\u202C\u202B\u200D\u206F\u202D\u200D\u202E\u202E\u206A\u206C\u200E\u202C\u206D\u206E\u200F\u200F\u200B\u206B\u202B\u202A\u206C\u202A\u200B\u206F\u206E\u200F\u200D\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTerrainPatch_TerrainData_int_int_int_int>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u206D\u206B\u202C\u206B\u200E\u206B\u202A\u200B\u200D\u206E\u206D\u206D\u202C\u202B\u200D\u206F\u202D\u200D\u202E\u202E\u206A\u206C\u200E\u202C\u206D\u206E\u200F\u200F\u200B\u206B\u202B\u202A\u206C\u202A\u200B\u206F\u206E\u200F\u200D\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.TerrainData),
@@ -203,7 +203,7 @@ namespace On.AmazingAssets.TerrainToMesh {
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<wv>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u206D\u206B\u202C\u206B\u200E\u206B\u202A\u200B\u200D\u206E\u206D\u206D\u202C\u202B\u200D\u206F\u202D\u200D\u202E\u202E\u206A\u206C\u200E\u202C\u206D\u206E\u200F\u200F\u200B\u206B\u202B\u202A\u206C\u202A\u200B\u206F\u206E\u200F\u200D\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetTerrainPatch_TerrainData_int_int_int_int>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u206D\u206B\u202C\u206B\u200E\u206B\u202A\u200B\u200D\u206E\u206D\u206D\u202C\u202B\u200D\u206F\u202D\u200D\u202E\u202E\u206A\u206C\u200E\u202C\u206D\u206E\u200F\u200F\u200B\u206B\u202B\u202A\u206C\u202A\u200B\u206F\u206E\u200F\u200D\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.TerrainData),
@@ -246,48 +246,48 @@ namespace On.AmazingAssets.TerrainToMesh {
                 }, null), value);
             }
         }
-        public static event xb djr {
+        public static event hook_ExportDetailMeshes djr {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<xb>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u200C\u206A\u206D\u200B\u200C\u202C\u200F\u206F\u206E\u206E\u202B\u202C\u200C\u200E\u206D\u206C\u202D\u206D\u206B\u206B\u200D\u202C\u200D\u200F\u206C\u200F\u200E\u202C\u202C\u202B\u202C\u202A\u200F\u202C\u202C\u202B\u202D\u202B\u202D\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ExportDetailMeshes>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u200C\u206A\u206D\u200B\u200C\u202C\u200F\u206F\u206E\u206E\u202B\u202C\u200C\u200E\u206D\u206C\u202D\u206D\u206B\u206B\u200D\u202C\u200D\u200F\u206C\u200F\u200E\u202C\u202C\u202B\u202C\u202A\u200F\u202C\u202C\u202B\u202D\u202B\u202D\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.TerrainData)
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<xb>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u200C\u206A\u206D\u200B\u200C\u202C\u200F\u206F\u206E\u206E\u202B\u202C\u200C\u200E\u206D\u206C\u202D\u206D\u206B\u206B\u200D\u202C\u200D\u200F\u206C\u200F\u200E\u202C\u202C\u202B\u202C\u202A\u200F\u202C\u202C\u202B\u202D\u202B\u202D\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ExportDetailMeshes>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u200C\u206A\u206D\u200B\u200C\u202C\u200F\u206F\u206E\u206E\u202B\u202C\u200C\u200E\u206D\u206C\u202D\u206D\u206B\u206B\u200D\u202C\u200D\u200F\u206C\u200F\u200E\u202C\u202C\u202B\u202C\u202A\u200F\u202C\u202C\u202B\u202D\u202B\u202D\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.TerrainData)
                 }, null), value);
             }
         }
-        public static event xd djs {
+        public static event hook_GetTexture djs {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<xd>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u200D\u202E\u200E\u202A\u202E\u206E\u200E\u200F\u200D\u200B\u206A\u202C\u200D\u202D\u206F\u200C\u200B\u206A\u202C\u206A\u206E\u206D\u200C\u202B\u206C\u202B\u206F\u202C\u206C\u202D\u202C\u206D\u202B\u202D\u200C\u200C\u206C\u202D\u206A\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTexture>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u200D\u202E\u200E\u202A\u202E\u206E\u200E\u200F\u200D\u200B\u206A\u202C\u200D\u202D\u206F\u200C\u200B\u206A\u202C\u206A\u206E\u206D\u200C\u202B\u206C\u202B\u206F\u202C\u206C\u202D\u202C\u206D\u202B\u202D\u200C\u200C\u206C\u202D\u206A\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.DetailPrototype)
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<xd>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u200D\u202E\u200E\u202A\u202E\u206E\u200E\u200F\u200D\u200B\u206A\u202C\u200D\u202D\u206F\u200C\u200B\u206A\u202C\u206A\u206E\u206D\u200C\u202B\u206C\u202B\u206F\u202C\u206C\u202D\u202C\u206D\u202B\u202D\u200C\u200C\u206C\u202D\u206A\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetTexture>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u200D\u202E\u200E\u202A\u202E\u206E\u200E\u200F\u200D\u200B\u206A\u202C\u200D\u202D\u206F\u200C\u200B\u206A\u202C\u206A\u206E\u206D\u200C\u202B\u206C\u202B\u206F\u202C\u206C\u202D\u202C\u206D\u202B\u202D\u200C\u200C\u206C\u202D\u206A\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.DetailPrototype)
                 }, null), value);
             }
         }
-        public static event xf djt {
+        public static event hook_CreateGameObjectFromObject_DetailPrototype djt {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<xf>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u202E\u206E\u206C\u200B\u202C\u200C\u202C\u200E\u206E\u202B\u202E\u202E\u206D\u202E\u206C\u202D\u206C\u202D\u206B\u206F\u200B\u202E\u200B\u206B\u206A\u202A\u200E\u206A\u200F\u206F\u206C\u200D\u200E\u200C\u206A\u206E\u200D\u200B\u206B\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateGameObjectFromObject_DetailPrototype>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u202E\u206E\u206C\u200B\u202C\u200C\u202C\u200E\u206E\u202B\u202E\u202E\u206D\u202E\u206C\u202D\u206C\u202D\u206B\u206F\u200B\u202E\u200B\u206B\u206A\u202A\u200E\u206A\u200F\u206F\u206C\u200D\u200E\u200C\u206A\u206E\u200D\u200B\u206B\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.DetailPrototype)
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<xf>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u202E\u206E\u206C\u200B\u202C\u200C\u202C\u200E\u206E\u202B\u202E\u202E\u206D\u202E\u206C\u202D\u206C\u202D\u206B\u206F\u200B\u202E\u200B\u206B\u206A\u202A\u200E\u206A\u200F\u206F\u206C\u200D\u200E\u200C\u206A\u206E\u200D\u200B\u206B\u202E",
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateGameObjectFromObject_DetailPrototype>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u202E\u206E\u206C\u200B\u202C\u200C\u202C\u200E\u206E\u202B\u202E\u202E\u206D\u202E\u206C\u202D\u206C\u202D\u206B\u206F\u200B\u202E\u200B\u206B\u206A\u202A\u200E\u206A\u200F\u206F\u206C\u200D\u200E\u200C\u206A\u206E\u200D\u200B\u206B\u202E",
                     global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic,
                     null, new global::System.Type[] {
                     typeof(global::UnityEngine.DetailPrototype)

@@ -137,18 +137,18 @@ namespace On.AmazingAssets.TerrainToMesh
         /// The target is a static method. Its parameters are TerrainData, six ints, then two bools,
         /// in that order.
         /// </summary>
-        public static event TerrainToMeshDataExtractor.qh GrassDataFromTerrain
+        public static event TerrainToMeshDataExtractor.hook_ExportTreeMeshesMcl_int_int_int_int_int_int_bool_bool GrassDataFromTerrain
         {
             add
             {
                 // Static binding plus this nine-entry type list identifies the method. Changing
                 // either flags or types makes the lookup resolve to nothing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TerrainToMeshDataExtractor.qh>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TerrainToMeshDataExtractor.hook_ExportTreeMeshesMcl_int_int_int_int_int_int_bool_bool>(
                     typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u200C\u202B\u200D\u206E\u200D\u202B\u206A\u206C\u202B\u206B\u200D\u200B\u202C\u202A\u206C\u206C\u206E\u206C\u206F\u206D\u200B\u202B\u200F\u200C\u206C\u200D\u202D\u202B\u206D\u200B\u206F\u200C\u206C\u206E\u206C\u206D\u206B\u202B\u200E\u202E", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.TerrainData), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool), typeof(bool), }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TerrainToMeshDataExtractor.qh>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TerrainToMeshDataExtractor.hook_ExportTreeMeshesMcl_int_int_int_int_int_int_bool_bool>(
                     typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u200C\u202B\u200D\u206E\u200D\u202B\u206A\u206C\u202B\u206B\u200D\u200B\u202C\u202A\u206C\u206C\u206E\u206C\u206F\u206D\u200B\u202B\u200F\u200C\u206C\u200D\u202D\u202B\u206D\u200B\u206F\u200C\u206C\u206E\u206C\u206D\u206B\u202B\u200E\u202E", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.TerrainData), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool), typeof(bool), }, null), value);
             }
         }
@@ -273,18 +273,18 @@ namespace On.AmazingAssets.TerrainToMesh
         /// This static target has twelve parameters, in this order: TerrainData, bool, six ints,
         /// two bools, an int and a float.
         /// </summary>
-        public static event TerrainToMeshDataExtractor.qj DetailMeshDataFromTerrain
+        public static event TerrainToMeshDataExtractor.hook_ExportDetailMeshesMcl_Int_Int_Int_Int_Int_Int_Int_Bool_Bool_Int_Float DetailMeshDataFromTerrain
         {
             add
             {
                 // The bool right after TerrainData comes before the ints. Moving it in this array
                 // would stop the match.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TerrainToMeshDataExtractor.qj>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TerrainToMeshDataExtractor.hook_ExportDetailMeshesMcl_Int_Int_Int_Int_Int_Int_Int_Bool_Bool_Int_Float>(
                     typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u202C\u206B\u206E\u200B\u202D\u202C\u202A\u202A\u206A\u200E\u202E\u200E\u206B\u200D\u200E\u202C\u202A\u202A\u206D\u202D\u202C\u202E\u206D\u202C\u206B\u200E\u202D\u200E\u200D\u206F\u206E\u202C\u206C\u200D\u206E\u200D\u202D\u202B\u206A\u202E", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.TerrainData), typeof(bool), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool), typeof(bool), typeof(int), typeof(float), }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TerrainToMeshDataExtractor.qj>(
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TerrainToMeshDataExtractor.hook_ExportDetailMeshesMcl_Int_Int_Int_Int_Int_Int_Int_Bool_Bool_Int_Float>(
                     typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u202C\u206B\u206E\u200B\u202D\u202C\u202A\u202A\u206A\u200E\u202E\u200E\u206B\u200D\u200E\u202C\u202A\u202A\u206D\u202D\u202C\u202E\u206D\u202C\u206B\u200E\u202D\u200E\u200D\u206F\u206E\u202C\u206C\u200D\u206E\u200D\u202D\u202B\u206A\u202E", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::UnityEngine.TerrainData), typeof(bool), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool), typeof(bool), typeof(int), typeof(float), }, null), value);
             }
         }

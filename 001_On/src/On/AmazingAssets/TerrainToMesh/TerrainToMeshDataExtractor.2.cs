@@ -10,41 +10,41 @@ namespace On.AmazingAssets.TerrainToMesh
         /// detaches it again. A handler stays in force until it is removed, because the events are
         /// static and nothing here removes handlers.
         /// </summary>
-        public static event ur dim
+        public static event hook_FixMaterialTerrainLayerKeywords dim
         {
             add
             {
                 // The lookup asks for Public, NonPublic and Static, so the target can be private,
                 // but it can never be an instance method. The Material and string type list picks
-                // one overload by exact parameter types. The type argument ur must match that
+                // one overload by exact parameter types. The type argument hook_FixMaterialTerrainLayerKeywords must match that
                 // signature for the detour to bind.
-                HookEndpointManager.Add<ur>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u206D\u206E\u200C\u206A\u206B\u206A\u200B\u202C\u206C\u200D\u202E\u202D\u202B\u202E\u206C\u206A\u206D\u206C\u206D\u206F\u206D\u206B\u206F\u202B\u206C\u200D\u200C\u206B\u202B\u206F\u200C\u200C\u206C\u200E\u200F\u202B\u202C\u200F\u200C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Material), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook_FixMaterialTerrainLayerKeywords>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u206D\u206E\u200C\u206A\u206B\u206A\u200B\u202C\u206C\u200D\u202E\u202D\u202B\u202E\u206C\u206A\u206D\u206C\u206D\u206F\u206D\u206B\u206F\u202B\u206C\u200D\u200C\u206B\u202B\u206F\u200C\u200C\u206C\u200E\u200F\u202B\u202C\u200F\u200C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Material), typeof(string) }, null), value);
             }
             remove
             {
                 // Removal repeats the same lookup with the same name and the same type list. This
                 // lets it find the method that add attached to. If this line and the add line ever
                 // differ, the handler stays attached.
-                HookEndpointManager.Remove<ur>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u206D\u206E\u200C\u206A\u206B\u206A\u200B\u202C\u206C\u200D\u202E\u202D\u202B\u202E\u206C\u206A\u206D\u206C\u206D\u206F\u206D\u206B\u206F\u202B\u206C\u200D\u200C\u206B\u202B\u206F\u200C\u200C\u206C\u200E\u200F\u202B\u202C\u200F\u200C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Material), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook_FixMaterialTerrainLayerKeywords>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u206D\u206E\u200C\u206A\u206B\u206A\u200B\u202C\u206C\u200D\u202E\u202D\u202B\u202E\u206C\u206A\u206D\u206C\u206D\u206F\u206D\u206B\u206F\u202B\u206C\u200D\u200C\u206B\u202B\u206F\u200C\u200C\u206C\u200E\u200F\u202B\u202C\u200F\u200C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Material), typeof(string) }, null), value);
             }
         }
         /// <summary>
         /// The target has the same name shape as the one behind dim, but it takes a float as a
         /// third parameter. Keep each event's type list matched to its own delegate.
         /// </summary>
-        public static event ut din
+        public static event hook_FixMaterialKeywords din
         {
             add
             {
                 // The float in the type list is what tells this target apart from any Material and
                 // string overload. If it is dropped, the lookup may resolve to a different method.
-                HookEndpointManager.Add<ut>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u200E\u200C\u206C\u200F\u206E\u202C\u200E\u206C\u200D\u206E\u206F\u202D\u206E\u206B\u202C\u206B\u200D\u206F\u202A\u202D\u206A\u206E\u200F\u200F\u206A\u200F\u202D\u206F\u202B\u206C\u200C\u200D\u202B\u202B\u202E\u206F\u200D\u202D\u200F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Material), typeof(string), typeof(float) }, null), value);
+                HookEndpointManager.Add<hook_FixMaterialKeywords>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u200E\u200C\u206C\u200F\u206E\u202C\u200E\u206C\u200D\u206E\u206F\u202D\u206E\u206B\u202C\u206B\u200D\u206F\u202A\u202D\u206A\u206E\u200F\u200F\u206A\u200F\u202D\u206F\u202B\u206C\u200C\u200D\u202B\u202B\u202E\u206F\u200D\u202D\u200F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Material), typeof(string), typeof(float) }, null), value);
             }
             remove
             {
                 // This must stay identical to the add lookup above, including the trailing float,
                 // or the handler cannot be detached.
-                HookEndpointManager.Remove<ut>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u200E\u200C\u206C\u200F\u206E\u202C\u200E\u206C\u200D\u206E\u206F\u202D\u206E\u206B\u202C\u206B\u200D\u206F\u202A\u202D\u206A\u206E\u200F\u200F\u206A\u200F\u202D\u206F\u202B\u206C\u200C\u200D\u202B\u202B\u202E\u206F\u200D\u202D\u200F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Material), typeof(string), typeof(float) }, null), value);
+                HookEndpointManager.Remove<hook_FixMaterialKeywords>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202A\u200E\u200C\u206C\u200F\u206E\u202C\u200E\u206C\u200D\u206E\u206F\u202D\u206E\u206B\u202C\u206B\u200D\u206F\u202A\u202D\u206A\u206E\u200F\u200F\u206A\u200F\u202D\u206F\u202B\u206C\u200C\u200D\u202B\u202B\u202E\u206F\u200D\u202D\u200F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Material), typeof(string), typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -52,28 +52,28 @@ namespace On.AmazingAssets.TerrainToMesh
         /// name tells them apart, so the name string must be copied exactly between the add and
         /// remove of each event.
         /// </summary>
-        public static event uv dio
+        public static event hook_GetAlbedoTexture dio
         {
             add
             {
                 // Reflection runs again on every add; nothing is cached. Subscribing in a tight
                 // loop pays this lookup cost each time.
-                HookEndpointManager.Add<uv>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202B\u200E\u206D\u206D\u200D\u202A\u206B\u200E\u202A\u206A\u206E\u200D\u202B\u206B\u202B\u206F\u206F\u206B\u200E\u200D\u202A\u206E\u200C\u200E\u200B\u200B\u202C\u200F\u202D\u202B\u200E\u202D\u206A\u206F\u206C\u206D\u206F\u206C\u206A\u206F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
+                HookEndpointManager.Add<hook_GetAlbedoTexture>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202B\u200E\u206D\u206D\u200D\u202A\u206B\u200E\u202A\u206A\u206E\u200D\u202B\u206B\u202B\u206F\u206F\u206B\u200E\u200D\u202A\u206E\u200C\u200E\u200B\u200B\u202C\u200F\u202D\u202B\u200E\u202D\u206A\u206F\u206C\u206D\u206F\u206C\u206A\u206F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<uv>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202B\u200E\u206D\u206D\u200D\u202A\u206B\u200E\u202A\u206A\u206E\u200D\u202B\u206B\u202B\u206F\u206F\u206B\u200E\u200D\u202A\u206E\u200C\u200E\u200B\u200B\u202C\u200F\u202D\u202B\u200E\u202D\u206A\u206F\u206C\u206D\u206F\u206C\u206A\u206F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
+                HookEndpointManager.Remove<hook_GetAlbedoTexture>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202B\u200E\u206D\u206D\u200D\u202A\u206B\u200E\u202A\u206A\u206E\u200D\u202B\u206B\u202B\u206F\u206F\u206B\u200E\u200D\u202A\u206E\u200C\u200E\u200B\u200B\u202C\u200F\u202D\u202B\u200E\u202D\u206A\u206F\u206C\u206D\u206F\u206C\u206A\u206F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
             }
         }
-        public static event ux dip
+        public static event hook_GetMaskTexture_TerrainLayer dip
         {
             add
             {
-                HookEndpointManager.Add<ux>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200E\u206A\u206D\u202C\u200B\u206E\u200F\u206A\u206F\u202E\u206F\u206D\u200F\u202A\u200E\u202C\u206B\u202E\u200F\u206D\u202D\u206D\u202C\u202B\u200B\u206F\u200B\u200B\u200E\u202B\u202B\u200B\u200F\u202E\u202A\u202C\u206B\u206F\u206D\u200C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
+                HookEndpointManager.Add<hook_GetMaskTexture_TerrainLayer>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200E\u206A\u206D\u202C\u200B\u206E\u200F\u206A\u206F\u202E\u206F\u206D\u200F\u202A\u200E\u202C\u206B\u202E\u200F\u206D\u202D\u206D\u202C\u202B\u200B\u206F\u200B\u200B\u200E\u202B\u202B\u200B\u200F\u202E\u202A\u202C\u206B\u206F\u206D\u200C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<ux>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200E\u206A\u206D\u202C\u200B\u206E\u200F\u206A\u206F\u202E\u206F\u206D\u200F\u202A\u200E\u202C\u206B\u202E\u200F\u206D\u202D\u206D\u202C\u202B\u200B\u206F\u200B\u200B\u200E\u202B\u202B\u200B\u200F\u202E\u202A\u202C\u206B\u206F\u206D\u200C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
+                HookEndpointManager.Remove<hook_GetMaskTexture_TerrainLayer>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200E\u206A\u206D\u202C\u200B\u206E\u200F\u206A\u206F\u202E\u206F\u206D\u200F\u202A\u200E\u202C\u206B\u202E\u200F\u206D\u202D\u206D\u202C\u202B\u200B\u206F\u200B\u200B\u200E\u202B\u202B\u200B\u200F\u202E\u202A\u202C\u206B\u206F\u206D\u200C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
             }
         }
         public static event uz diq
@@ -116,15 +116,15 @@ namespace On.AmazingAssets.TerrainToMesh
                 HookEndpointManager.Remove<vd>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u206D\u202D\u202E\u206C\u206F\u206F\u200D\u206A\u202E\u200B\u206F\u206D\u202C\u206B\u200B\u200D\u206A\u206A\u200E\u202A\u202A\u200D\u202E\u202A\u200B\u200E\u202C\u206D\u206B\u202A\u206E\u202C\u200B\u200F\u200C\u200C\u202C\u200B\u200E\u202D\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
             }
         }
-        public static event vf dit
+        public static event hook_GetTerrainLayerMetallic dit
         {
             add
             {
-                HookEndpointManager.Add<vf>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u202A\u200F\u200C\u202E\u200E\u206D\u200F\u206F\u200B\u206F\u206E\u206A\u200E\u206A\u200C\u200B\u202E\u202E\u206F\u202B\u202D\u202E\u206D\u202E\u206A\u202C\u200E\u202B\u206E\u206D\u202E\u202D\u206C\u206D\u206B\u206E\u206A\u200D\u206F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
+                HookEndpointManager.Add<hook_GetTerrainLayerMetallic>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u202A\u200F\u200C\u202E\u200E\u206D\u200F\u206F\u200B\u206F\u206E\u206A\u200E\u206A\u200C\u200B\u202E\u202E\u206F\u202B\u202D\u202E\u206D\u202E\u206A\u202C\u200E\u202B\u206E\u206D\u202E\u202D\u206C\u206D\u206B\u206E\u206A\u200D\u206F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<vf>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u202A\u200F\u200C\u202E\u200E\u206D\u200F\u206F\u200B\u206F\u206E\u206A\u200E\u206A\u200C\u200B\u202E\u202E\u206F\u202B\u202D\u202E\u206D\u202E\u206A\u202C\u200E\u202B\u206E\u206D\u202E\u202D\u206C\u206D\u206B\u206E\u206A\u200D\u206F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
+                HookEndpointManager.Remove<hook_GetTerrainLayerMetallic>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200B\u202A\u200F\u200C\u202E\u200E\u206D\u200F\u206F\u200B\u206F\u206E\u206A\u200E\u206A\u200C\u200B\u202E\u202E\u206F\u202B\u202D\u202E\u206D\u202E\u206A\u202C\u200E\u202B\u206E\u206D\u202E\u202D\u206C\u206D\u206B\u206E\u206A\u200D\u206F\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
             }
         }
         public static event vh diu
@@ -138,15 +138,15 @@ namespace On.AmazingAssets.TerrainToMesh
                 HookEndpointManager.Remove<vh>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202E\u200E\u202C\u202B\u200E\u206B\u206D\u202C\u200B\u202A\u206F\u202B\u206C\u200F\u206B\u202D\u200C\u200D\u206C\u200F\u200F\u206A\u206B\u202D\u200D\u200E\u200F\u206A\u200C\u202E\u200E\u202A\u206F\u202A\u206C\u206C\u200C\u200F\u200E\u202C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
             }
         }
-        public static event vj div
+        public static event hook_GetTerrainLayerSmoothness div
         {
             add
             {
-                HookEndpointManager.Add<vj>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u202C\u202B\u206F\u200D\u200D\u200F\u202A\u200F\u206A\u200F\u206B\u200F\u206F\u206B\u206D\u206E\u206C\u200F\u202B\u206D\u206B\u200D\u202D\u200C\u202D\u200C\u200F\u202D\u202D\u200F\u202E\u206A\u200F\u200F\u206F\u206B\u206E\u202B\u202C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
+                HookEndpointManager.Add<hook_GetTerrainLayerSmoothness>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u202C\u202B\u206F\u200D\u200D\u200F\u202A\u200F\u206A\u200F\u206B\u200F\u206F\u206B\u206D\u206E\u206C\u200F\u202B\u206D\u206B\u200D\u202D\u200C\u202D\u200C\u200F\u202D\u202D\u200F\u202E\u206A\u200F\u200F\u206F\u206B\u206E\u202B\u202C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<vj>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u202C\u202B\u206F\u200D\u200D\u200F\u202A\u200F\u206A\u200F\u206B\u200F\u206F\u206B\u206D\u206E\u206C\u200F\u202B\u206D\u206B\u200D\u202D\u200C\u202D\u200C\u200F\u202D\u202D\u200F\u202E\u206A\u200F\u200F\u206F\u206B\u206E\u202B\u202C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
+                HookEndpointManager.Remove<hook_GetTerrainLayerSmoothness>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u202C\u202B\u206F\u200D\u200D\u200F\u202A\u200F\u206A\u200F\u206B\u200F\u206F\u206B\u206D\u206E\u206C\u200F\u202B\u206D\u206B\u200D\u202D\u200C\u202D\u200C\u200F\u202D\u202D\u200F\u202E\u206A\u200F\u200F\u206F\u206B\u206E\u202B\u202C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
             }
         }
         /// <summary>
@@ -178,26 +178,26 @@ namespace On.AmazingAssets.TerrainToMesh
                 HookEndpointManager.Remove<vn>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u202B\u206A\u206F\u206E\u202C\u206E\u200B\u206C\u202C\u202A\u200C\u206D\u206E\u200B\u202B\u206B\u206B\u206A\u202E\u202E\u200D\u206E\u200C\u202C\u200E\u200F\u202E\u202E\u202E\u206A\u206E\u200C\u206E\u206B\u200E\u202B\u200D\u202E\u202B\u202A\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
             }
         }
-        public static event vp diy
+        public static event hook_GetSplatmapMaterialSmoothnessRemapping diy
         {
             add
             {
-                HookEndpointManager.Add<vp>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u200E\u206D\u206F\u200E\u206B\u202E\u202D\u202E\u202A\u206B\u206D\u206E\u206B\u202E\u206B\u200D\u202A\u206D\u206A\u200F\u200C\u206C\u202B\u202D\u202A\u206F\u200D\u202A\u202C\u206F\u206E\u200D\u202D\u202C\u200F\u206E\u202A\u206A\u206D\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
+                HookEndpointManager.Add<hook_GetSplatmapMaterialSmoothnessRemapping>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u200E\u206D\u206F\u200E\u206B\u202E\u202D\u202E\u202A\u206B\u206D\u206E\u206B\u202E\u206B\u200D\u202A\u206D\u206A\u200F\u200C\u206C\u202B\u202D\u202A\u206F\u200D\u202A\u202C\u206F\u206E\u200D\u202D\u202C\u200F\u206E\u202A\u206A\u206D\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<vp>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u200E\u206D\u206F\u200E\u206B\u202E\u202D\u202E\u202A\u206B\u206D\u206E\u206B\u202E\u206B\u200D\u202A\u206D\u206A\u200F\u200C\u206C\u202B\u202D\u202A\u206F\u200D\u202A\u202C\u206F\u206E\u200D\u202D\u202C\u200F\u206E\u202A\u206A\u206D\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
+                HookEndpointManager.Remove<hook_GetSplatmapMaterialSmoothnessRemapping>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u200E\u206D\u206F\u200E\u206B\u202E\u202D\u202E\u202A\u206B\u206D\u206E\u206B\u202E\u206B\u200D\u202A\u206D\u206A\u200F\u200C\u206C\u202B\u202D\u202A\u206F\u200D\u202A\u202C\u206F\u206E\u200D\u202D\u202C\u200F\u206E\u202A\u206A\u206D\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
             }
         }
-        public static event vr diz
+        public static event hook_GetTerrainLayerTiling diz
         {
             add
             {
-                HookEndpointManager.Add<vr>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200C\u200C\u206B\u202E\u200D\u202E\u206A\u202C\u200E\u206B\u206E\u206E\u206B\u200B\u206D\u202B\u202C\u206F\u206A\u206E\u202C\u202A\u202D\u200E\u202D\u206A\u206F\u202A\u206A\u200B\u202C\u200F\u200D\u206A\u200E\u202C\u206B\u200D\u206D\u202E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
+                HookEndpointManager.Add<hook_GetTerrainLayerTiling>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200C\u200C\u206B\u202E\u200D\u202E\u206A\u202C\u200E\u206B\u206E\u206E\u206B\u200B\u206D\u202B\u202C\u206F\u206A\u206E\u202C\u202A\u202D\u200E\u202D\u206A\u206F\u202A\u206A\u200B\u202C\u200F\u200D\u206A\u200E\u202C\u206B\u200D\u206D\u202E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<vr>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200C\u200C\u206B\u202E\u200D\u202E\u206A\u202C\u200E\u206B\u206E\u206E\u206B\u200B\u206D\u202B\u202C\u206F\u206A\u206E\u202C\u202A\u202D\u200E\u202D\u206A\u206F\u202A\u206A\u200B\u202C\u200F\u200D\u206A\u200E\u202C\u206B\u200D\u206D\u202E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
+                HookEndpointManager.Remove<hook_GetTerrainLayerTiling>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200C\u200C\u206B\u202E\u200D\u202E\u206A\u202C\u200E\u206B\u206E\u206E\u206B\u200B\u206D\u202B\u202C\u206F\u206A\u206E\u202C\u202A\u202D\u200E\u202D\u206A\u206F\u202A\u206A\u200B\u202C\u200F\u200D\u206A\u200E\u202C\u206B\u200D\u206D\u202E\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
             }
         }
         /// <summary>
@@ -219,15 +219,15 @@ namespace On.AmazingAssets.TerrainToMesh
                 HookEndpointManager.Remove<vt>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u206E\u206B\u206E\u206B\u206A\u202E\u206E\u202C\u206D\u202E\u206C\u206C\u202C\u200D\u206E\u206F\u206B\u200F\u202B\u202C\u200E\u206E\u206A\u200D\u206A\u206E\u202A\u200C\u206B\u202D\u202C\u202A\u202B\u202C\u200D\u206D\u202C\u206E\u206A\u202C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
             }
         }
-        public static event vv djb
+        public static event hook_GetTerrainLayerSmoothnessSource djb
         {
             add
             {
-                HookEndpointManager.Add<vv>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200C\u202B\u202E\u202D\u200E\u206D\u206F\u202B\u206C\u202B\u206E\u202C\u200B\u200F\u200E\u206A\u200D\u206F\u202B\u206A\u206A\u200B\u200D\u202D\u202B\u200E\u202A\u206F\u206E\u200C\u202D\u206E\u206F\u206A\u202D\u206F\u200D\u206E\u200C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
+                HookEndpointManager.Add<hook_GetTerrainLayerSmoothnessSource>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200C\u202B\u202E\u202D\u200E\u206D\u206F\u202B\u206C\u202B\u206E\u202C\u200B\u200F\u200E\u206A\u200D\u206F\u202B\u206A\u206A\u200B\u200D\u202D\u202B\u200E\u202A\u206F\u206E\u200C\u202D\u206E\u206F\u206A\u202D\u206F\u200D\u206E\u200C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<vv>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200C\u202B\u202E\u202D\u200E\u206D\u206F\u202B\u206C\u202B\u206E\u202C\u200B\u200F\u200E\u206A\u200D\u206F\u202B\u206A\u206A\u200B\u200D\u202D\u202B\u200E\u202A\u206F\u206E\u200C\u202D\u206E\u206F\u206A\u202D\u206F\u200D\u206E\u200C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
+                HookEndpointManager.Remove<hook_GetTerrainLayerSmoothnessSource>(typeof(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200C\u202B\u202E\u202D\u200E\u206D\u206F\u202B\u206C\u202B\u206E\u202C\u200B\u200F\u200E\u206A\u200D\u206F\u202B\u206A\u206A\u200B\u200D\u202D\u202B\u200E\u202A\u206F\u206E\u200C\u202D\u206E\u206F\u206A\u202D\u206F\u200D\u206E\u200C\u202E", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(UnityEngine.TerrainLayer) }, null), value);
             }
         }
         /// <summary>

@@ -41,11 +41,11 @@ namespace On.AmazingAssets.TerrainToMesh
     /// Detours the static routine taking a Mesh, an int array and an int, in that order. Changing
     /// the order of the types would select another overload or none.
     /// </summary>
-    public static event sd dhf
+    public static event hook_updateMeshTriangles dhf
     {
       add
       {
-        HookEndpointManager.Add<sd>((MethodBase) typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u206E\u206B\u202C\u202A\u206A\u206F\u202A\u206C\u200F\u202C\u200C\u202D\u202B\u200B\u200F\u202E\u202E\u202A\u202E\u202B\u202E\u206A\u202A\u206B\u206D\u200C\u202E\u202D\u200C\u206C\u202E\u202C\u202A\u202E\u206D\u202B\u206E\u206D\u200F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, (Binder) null, new Type[3]
+        HookEndpointManager.Add<hook_updateMeshTriangles>((MethodBase) typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u206E\u206B\u202C\u202A\u206A\u206F\u202A\u206C\u200F\u202C\u200C\u202D\u202B\u200B\u200F\u202E\u202E\u202A\u202E\u202B\u202E\u206A\u202A\u206B\u206D\u200C\u202E\u202D\u200C\u206C\u202E\u202C\u202A\u202E\u206D\u202B\u206E\u206D\u200F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, (Binder) null, new Type[3]
         {
           typeof (UnityEngine.Mesh),
           typeof (int[]),
@@ -55,7 +55,7 @@ namespace On.AmazingAssets.TerrainToMesh
       // Must mirror the add accessor's name, flags and three-type signature.
       remove
       {
-        HookEndpointManager.Remove<sd>((MethodBase) typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u206E\u206B\u202C\u202A\u206A\u206F\u202A\u206C\u200F\u202C\u200C\u202D\u202B\u200B\u200F\u202E\u202E\u202A\u202E\u202B\u202E\u206A\u202A\u206B\u206D\u200C\u202E\u202D\u200C\u206C\u202E\u202C\u202A\u202E\u206D\u202B\u206E\u206D\u200F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, (Binder) null, new Type[3]
+        HookEndpointManager.Remove<hook_updateMeshTriangles>((MethodBase) typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u206E\u206B\u202C\u202A\u206A\u206F\u202A\u206C\u200F\u202C\u200C\u202D\u202B\u200B\u200F\u202E\u202E\u202A\u202E\u202B\u202E\u206A\u202A\u206B\u206D\u200C\u202E\u202D\u200C\u206C\u202E\u202C\u202A\u202E\u206D\u202B\u206E\u206D\u200F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, (Binder) null, new Type[3]
         {
           typeof (UnityEngine.Mesh),
           typeof (int[]),
@@ -167,11 +167,11 @@ namespace On.AmazingAssets.TerrainToMesh
     /// signature and differ only by the name literal, so keep each literal paired with its own
     /// event.
     /// </summary>
-    public static event sn dhk
+    public static event hook_GetUniqueNameForAssetObject dhk
     {
       add
       {
-        HookEndpointManager.Add<sn>((MethodBase) typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200C\u200F\u202A\u202E\u202D\u206D\u202C\u202D\u206D\u206A\u202B\u206A\u200C\u206C\u200C\u202E\u200D\u202B\u200B\u206B\u202C\u200D\u200B\u206E\u200C\u206A\u206E\u206B\u200F\u200E\u206B\u202E\u202B\u200D\u200F\u200C\u206D\u206C\u206E\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, (Binder) null, new Type[1]
+        HookEndpointManager.Add<hook_GetUniqueNameForAssetObject>((MethodBase) typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200C\u200F\u202A\u202E\u202D\u206D\u202C\u202D\u206D\u206A\u202B\u206A\u200C\u206C\u200C\u202E\u200D\u202B\u200B\u206B\u202C\u200D\u200B\u206E\u200C\u206A\u206E\u206B\u200F\u200E\u206B\u202E\u202B\u200D\u200F\u200C\u206D\u206C\u206E\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, (Binder) null, new Type[1]
         {
           typeof (UnityEngine.Object)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -180,7 +180,7 @@ namespace On.AmazingAssets.TerrainToMesh
       // wrong routine.
       remove
       {
-        HookEndpointManager.Remove<sn>((MethodBase) typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200C\u200F\u202A\u202E\u202D\u206D\u202C\u202D\u206D\u206A\u202B\u206A\u200C\u206C\u200C\u202E\u200D\u202B\u200B\u206B\u202C\u200D\u200B\u206E\u200C\u206A\u206E\u206B\u200F\u200E\u206B\u202E\u202B\u200D\u200F\u200C\u206D\u206C\u206E\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, (Binder) null, new Type[1]
+        HookEndpointManager.Remove<hook_GetUniqueNameForAssetObject>((MethodBase) typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200D\u200C\u200F\u202A\u202E\u202D\u206D\u202C\u202D\u206D\u206A\u202B\u206A\u200C\u206C\u200C\u202E\u200D\u202B\u200B\u206B\u202C\u200D\u200B\u206E\u200C\u206A\u206E\u206B\u200F\u200E\u206B\u202E\u202B\u200D\u200F\u200C\u206D\u206C\u206E\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, (Binder) null, new Type[1]
         {
           typeof (UnityEngine.Object)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -190,16 +190,16 @@ namespace On.AmazingAssets.TerrainToMesh
     /// <summary>
     /// Type.EmptyTypes restricts the lookup to the overload with no parameters.
     /// </summary>
-    public static event sp dhl
+    public static event hook_get_isMCLMinimalBuild dhl
     {
       add
       {
-        HookEndpointManager.Add<sp>((MethodBase) typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u202D\u202D\u206E\u200B\u206A\u206B\u202B\u206E\u206F\u206A\u206E\u206A\u200F\u200F\u206F\u206A\u200B\u200B\u202E\u200D\u202B\u206A\u206A\u200E\u202E\u206C\u202A\u200F\u206E\u202C\u202B\u200E\u200F\u206F\u200E\u200E\u202C\u202A\u206F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Add<hook_get_isMCLMinimalBuild>((MethodBase) typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u202D\u202D\u206E\u200B\u206A\u206B\u202B\u206E\u206F\u206A\u206E\u206A\u200F\u200F\u206F\u206A\u200B\u200B\u202E\u200D\u202B\u206A\u206A\u200E\u202E\u206C\u202A\u200F\u206E\u202C\u202B\u200E\u200F\u206F\u200E\u200E\u202C\u202A\u206F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
       // Must mirror the add lookup of the parameterless routine.
       remove
       {
-        HookEndpointManager.Remove<sp>((MethodBase) typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u202D\u202D\u206E\u200B\u206A\u206B\u202B\u206E\u206F\u206A\u206E\u206A\u200F\u200F\u206F\u206A\u200B\u200B\u202E\u200D\u202B\u206A\u206A\u200E\u202E\u206C\u202A\u200F\u206E\u202C\u202B\u200E\u200F\u206F\u200E\u200E\u202C\u202A\u206F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Remove<hook_get_isMCLMinimalBuild>((MethodBase) typeof (global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor).GetMethod("\u200F\u202D\u202D\u206E\u200B\u206A\u206B\u202B\u206E\u206F\u206A\u206E\u206A\u200F\u200F\u206F\u206A\u200B\u200B\u202E\u200D\u202B\u206A\u206A\u200E\u202E\u206C\u202A\u200F\u206E\u202C\u202B\u200E\u200F\u206F\u200E\u200E\u202C\u202A\u206F\u202E", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
     }
 

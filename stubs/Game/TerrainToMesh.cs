@@ -1,0 +1,16 @@
+// Plain stand-in for AmazingAssets.TerrainToMesh, the terrain-to-mesh library that 001_On hooks: the types its
+// hooks name, and the methods the hook example and tests detour, with plain bodies.
+namespace AmazingAssets.TerrainToMesh
+{
+    public partial class TerrainToMeshDataExtractor { }
+    public partial class TreePrototypesData { }
+    public partial class DetailPrototypesData { }
+    public partial class TerrainToMeshConversionDetails { }
+    public partial class EdgeFall { }
+    public enum Normal { }
+    public static partial class Utilities
+    {
+        public enum RenderPipeline { }
+    }
+    public static partial class Extensions { }
+}
