@@ -4,6 +4,8 @@ namespace Netcode.Transports.Facepunch
 {
     public partial class FacepunchTransport : UnityEngine.MonoBehaviour
     {
+        public ulong GetCurrentRtt(ulong clientId) => 0;
+
         public partial class Client { }
     }
 
