@@ -271,8 +271,8 @@ namespace On.AmazingAssets.TerrainToMesh {
         public delegate global::AmazingAssets.TerrainToMesh.TreePrototypesData[] orig_ExportTreeData_int_int_int_int_int_int(global::AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor self, int vertexCountHorizontal, int vertexCountVertical, int chunkCountHorizontal, int chunkCountVertical, int positionX, int positionY);
         /// <summary>
         /// These are the orig delegates of the static hooks from hook_GetHoleEdges onward, in the
-        /// same order. They take no instance, so parameters start at p0 and
-        /// the first parameter is a normal argument.
+        /// same order. They take no instance, so parameters start at p0 and the first parameter is
+        /// a normal argument.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate int[] pi(int p0, int p1);
