@@ -22,6 +22,7 @@ namespace Ganimedes
 
         internal static GanimedesBase instance;
         internal static ManualLogSource mls;
+        internal static ConfigurationController configuration;
 
         private void Awake()
         {
@@ -31,6 +32,7 @@ namespace Ganimedes
                 instance = this;
             }
             mls = BepInEx.Logging.Logger.CreateLogSource(modGUID);
+            configuration = new ConfigurationController(Config);
 
             // The bundle file must sit beside the plugin assembly, wherever the plugin folder is
             // installed.
