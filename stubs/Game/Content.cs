@@ -1,6 +1,5 @@
 // Plain stand-in for the game's items, round manager, dungeon generator and flood weather members that the
 // Ganimedes and RalriRen plugins read, write or patch. Plain bodies; no game logic is rebuilt.
-using GameNetcodeStuff;
 using UnityEngine;
 
 public partial class Item
@@ -29,13 +28,6 @@ public partial class FloodWeather : MonoBehaviour
     private void Update() { }
 
     public void OnGlobalTimeSync() { }
-}
-
-public partial class GameNetworkManager
-{
-    public static GameNetworkManager Instance;
-
-    public PlayerControllerB localPlayerController;
 }
 
 namespace GameNetcodeStuff
