@@ -1,11 +1,33 @@
 // Small working replacement of MonoMod.RuntimeDetour.HookGen.HookEndpointManager, handing the detours to Lib.Harmony.
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
+using HarmonyLib;
+using MonoMod.Cil;
 
 namespace MonoMod.RuntimeDetour.HookGen
 {
     public static class HookEndpointManager
     {
+        /// <summary>The On hooks (oldest first) and IL manipulators on one method.</summary>
+        private sealed class Hooks
+        {
+            public MethodBase Method;
+            public readonly List<Delegate> On = new List<Delegate>();
+            public readonly List<Delegate> IL = new List<Delegate>();
+        }
+
+        private static readonly Harmony harmony = new Harmony("MonoMod.RuntimeDetour.HookGen");
+        private static readonly Dictionary<RuntimeMethodHandle, Hooks> hooked = new Dictionary<RuntimeMethodHandle, Hooks>();
+        private static readonly Dictionary<Type, Func<Func<object[], object>, Delegate>> origMakers = new Dictionary<Type, Func<Func<object[], object>, Delegate>>();
+
+        /// <summary>The method whose next call runs its own body (the last orig), on this thread.</summary>
+        [ThreadStatic]
+        private static MethodBase bypass;
+
         public static void Add<T>(MethodBase method, Delegate hookDelegate) where T : Delegate => Add(method, hookDelegate);
 
         public static void Remove<T>(MethodBase method, Delegate hookDelegate) where T : Delegate => Remove(method, hookDelegate);
@@ -14,12 +36,158 @@ namespace MonoMod.RuntimeDetour.HookGen
 
         public static void Unmodify<T>(MethodBase method, Delegate callback) where T : Delegate => Unmodify(method, callback);
 
-        public static void Add(MethodBase method, Delegate hookDelegate) => throw new NotImplementedException();
+        public static void Add(MethodBase method, Delegate hookDelegate) => Change(method, hooks => hooks.On.Add(hookDelegate));
 
-        public static void Remove(MethodBase method, Delegate hookDelegate) => throw new NotImplementedException();
+        public static void Remove(MethodBase method, Delegate hookDelegate) => Change(method, hooks => TakeOff(hooks.On, hookDelegate));
 
-        public static void Modify(MethodBase method, Delegate callback) => throw new NotImplementedException();
+        public static void Modify(MethodBase method, Delegate callback) => Change(method, hooks => hooks.IL.Add(callback));
 
-        public static void Unmodify(MethodBase method, Delegate callback) => throw new NotImplementedException();
+        public static void Unmodify(MethodBase method, Delegate callback) => Change(method, hooks => TakeOff(hooks.IL, callback));
+
+        private static void TakeOff(List<Delegate> list, Delegate hook)
+        {
+            int index = list.FindLastIndex(d => ReferenceEquals(d, hook));
+            if (index >= 0)
+            {
+                list.RemoveAt(index);
+            }
+        }
+
+        /// <summary>Changes the hooks on a method and patches it anew: a prefix for On hooks, a transpiler for IL hooks.</summary>
+        private static void Change(MethodBase method, Action<Hooks> change)
+        {
+            if (method == null)
+            {
+                throw new ArgumentException("The method to hook was not found.", nameof(method));
+            }
+            lock (hooked)
+            {
+                if (!hooked.TryGetValue(method.MethodHandle, out Hooks hooks))
+                {
+                    hooked[method.MethodHandle] = hooks = new Hooks { Method = method };
+                }
+                change(hooks);
+                harmony.Unpatch(method, HarmonyPatchType.All, harmony.Id);
+                bool isVoid = !(method is MethodInfo info) || info.ReturnType == typeof(void);
+                HarmonyMethod prefix = hooks.On.Count == 0 ? null : new HarmonyMethod(typeof(HookEndpointManager), isVoid ? nameof(PrefixVoid) : nameof(Prefix));
+                HarmonyMethod transpiler = hooks.IL.Count == 0 ? null : new HarmonyMethod(typeof(HookEndpointManager), nameof(Transpiler));
+                if (prefix != null || transpiler != null)
+                {
+                    harmony.Patch(method, prefix, null, transpiler);
+                }
+            }
+        }
+
+        private static IEnumerable<CodeInstruction> Transpiler(IEnumerable<CodeInstruction> instructions, MethodBase original)
+        {
+            var il = new ILContext { Method = original, Instrs = instructions.ToList() };
+            foreach (Delegate manipulator in hooked[original.MethodHandle].IL)
+            {
+                Invoke(manipulator, il);
+            }
+            return il.Instrs;
+        }
+
+        private static bool PrefixVoid(MethodBase __originalMethod, object __instance, object[] __args)
+        {
+            object result = null;
+            return Prefix(__originalMethod, __instance, __args, ref result);
+        }
+
+        /// <summary>Runs the newest hook instead of the body, unless the last orig asked for the body.</summary>
+        private static bool Prefix(MethodBase __originalMethod, object __instance, object[] __args, ref object __result)
+        {
+            if (bypass != null && bypass.MethodHandle == __originalMethod.MethodHandle)
+            {
+                bypass = null;
+                return true;
+            }
+            Delegate[] hooks;
+            lock (hooked)
+            {
+                hooks = hooked[__originalMethod.MethodHandle].On.ToArray();
+            }
+            object[] args = __originalMethod.IsStatic ? __args : __args.Prepend(__instance).ToArray();
+            __result = Call(__originalMethod, hooks, hooks.Length - 1, args);
+            Array.Copy(args, args.Length - __args.Length, __args, 0, __args.Length);
+            return false;
+        }
+
+        /// <summary>Calls the hook at this level with an orig that calls the level below; below the oldest hook, the body.</summary>
+        private static object Call(MethodBase method, Delegate[] hooks, int level, object[] args)
+        {
+            if (level < 0)
+            {
+                return RunBody(method, args);
+            }
+            Delegate hook = hooks[level];
+            Type origType = hook.GetType().GetMethod("Invoke").GetParameters()[0].ParameterType;
+            object[] hookArgs = args.Prepend(Orig(origType, next => Call(method, hooks, level - 1, next))).ToArray();
+            object result = Invoke(hook, hookArgs);
+            Array.Copy(hookArgs, 1, args, 0, args.Length);
+            return result;
+        }
+
+        private static object RunBody(MethodBase method, object[] args)
+        {
+            object self = method.IsStatic ? null : args[0];
+            object[] parameters = method.IsStatic ? args : args.Skip(1).ToArray();
+            bypass = method;
+            try
+            {
+                return method.Invoke(self, BindingFlags.DoNotWrapExceptions, null, parameters, null);
+            }
+            finally
+            {
+                bypass = null;
+                Array.Copy(parameters, 0, args, args.Length - parameters.Length, parameters.Length);
+            }
+        }
+
+        private static object Invoke(Delegate target, params object[] args)
+        {
+            try
+            {
+                return target.DynamicInvoke(args);
+            }
+            catch (TargetInvocationException e)
+            {
+                ExceptionDispatchInfo.Throw(e.InnerException);
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// An orig delegate of the given type: it packs its arguments into an array, hands them to next,
+        /// writes ref/out arguments back and returns next's result.
+        /// </summary>
+        private static Delegate Orig(Type type, Func<object[], object> next)
+        {
+            lock (origMakers)
+            {
+                if (!origMakers.TryGetValue(type, out var make))
+                {
+                    MethodInfo invoke = type.GetMethod("Invoke");
+                    ParameterExpression nextParameter = Expression.Parameter(typeof(Func<object[], object>), "next");
+                    ParameterExpression[] parameters = invoke.GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
+                    ParameterExpression args = Expression.Variable(typeof(object[]), "args");
+                    ParameterExpression result = Expression.Variable(typeof(object), "result");
+                    var body = new List<Expression>
+                    {
+                        Expression.Assign(args, Expression.NewArrayInit(typeof(object), parameters.Select(p => Expression.Convert(p, typeof(object))))),
+                        Expression.Assign(result, Expression.Invoke(nextParameter, args)),
+                    };
+                    body.AddRange(parameters.Where(p => p.IsByRef).Select(p =>
+                        Expression.Assign(p, Expression.Convert(Expression.ArrayIndex(args, Expression.Constant(Array.IndexOf(parameters, p))), p.Type))));
+                    if (invoke.ReturnType != typeof(void))
+                    {
+                        body.Add(Expression.Convert(result, invoke.ReturnType));
+                    }
+                    LambdaExpression orig = Expression.Lambda(type, Expression.Block(invoke.ReturnType, new[] { args, result }, body), parameters);
+                    origMakers[type] = make = Expression.Lambda<Func<Func<object[], object>, Delegate>>(orig, nextParameter).Compile();
+                }
+                return make(next);
+            }
+        }
     }
 }
