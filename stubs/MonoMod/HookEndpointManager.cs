@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
+using System.Reflection.Emit;
 using System.Runtime.ExceptionServices;
 using HarmonyLib;
 using MonoMod.Cil;
@@ -12,10 +13,10 @@ namespace MonoMod.RuntimeDetour.HookGen
 {
     public static class HookEndpointManager
     {
-        /// <summary>The On hooks (oldest first) and IL manipulators on one method.</summary>
+        /// <summary>The On hooks (oldest first) and IL manipulators on one method, and the call of its own body.</summary>
         private sealed class Hooks
         {
-            public MethodBase Method;
+            public Func<object[], object> Body;
             public readonly List<Delegate> On = new List<Delegate>();
             public readonly List<Delegate> IL = new List<Delegate>();
         }
@@ -64,7 +65,7 @@ namespace MonoMod.RuntimeDetour.HookGen
             {
                 if (!hooked.TryGetValue(method.MethodHandle, out Hooks hooks))
                 {
-                    hooked[method.MethodHandle] = hooks = new Hooks { Method = method };
+                    hooked[method.MethodHandle] = hooks = new Hooks();
                 }
                 change(hooks);
                 harmony.Unpatch(method, HarmonyPatchType.All, harmony.Id);
@@ -130,18 +131,86 @@ namespace MonoMod.RuntimeDetour.HookGen
 
         private static object RunBody(MethodBase method, object[] args)
         {
-            object self = method.IsStatic ? null : args[0];
-            object[] parameters = method.IsStatic ? args : args.Skip(1).ToArray();
+            Func<object[], object> body;
+            lock (hooked)
+            {
+                Hooks hooks = hooked[method.MethodHandle];
+                body = hooks.Body ??= BodyCaller(method);
+            }
             bypass = method;
             try
             {
-                return method.Invoke(self, BindingFlags.DoNotWrapExceptions, null, parameters, null);
+                return body(args);
             }
             finally
             {
                 bypass = null;
-                Array.Copy(parameters, 0, args, args.Length - parameters.Length, parameters.Length);
             }
+        }
+
+        /// <summary>
+        /// Calls the method with self and the arguments from an array, writing ref/out arguments back. The call is
+        /// not virtual, so an override that called its base does not run again.
+        /// </summary>
+        private static Func<object[], object> BodyCaller(MethodBase method)
+        {
+            ParameterInfo[] parameters = method.GetParameters();
+            int first = method.IsStatic ? 0 : 1;
+            var dynamicMethod = new DynamicMethod("orig_" + method.Name, typeof(object), new[] { typeof(object[]) }, typeof(HookEndpointManager).Module, true);
+            ILGenerator il = dynamicMethod.GetILGenerator();
+            if (!method.IsStatic)
+            {
+                il.Emit(OpCodes.Ldarg_0);
+                il.Emit(OpCodes.Ldc_I4_0);
+                il.Emit(OpCodes.Ldelem_Ref);
+                il.Emit(method.DeclaringType.IsValueType ? OpCodes.Unbox : OpCodes.Castclass, method.DeclaringType);
+            }
+            var byRef = new LocalBuilder[parameters.Length];
+            for (int i = 0; i < parameters.Length; i++)
+            {
+                Type type = parameters[i].ParameterType;
+                il.Emit(OpCodes.Ldarg_0);
+                il.Emit(OpCodes.Ldc_I4, first + i);
+                il.Emit(OpCodes.Ldelem_Ref);
+                il.Emit(OpCodes.Unbox_Any, type.IsByRef ? type.GetElementType() : type);
+                if (type.IsByRef)
+                {
+                    byRef[i] = il.DeclareLocal(type.GetElementType());
+                    il.Emit(OpCodes.Stloc, byRef[i]);
+                    il.Emit(OpCodes.Ldloca, byRef[i]);
+                }
+            }
+            if (method is ConstructorInfo constructor)
+            {
+                il.Emit(OpCodes.Call, constructor);
+                il.Emit(OpCodes.Ldnull);
+            }
+            else
+            {
+                var info = (MethodInfo)method;
+                il.Emit(OpCodes.Call, info);
+                if (info.ReturnType == typeof(void))
+                {
+                    il.Emit(OpCodes.Ldnull);
+                }
+                else if (info.ReturnType.IsValueType)
+                {
+                    il.Emit(OpCodes.Box, info.ReturnType);
+                }
+            }
+            for (int i = 0; i < parameters.Length; i++)
+            {
+                if (byRef[i] != null)
+                {
+                    il.Emit(OpCodes.Ldarg_0);
+                    il.Emit(OpCodes.Ldc_I4, first + i);
+                    il.Emit(OpCodes.Ldloc, byRef[i]);
+                    il.Emit(OpCodes.Box, byRef[i].LocalType);
+                    il.Emit(OpCodes.Stelem_Ref);
+                }
+            }
+            il.Emit(OpCodes.Ret);
+            return (Func<object[], object>)dynamicMethod.CreateDelegate(typeof(Func<object[], object>));
         }
 
         private static object Invoke(Delegate target, params object[] args)

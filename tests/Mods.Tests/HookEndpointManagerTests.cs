@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
-using HarmonyLib;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 using Xunit;
@@ -23,7 +22,7 @@ namespace Mods.Tests
                 Made = made;
             }
 
-            public int Value(int add)
+            public virtual int Value(int add)
             {
                 Ran.Add("body");
                 return 10 + add;
@@ -35,6 +34,17 @@ namespace Mods.Tests
             {
                 value *= 2;
                 said = "doubled";
+            }
+        }
+
+        public class Derived : Target
+        {
+            public Derived() : base(0) { }
+
+            public override int Value(int add)
+            {
+                Ran.Add("derived");
+                return base.Value(add);
             }
         }
 
@@ -77,10 +87,11 @@ namespace Mods.Tests
         }
 
         [Fact]
-        public void AHookThatSkipsOrigReplacesTheBody()
+        public void AHookThatSkipsOrigReplacesTheBodyAndOrigRunsTheOverriddenBody()
         {
             Target.Ran.Clear();
             hook_Value replace = (orig, self, add) => -add;
+            hook_Value passOn = (orig, self, add) => { Target.Ran.Add("hook"); return orig(self, add); };
             HookEndpointManager.Add(Value, replace);
             try
             {
@@ -90,6 +101,17 @@ namespace Mods.Tests
             finally
             {
                 HookEndpointManager.Remove(Value, replace);
+            }
+
+            HookEndpointManager.Add(Value, passOn);
+            try
+            {
+                Assert.Equal(15, new Derived().Value(5));
+                Assert.Equal(new[] { "derived", "hook", "body" }, Target.Ran);
+            }
+            finally
+            {
+                HookEndpointManager.Remove(Value, passOn);
             }
         }
 
