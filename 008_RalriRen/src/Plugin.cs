@@ -253,7 +253,7 @@ namespace RalriRen
             else if (dungeonMoons.ToLowerInvariant() == "vanilla")
             {
                 extendedDungeon.manualContentSourceNameReferenceList.Add(new StringWithRarity("Lethal Company", dungeonRarity_Adjusted));
-                MLS.LogInfo("Registered " + dungeonFlow.name + " dungeon interior on all vanilla moons with rarity " + dungeonRarity_Adjusted + ".");
+                MLS.LogInfo("Registered " + dungeonFlow.name + " dungeon interior on all vanilla moons with rarity" + dungeonRarity_Adjusted + ".");
             }
             else if (dungeonMoons.ToLowerInvariant() == "modded")
             {
@@ -265,7 +265,7 @@ namespace RalriRen
                 // Route prices from 1 to 9999 are matched, so moons with a price of 0 are left out
                 // of "paid".
                 extendedDungeon.dynamicRoutePricesList.Add(new Vector2WithRarity(new Vector2(1, 9999), dungeonRarity_Adjusted));
-                MLS.LogInfo("Registered " + dungeonFlow.name + " dungeon interior on all paid moons with rarity " + dungeonRarity_Adjusted + ".");
+                MLS.LogInfo("Registered " + dungeonFlow.name + " dungeon interior on all paid moons with rarity" + dungeonRarity_Adjusted + ".");
             }
             else if (dungeonMoons.ToLowerInvariant() == "list" && dungeonMoonsList != null)
             {
