@@ -123,10 +123,17 @@ namespace UnityEngine
                 Transform found = root == null ? null : root.transform.Find(string.Join("/", parts.Skip(1)));
                 return found != null && found.gameObject.activeInHierarchy ? found.gameObject : null;
             }
+            string[] path = name.Split('/');
             foreach (GameObject candidate in Live().Where(o => o.activeInHierarchy))
             {
-                Transform found = candidate.transform.parent == null ? null : candidate.transform.parent.Find(name);
-                if (found == candidate.transform)
+                // The candidate's name is the path's last part, its parent's the one before, and so on.
+                Transform step = candidate.transform;
+                int part = path.Length - 1;
+                for (; part >= 0 && step != null && step.gameObject.name == path[part]; part--)
+                {
+                    step = step.parent;
+                }
+                if (part < 0)
                 {
                     return candidate;
                 }
