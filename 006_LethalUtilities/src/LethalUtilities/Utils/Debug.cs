@@ -1,0 +1,4 @@
+namespace LethalUtilities.Utils;
+
+internal class Debug {
+}
