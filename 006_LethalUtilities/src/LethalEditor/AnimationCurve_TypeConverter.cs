@@ -35,8 +35,9 @@ namespace LethalEditor
                     // With one weight part it holds the weights, with two the first part is the
                     // mode and the second the weights.
                     var raw_weights_values = (raw_weights?.Length >= 2 ? raw_weights?[1] : raw_weights?[0])?.Split('|');
-                    var temp_time = float.TryParse(raw_values?[0] ?? "0", out var rt) ? rt : 0;
-                    var temp_value = float.TryParse(raw_values?.Length >= 2 ? raw_values?[1] : "0", out var rv) ? rv : 0;
+                    // A lone number (a one-key curve) is the value, at time 0.
+                    var temp_time = float.TryParse(raw_values?.Length >= 2 ? raw_values?[0] : "0", out var rt) ? rt : 0;
+                    var temp_value = float.TryParse(raw_values?.Length >= 2 ? raw_values?[1] : raw_values?[0], out var rv) ? rv : 0;
                     var temp_intangent = float.TryParse(raw_tangents?[0] ?? "0", out var rit) ? rit : 0;
                     // A single tangent sets both sides, so "(2)" gives in 2 and out 2.
                     var temp_outangent = float.TryParse(raw_tangents?.Length >= 2 ? raw_tangents?[1] : (raw_tangents?[0] ?? "0"), out var rot) ? rot : 0;

@@ -39,7 +39,7 @@ internal class CharacterPatch {
       return;
 
     __instance.sprintMeter = Mathf.Clamp(
-      PreviousSprintMeter +
+      __instance.sprintMeter +
       TotalJumpCost -
       CharacterSettings.JumpStaminaUse.Value,
       0f,
@@ -47,8 +47,9 @@ internal class CharacterPatch {
     );
   }
 
-  // GameNetcodeStuff.PlayerControllerB::PlayerJump()
-  [HarmonyPatch(typeof(GameNetcodeStuff.PlayerControllerB), "PlayerJump")]
+  // GameNetcodeStuff.PlayerControllerB::PlayerJump(), a coroutine: its constants sit in the
+  // enumerator's MoveNext.
+  [HarmonyPatch(typeof(GameNetcodeStuff.PlayerControllerB), "PlayerJump", MethodType.Enumerator)]
   [HarmonyTranspiler]
   private static IEnumerable<CodeInstruction> NoJumpDelayTranspiler(IEnumerable<CodeInstruction> instructions) {
     List<CodeInstruction> list = instructions.ToList();

@@ -111,9 +111,11 @@ internal class GearPatch {
     if (!doorLock.isLocked && !GearSettings.KeysCanLockDoors.Value)
       return false;
 
+    // The RPC flips isLocked, so whether this unlocks or locks is read before it.
+    bool unlocking = doorLock.isLocked;
     doorLock.UnlockDoorServerRpc();
 
-    if (doorLock.isLocked && !GearSettings.ReusableUnlockKeys.Value || !GearSettings.ReusableLockKeys.Value)
+    if (unlocking ? !GearSettings.ReusableUnlockKeys.Value : !GearSettings.ReusableLockKeys.Value)
       playerHeldBy.DespawnHeldObject();
 
     return false;
