@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Mods.Tests
 {
-    /// <summary>Does what examples/Host does, once per test run: fresh config folder, Chainloader over BepInEx/plugins.</summary>
+    /// <summary>Does what examples/Host does, once per test run: fresh config folder (with the files of UserConfig), Chainloader over BepInEx/plugins.</summary>
     internal static class TestHost
     {
         static TestHost()
@@ -19,6 +19,14 @@ namespace Mods.Tests
             if (Directory.Exists(Paths.ConfigPath))
             {
                 Directory.Delete(Paths.ConfigPath, true);
+            }
+            // Config files edited as a user would before the game starts (tests/Mods.Tests/UserConfig).
+            string userConfig = Path.Combine(AppContext.BaseDirectory, "UserConfig");
+            foreach (string file in Directory.Exists(userConfig) ? Directory.GetFiles(userConfig, "*", SearchOption.AllDirectories) : new string[0])
+            {
+                string target = Path.Combine(Paths.ConfigPath, Path.GetRelativePath(userConfig, file));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target);
             }
             Chainloader.Start();
         }
