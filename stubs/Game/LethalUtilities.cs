@@ -19,8 +19,6 @@ public partial class StartOfRound
     public bool allPlayersDead;
     public SelectableLevel[] levels = new SelectableLevel[0];
 
-    private void Awake() { }
-
     public string NoPunctuation(string input) => new string(input.Where(c => !char.IsPunctuation(c)).ToArray());
 }
 
@@ -33,9 +31,6 @@ public partial class InitializeGame : MonoBehaviour
 
 public partial class GameNetworkManager
 {
-    public static GameNetworkManager Instance;
-    public PlayerControllerB localPlayerController;
-
     public string NoPunctuation(string input) => new string(input.Where(c => !char.IsPunctuation(c)).ToArray());
 }
 
@@ -45,8 +40,6 @@ namespace GameNetcodeStuff
     {
         public bool isPlayerControlled;
         public bool isPlayerDead;
-        public bool isInsideFactory;
-        public bool isInHangarShipRoom;
         public bool isClimbingLadder;
         public bool isSprinting;
         public bool takingFallDamage;
@@ -139,7 +132,6 @@ public partial class TimeOfDay
 
 public partial class HUDManager
 {
-    public static HUDManager Instance;
     public TextMeshProUGUI clockNumber;
     public TextMeshProUGUI tipsPanelHeader;
 
@@ -187,7 +179,6 @@ public partial class GrabbableObject
 {
     public PlayerControllerB playerHeldBy;
     public Item itemProperties;
-    public int scrapValue;
 
     public virtual void Start() { }
 
@@ -259,8 +250,6 @@ public partial class RoundManager
     public int hourTimeBetweenEnemySpawnBatches = 2;
     public int minEnemiesToSpawn;
     public int minOutsideEnemiesToSpawn;
-
-    public void GenerateNewFloor() { }
 
     public void SpawnScrapInLevel() { }
 

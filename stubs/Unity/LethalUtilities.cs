@@ -1,5 +1,5 @@
 // Plain stand-in for the engine members that 006_LethalUtilities uses: AnimationCurve and Keyframe, Physics.Raycast,
-// Resources.FindObjectsOfTypeAll, AudioSource, TextMeshProUGUI's text and NetworkBehaviour's ownership flags.
+// Resources.FindObjectsOfTypeAll, AudioSource.PlayOneShot and NetworkBehaviour.IsOwner.
 using System;
 using System.Linq;
 
@@ -87,17 +87,7 @@ namespace UnityEngine
 
     public partial class AudioSource
     {
-        public float volume { get; set; } = 1f;
-
         public void PlayOneShot(AudioClip clip) { }
-    }
-}
-
-namespace TMPro
-{
-    public partial class TextMeshProUGUI
-    {
-        public string text { get; set; } = "";
     }
 }
 
@@ -106,7 +96,5 @@ namespace Unity.Netcode
     public partial class NetworkBehaviour
     {
         public bool IsOwner { get; set; }
-
-        public bool IsServer { get; set; }
     }
 }

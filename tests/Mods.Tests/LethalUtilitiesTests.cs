@@ -165,6 +165,9 @@ namespace Mods.Tests
             StartOfRound.Instance.levels = new[] { vow, Level(4, "Crawler") };
             RoundManager.Instance = Spawn<RoundManager>("RoundManager");
             RoundManager.Instance.currentLevel = vow;
+            // RalriRen's floor patch reads the round's dungeon flow, which the game always has.
+            RoundManager.Instance.dungeonGenerator = Spawn<DunGen.RuntimeDungeon>("DungeonGenerator");
+            RoundManager.Instance.dungeonGenerator.Generator.DungeonFlow = ScriptableObject.CreateInstance<DunGen.Graph.DungeonFlow>();
             return (RoundManager.Instance, vow);
         }
 
