@@ -17,8 +17,6 @@ public partial class RoundManager
     public DunGen.RuntimeDungeon dungeonGenerator;
 
     public void GenerateNewFloor() { }
-
-    public void DespawnPropsAtEndOfRound(bool despawnAllItems = false) { }
 }
 
 public partial class FloodWeather : MonoBehaviour
