@@ -246,7 +246,7 @@ namespace On.Dissonance
 				HookEndpointManager.Add<DissonanceComms.hook_Net_PlayerJoined>(typeof(global::Dissonance.DissonanceComms).GetMethod("Net_PlayerJoined", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(string),
-					typeof(CodecSettings)
+					typeof(global::Dissonance.CodecSettings)
 				}, null), value);
 			}
 			remove
@@ -254,7 +254,7 @@ namespace On.Dissonance
 				HookEndpointManager.Remove<DissonanceComms.hook_Net_PlayerJoined>(typeof(global::Dissonance.DissonanceComms).GetMethod("Net_PlayerJoined", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(string),
-					typeof(CodecSettings)
+					typeof(global::Dissonance.CodecSettings)
 				}, null), value);
 			}
 		}
@@ -685,10 +685,10 @@ namespace On.Dissonance
 		public delegate void hook_Net_PlayerLeft(DissonanceComms.orig_Net_PlayerLeft orig, global::Dissonance.DissonanceComms self, string playerId);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Net_PlayerJoined(global::Dissonance.DissonanceComms self, string playerId, CodecSettings codecSettings);
+		public delegate void orig_Net_PlayerJoined(global::Dissonance.DissonanceComms self, string playerId, global::Dissonance.CodecSettings codecSettings);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Net_PlayerJoined(DissonanceComms.orig_Net_PlayerJoined orig, global::Dissonance.DissonanceComms self, string playerId, CodecSettings codecSettings);
+		public delegate void hook_Net_PlayerJoined(DissonanceComms.orig_Net_PlayerJoined orig, global::Dissonance.DissonanceComms self, string playerId, global::Dissonance.CodecSettings codecSettings);
 
 		/// <summary>
 		/// A hook can return its own VoicePlayerState without calling orig.

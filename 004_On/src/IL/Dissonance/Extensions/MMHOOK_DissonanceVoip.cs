@@ -21,21 +21,20 @@ namespace IL.Dissonance.Extensions {
 	
 			public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 				// This IL event hands the manipulator to Modify, which rewrites the constructor
-				// body; it does not wrap the call. The generic argument is the On-side hook_ctor
-				// delegate for the same constructor. The constructor is matched by exactly
+				// body; it does not wrap the call. The constructor is matched by exactly
 				// (IntPtr, GCHandle), so any change to that parameter list stops the lookup from
 				// finding it.
-				add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Dissonance.Extensions.ArraySegmentExtensions.DisposableHandle.hook_ctor>(typeof(global::Dissonance.Extensions.ArraySegmentExtensions.DisposableHandle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.Runtime.InteropServices.GCHandle) }, null), value);
+				add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Dissonance.Extensions.ArraySegmentExtensions.DisposableHandle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.Runtime.InteropServices.GCHandle) }, null), value);
 				// Removal must get back the same delegate instance that was added. A new lambda
 				// with the same body is a different delegate and leaves the first manipulator in
 				// place.
-				remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Dissonance.Extensions.ArraySegmentExtensions.DisposableHandle.hook_ctor>(typeof(global::Dissonance.Extensions.ArraySegmentExtensions.DisposableHandle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.Runtime.InteropServices.GCHandle) }, null), value);
+				remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Dissonance.Extensions.ArraySegmentExtensions.DisposableHandle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IntPtr), typeof(global::System.Runtime.InteropServices.GCHandle) }, null), value);
 			}
 			public static event global::MonoMod.Cil.ILContext.Manipulator Dispose {
 				// The empty Type[] selects only the parameterless Dispose overload. Overloads that
 				// take arguments are not matched.
-				add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Dissonance.Extensions.ArraySegmentExtensions.DisposableHandle.hook_Dispose>(typeof(global::Dissonance.Extensions.ArraySegmentExtensions.DisposableHandle).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
-				remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Dissonance.Extensions.ArraySegmentExtensions.DisposableHandle.hook_Dispose>(typeof(global::Dissonance.Extensions.ArraySegmentExtensions.DisposableHandle).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+				add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Dissonance.Extensions.ArraySegmentExtensions.DisposableHandle).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+				remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Dissonance.Extensions.ArraySegmentExtensions.DisposableHandle).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 			}
 		}
 	}

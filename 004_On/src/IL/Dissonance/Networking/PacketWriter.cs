@@ -252,7 +252,7 @@ namespace IL.Dissonance.Networking
             add
             {
                 MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(CodecSettings) };
+                Type[] oldParameters = new Type[] { typeof(global::Dissonance.CodecSettings) };
 
                 oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_CodecSettings>(oldmeta, value);
@@ -260,7 +260,7 @@ namespace IL.Dissonance.Networking
             remove
             {
                 MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(CodecSettings) };
+                Type[] oldParameters = new Type[] { typeof(global::Dissonance.CodecSettings) };
 
                 oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_CodecSettings>(oldmeta, value);
@@ -276,7 +276,7 @@ namespace IL.Dissonance.Networking
             add
             {
                 MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(string), typeof(ushort), typeof(CodecSettings) };
+                Type[] oldParameters = new Type[] { typeof(string), typeof(ushort), typeof(global::Dissonance.CodecSettings) };
 
                 oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_string_ushort_CodecSettings>(oldmeta, value);
@@ -284,7 +284,7 @@ namespace IL.Dissonance.Networking
             remove
             {
                 MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(string), typeof(ushort), typeof(CodecSettings) };
+                Type[] oldParameters = new Type[] { typeof(string), typeof(ushort), typeof(global::Dissonance.CodecSettings) };
 
                 oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_string_ushort_CodecSettings>(oldmeta, value);
@@ -323,7 +323,7 @@ namespace IL.Dissonance.Networking
             add
             {
                 MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(string), typeof(CodecSettings) };
+                Type[] oldParameters = new Type[] { typeof(string), typeof(global::Dissonance.CodecSettings) };
 
                 oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteHandshakeRequest", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteHandshakeRequest>(oldmeta, value);
@@ -331,7 +331,7 @@ namespace IL.Dissonance.Networking
             remove
             {
                 MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(string), typeof(CodecSettings) };
+                Type[] oldParameters = new Type[] { typeof(string), typeof(global::Dissonance.CodecSettings) };
 
                 oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteHandshakeRequest", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteHandshakeRequest>(oldmeta, value);
@@ -371,7 +371,7 @@ namespace IL.Dissonance.Networking
             add
             {
                 MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(CodecSettings), typeof(Rooms) };
+                Type[] oldParameters = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(global::Dissonance.CodecSettings), typeof(Rooms) };
 
                 oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteClientState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteClientState_uint_string_ushort_CodecSettings_Rooms>(oldmeta, value);
@@ -379,7 +379,7 @@ namespace IL.Dissonance.Networking
             remove
             {
                 MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(CodecSettings), typeof(Rooms) };
+                Type[] oldParameters = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(global::Dissonance.CodecSettings), typeof(Rooms) };
 
                 oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteClientState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteClientState_uint_string_ushort_CodecSettings_Rooms>(oldmeta, value);
@@ -397,7 +397,7 @@ namespace IL.Dissonance.Networking
                 MethodInfo oldmeta;
                 // ReadOnlyCollection is written out with its full namespace because
                 // System.Collections.ObjectModel is not imported in this file.
-                Type[] oldParameters = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(CodecSettings), typeof(System.Collections.ObjectModel.ReadOnlyCollection<string>) };
+                Type[] oldParameters = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(global::Dissonance.CodecSettings), typeof(System.Collections.ObjectModel.ReadOnlyCollection<string>) };
 
                 oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteClientState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteClientState_uint_string_ushort_CodecSettings_ReadOnlyCollection1>(oldmeta, value);
@@ -405,7 +405,7 @@ namespace IL.Dissonance.Networking
             remove
             {
                 MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(CodecSettings), typeof(System.Collections.ObjectModel.ReadOnlyCollection<string>) };
+                Type[] oldParameters = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(global::Dissonance.CodecSettings), typeof(System.Collections.ObjectModel.ReadOnlyCollection<string>) };
 
                 oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteClientState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteClientState_uint_string_ushort_CodecSettings_ReadOnlyCollection1>(oldmeta, value);

@@ -36,9 +36,9 @@ namespace IL.Dissonance.Audio.Capture
                     (Binder)null,
                     new Type[5]
                     {
-                        typeof (CodecSettingsLoader),
-                        typeof (RoomChannels),
-                        typeof (PlayerChannels),
+                        typeof (global::Dissonance.CodecSettingsLoader),
+                        typeof (global::Dissonance.RoomChannels),
+                        typeof (global::Dissonance.PlayerChannels),
                         typeof (ReadOnlyCollection<VoicePlayerState>),
                         typeof (int)
                     },
@@ -52,9 +52,9 @@ namespace IL.Dissonance.Audio.Capture
                     (Binder)null,
                     new Type[5]
                     {
-                        typeof (CodecSettingsLoader),
-                        typeof (RoomChannels),
-                        typeof (PlayerChannels),
+                        typeof (global::Dissonance.CodecSettingsLoader),
+                        typeof (global::Dissonance.RoomChannels),
+                        typeof (global::Dissonance.PlayerChannels),
                         typeof (ReadOnlyCollection<VoicePlayerState>),
                         typeof (int)
                     },

@@ -9,9 +9,7 @@ namespace IL.Dissonance.Audio.Capture
 {
     /// <summary>
     /// Each event here edits the IL of one method on the pipeline type. Adding a handler calls
-    /// HookEndpointManager.Modify and removing it calls Unmodify on the same MethodBase. The
-    /// generic argument names the matching On-side delegate type, which ties the IL edit to that
-    /// hook endpoint.
+    /// HookEndpointManager.Modify and removing it calls Unmodify on the same MethodBase.
     /// </summary>
     public static class WebRtcPreprocessingPipeline
     {
@@ -24,40 +22,40 @@ namespace IL.Dissonance.Audio.Capture
             // Both accessors repeat the reflection lookup rather than caching it. Add and remove
             // must use identical flags and types, or Unmodify will not find the manipulator that
             // Modify registered.
-            add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.hook_ctor>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::NAudio.Wave.WaveFormat), typeof(bool) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.hook_ctor>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::NAudio.Wave.WaveFormat), typeof(bool) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::NAudio.Wave.WaveFormat), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::NAudio.Wave.WaveFormat), typeof(bool) }, null), value);
         }
 
         public static event ILContext.Manipulator ThreadStart
         {
             // An empty Type array selects only the parameterless overload of ThreadStart. Any
             // overload that takes arguments is ignored.
-            add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.hook_ThreadStart>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("ThreadStart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.hook_ThreadStart>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("ThreadStart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("ThreadStart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("ThreadStart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         public static event ILContext.Manipulator Dispose
         {
             // Public and NonPublic are both set, so the lookup succeeds whatever the access level
             // of Dispose in the target.
-            add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.hook_Dispose>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.hook_Dispose>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         public static event ILContext.Manipulator ApplyReset
         {
             // Zero-argument instance lookup. Handlers added here stay in effect until the same
             // delegate instance is passed to remove.
-            add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.hook_ApplyReset>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("ApplyReset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.hook_ApplyReset>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("ApplyReset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("ApplyReset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("ApplyReset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         public static event ILContext.Manipulator PreprocessAudioFrame
         {
             // The single float[] parameter is part of the match. Overloads that take a different
             // buffer type are not hooked.
-            add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.hook_PreprocessAudioFrame>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("PreprocessAudioFrame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float[]) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.hook_PreprocessAudioFrame>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("PreprocessAudioFrame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float[]) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("PreprocessAudioFrame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float[]) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("PreprocessAudioFrame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float[]) }, null), value);
         }
 
         public static event ILContext.Manipulator GetAecFilterState
@@ -65,16 +63,16 @@ namespace IL.Dissonance.Audio.Capture
             // This is the only lookup in this class that uses BindingFlags.Static. With Instance
             // it would not find a static GetAecFilterState, so keep the flags in step with the
             // target's declaration.
-            add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.hook_GetAecFilterState>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("GetAecFilterState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.hook_GetAecFilterState>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("GetAecFilterState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("GetAecFilterState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("GetAecFilterState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
         }
 
         public static event ILContext.Manipulator GetBackgroundNoiseRemovalGains
         {
             // This matches the instance method that takes one float[]. The delegate given to
             // remove must be the same one passed to add, or nothing is unhooked.
-            add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.hook_GetBackgroundNoiseRemovalGains>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("GetBackgroundNoiseRemovalGains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float[]) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.hook_GetBackgroundNoiseRemovalGains>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("GetBackgroundNoiseRemovalGains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float[]) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("GetBackgroundNoiseRemovalGains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float[]) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline).GetMethod("GetBackgroundNoiseRemovalGains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float[]) }, null), value);
         }
 
         /// <summary>
@@ -89,8 +87,8 @@ namespace IL.Dissonance.Audio.Capture
             /// </summary>
             public static event ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.hook_ctor>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.hook_ctor>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             }
 
             public static event ILContext.Manipulator Process
@@ -98,47 +96,47 @@ namespace IL.Dissonance.Audio.Capture
                 // Process is matched on five parameters in order: SampleRates, input float[],
                 // output float[], int, bool. A change to any position or type in the target makes
                 // the lookup fail.
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.hook_Process>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.AudioPluginDissonanceNative.SampleRates), typeof(float[]), typeof(float[]), typeof(int), typeof(bool) }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.hook_Process>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.AudioPluginDissonanceNative.SampleRates), typeof(float[]), typeof(float[]), typeof(int), typeof(bool) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.AudioPluginDissonanceNative.SampleRates), typeof(float[]), typeof(float[]), typeof(int), typeof(bool) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.AudioPluginDissonanceNative.SampleRates), typeof(float[]), typeof(float[]), typeof(int), typeof(bool) }, null), value);
             }
 
             public static event ILContext.Manipulator Reset
             {
                 // This hooks the parameterless Reset on the nested WebRtcPreprocessor only. The
                 // outer pipeline's ApplyReset is hooked separately, above.
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.hook_Reset>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.hook_Reset>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
             public static event ILContext.Manipulator CreatePreprocessor
             {
                 // The lookup is parameterless, so only a CreatePreprocessor overload with no
                 // arguments is hooked.
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.hook_CreatePreprocessor>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("CreatePreprocessor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.hook_CreatePreprocessor>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("CreatePreprocessor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("CreatePreprocessor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("CreatePreprocessor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
             public static event ILContext.Manipulator SetFilterPreprocessor
             {
                 // The IntPtr parameter is part of the signature match. Edits to this IL run around
                 // native handle use, so a manipulator must keep the stack balanced.
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.hook_SetFilterPreprocessor>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("SetFilterPreprocessor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IntPtr) }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.hook_SetFilterPreprocessor>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("SetFilterPreprocessor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IntPtr) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("SetFilterPreprocessor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IntPtr) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("SetFilterPreprocessor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IntPtr) }, null), value);
             }
 
             public static event ILContext.Manipulator ClearFilterPreprocessor
             {
                 // This hooks the overload of ClearFilterPreprocessor that takes one bool.
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.hook_ClearFilterPreprocessor>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("ClearFilterPreprocessor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.hook_ClearFilterPreprocessor>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("ClearFilterPreprocessor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("ClearFilterPreprocessor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("ClearFilterPreprocessor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             }
 
             public static event ILContext.Manipulator ReleaseUnmanagedResources
             {
                 // ReleaseUnmanagedResources is matched by name with no parameters, in both
                 // accessors.
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.hook_ReleaseUnmanagedResources>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("ReleaseUnmanagedResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.hook_ReleaseUnmanagedResources>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("ReleaseUnmanagedResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("ReleaseUnmanagedResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("ReleaseUnmanagedResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
 
@@ -148,8 +146,8 @@ namespace IL.Dissonance.Audio.Capture
             /// </summary>
             public static event ILContext.Manipulator Dispose
             {
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.hook_Dispose>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.hook_Dispose>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
             /// <summary>
@@ -158,8 +156,8 @@ namespace IL.Dissonance.Audio.Capture
             /// </summary>
             public static event ILContext.Manipulator Finalize
             {
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.hook_Finalize>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("Finalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.hook_Finalize>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("Finalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("Finalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("Finalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
             public static event ILContext.Manipulator SetNoiseSuppressionLevel
@@ -167,8 +165,8 @@ namespace IL.Dissonance.Audio.Capture
                 // This targets the method named "<SetFilterPreprocessor>b__23_1" that takes one
                 // NoiseSuppressionLevels argument. The lookup matches that exact string. The event
                 // name is the only readable label for it here.
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.f>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("<SetFilterPreprocessor>b__23_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.NoiseSuppressionLevels) }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.f>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("<SetFilterPreprocessor>b__23_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.NoiseSuppressionLevels) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("<SetFilterPreprocessor>b__23_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.NoiseSuppressionLevels) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("<SetFilterPreprocessor>b__23_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.NoiseSuppressionLevels) }, null), value);
             }
 
             public static event ILContext.Manipulator SetAecSuppressionLevel
@@ -176,8 +174,8 @@ namespace IL.Dissonance.Audio.Capture
                 // This looks up "<SetFilterPreprocessor>b__23_3" by exact name with one
                 // AecSuppressionLevels argument. If the target assembly has no method with that
                 // name and signature, GetMethod returns null.
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.h>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("<SetFilterPreprocessor>b__23_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.AecSuppressionLevels) }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.h>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("<SetFilterPreprocessor>b__23_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.AecSuppressionLevels) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("<SetFilterPreprocessor>b__23_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.AecSuppressionLevels) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("<SetFilterPreprocessor>b__23_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.AecSuppressionLevels) }, null), value);
             }
 
             public static event ILContext.Manipulator SetAecmRoutingMode
@@ -185,8 +183,8 @@ namespace IL.Dissonance.Audio.Capture
                 // This resolves "<SetFilterPreprocessor>b__23_5" by exact name and its single
                 // AecmRoutingMode parameter. Renaming either the string or the parameter type
                 // makes the lookup find nothing.
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.j>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("<SetFilterPreprocessor>b__23_5", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.AecmRoutingMode) }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.j>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("<SetFilterPreprocessor>b__23_5", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.AecmRoutingMode) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("<SetFilterPreprocessor>b__23_5", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.AecmRoutingMode) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("<SetFilterPreprocessor>b__23_5", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.AecmRoutingMode) }, null), value);
             }
 
             public static event ILContext.Manipulator SetVadSensitivityLevel
@@ -194,8 +192,8 @@ namespace IL.Dissonance.Audio.Capture
                 // This resolves "<SetFilterPreprocessor>b__23_7" by exact name with one
                 // VadSensitivityLevels argument. As with the other string-named targets, the match
                 // has to be character for character.
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.l>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("<SetFilterPreprocessor>b__23_7", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.VadSensitivityLevels) }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor.l>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("<SetFilterPreprocessor>b__23_7", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.VadSensitivityLevels) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("<SetFilterPreprocessor>b__23_7", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.VadSensitivityLevels) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.WebRtcPreprocessor).GetMethod("<SetFilterPreprocessor>b__23_7", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.VadSensitivityLevels) }, null), value);
             }
         }
 
@@ -208,53 +206,53 @@ namespace IL.Dissonance.Audio.Capture
             public static event ILContext.Manipulator ctor
             {
                 // Only the parameterless constructor matches this lookup.
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor.hook_ctor>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor.hook_ctor>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
             public static event ILContext.Manipulator Reset
             {
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor.hook_Reset>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor.hook_Reset>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
             public static event ILContext.Manipulator Process
             {
                 // Unlike the WebRtc preprocessor's Process, this one is matched on three
                 // parameters: SampleRates and two float[] arrays.
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor.hook_Process>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.AudioPluginDissonanceNative.SampleRates), typeof(float[]), typeof(float[]) }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor.hook_Process>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.AudioPluginDissonanceNative.SampleRates), typeof(float[]), typeof(float[]) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.AudioPluginDissonanceNative.SampleRates), typeof(float[]), typeof(float[]) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Capture.AudioPluginDissonanceNative.SampleRates), typeof(float[]), typeof(float[]) }, null), value);
             }
 
             public static event ILContext.Manipulator GetGains
             {
                 // GetGains is matched with one float[] argument.
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor.hook_GetGains>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("GetGains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float[]) }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor.hook_GetGains>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("GetGains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float[]) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("GetGains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float[]) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("GetGains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float[]) }, null), value);
             }
 
             public static event ILContext.Manipulator ReleaseUnmanagedResources
             {
                 // Zero-argument lookup. Add and remove resolve the same method every time they are
                 // called.
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor.hook_ReleaseUnmanagedResources>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("ReleaseUnmanagedResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor.hook_ReleaseUnmanagedResources>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("ReleaseUnmanagedResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("ReleaseUnmanagedResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("ReleaseUnmanagedResources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
             public static event ILContext.Manipulator Dispose
             {
                 // This hooks Dispose on RnnoisePreprocessor, independently of the other two
                 // Dispose events in this file.
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor.hook_Dispose>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor.hook_Dispose>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
             public static event ILContext.Manipulator Finalize
             {
                 // Finalize is located by name with NonPublic instance flags. It runs on the
                 // finalizer thread.
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor.hook_Finalize>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("Finalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor.hook_Finalize>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("Finalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("Finalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("Finalize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
             public static event ILContext.Manipulator ApplyBoolSetting
@@ -262,8 +260,8 @@ namespace IL.Dissonance.Audio.Capture
                 // This targets "<.ctor>b__8_1", an instance method taking one bool. The event name
                 // describes only that parameter shape, so check the string and the bool signature
                 // together when updating.
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor.n>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("<.ctor>b__8_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor.n>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("<.ctor>b__8_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("<.ctor>b__8_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("<.ctor>b__8_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             }
 
             public static event ILContext.Manipulator ApplyFloatSetting
@@ -271,8 +269,8 @@ namespace IL.Dissonance.Audio.Capture
                 // This targets "<.ctor>b__8_3", an instance method taking one float. A bool
                 // overload with the same name would not match, because the Type array pins the
                 // float parameter.
-                add => HookEndpointManager.Modify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor.p>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("<.ctor>b__8_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
-                remove => HookEndpointManager.Unmodify<global::On.Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor.p>(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("<.ctor>b__8_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("<.ctor>b__8_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Dissonance.Audio.Capture.WebRtcPreprocessingPipeline.RnnoisePreprocessor).GetMethod("<.ctor>b__8_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             }
         }
     }

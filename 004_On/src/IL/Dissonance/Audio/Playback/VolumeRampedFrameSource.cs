@@ -33,8 +33,8 @@ namespace IL.Dissonance.Audio.Playback
         /// </summary>
         public static event ILContext.Manipulator Prepare
         {
-            add => HookEndpointManager.Modify<On.Dissonance.Audio.Playback.VolumeRampedFrameSource.hook_Prepare>(typeof(global::Dissonance.Audio.Playback.VolumeRampedFrameSource).GetMethod("Prepare", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SessionContext) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Dissonance.Audio.Playback.VolumeRampedFrameSource.hook_Prepare>(typeof(global::Dissonance.Audio.Playback.VolumeRampedFrameSource).GetMethod("Prepare", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SessionContext) }, null), value);
+            add => HookEndpointManager.Modify<On.Dissonance.Audio.Playback.VolumeRampedFrameSource.hook_Prepare>(typeof(global::Dissonance.Audio.Playback.VolumeRampedFrameSource).GetMethod("Prepare", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Playback.SessionContext) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Dissonance.Audio.Playback.VolumeRampedFrameSource.hook_Prepare>(typeof(global::Dissonance.Audio.Playback.VolumeRampedFrameSource).GetMethod("Prepare", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Playback.SessionContext) }, null), value);
         }
 
         /// <summary>

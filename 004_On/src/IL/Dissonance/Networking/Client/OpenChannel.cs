@@ -20,7 +20,7 @@ public static class OpenChannel
 			// The seven parameter types must match the constructor's signature exactly and in this
 			// order. If the signature changes, GetConstructor returns null and the modification
 			// cannot attach.
-			HookEndpointManager.Modify<On.Dissonance.Networking.Client.OpenChannel.hook_ctor>(typeof(global::Dissonance.Networking.Client.OpenChannel).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[7]
+			HookEndpointManager.Modify(typeof(global::Dissonance.Networking.Client.OpenChannel).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[7]
 			{
 				typeof(ChannelType),
 				typeof(ushort),
@@ -35,7 +35,7 @@ public static class OpenChannel
 		{
 			// This array must stay identical to the one in add. Otherwise removal targets a
 			// different member and the manipulator stays applied.
-			HookEndpointManager.Unmodify<On.Dissonance.Networking.Client.OpenChannel.hook_ctor>(typeof(global::Dissonance.Networking.Client.OpenChannel).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[7]
+			HookEndpointManager.Unmodify(typeof(global::Dissonance.Networking.Client.OpenChannel).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[7]
 			{
 				typeof(ChannelType),
 				typeof(ushort),
@@ -54,11 +54,11 @@ public static class OpenChannel
 		{
 			// An empty Type array selects only the parameterless overload of AsClosing. The flags
 			// allow the lookup to find private methods too.
-			HookEndpointManager.Modify<On.Dissonance.Networking.Client.OpenChannel.hook_AsClosing>(typeof(global::Dissonance.Networking.Client.OpenChannel).GetMethod("AsClosing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Dissonance.Networking.Client.OpenChannel).GetMethod("AsClosing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.Dissonance.Networking.Client.OpenChannel.hook_AsClosing>(typeof(global::Dissonance.Networking.Client.OpenChannel).GetMethod("AsClosing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Dissonance.Networking.Client.OpenChannel).GetMethod("AsClosing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 	}
 
@@ -66,11 +66,11 @@ public static class OpenChannel
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.Dissonance.Networking.Client.OpenChannel.hook_AsOpen>(typeof(global::Dissonance.Networking.Client.OpenChannel).GetMethod("AsOpen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Dissonance.Networking.Client.OpenChannel).GetMethod("AsOpen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.Dissonance.Networking.Client.OpenChannel.hook_AsOpen>(typeof(global::Dissonance.Networking.Client.OpenChannel).GetMethod("AsOpen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Dissonance.Networking.Client.OpenChannel).GetMethod("AsOpen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 	}
 
@@ -78,11 +78,11 @@ public static class OpenChannel
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.Dissonance.Networking.Client.OpenChannel.hook_AsSent>(typeof(global::Dissonance.Networking.Client.OpenChannel).GetMethod("AsSent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify(typeof(global::Dissonance.Networking.Client.OpenChannel).GetMethod("AsSent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.Dissonance.Networking.Client.OpenChannel.hook_AsSent>(typeof(global::Dissonance.Networking.Client.OpenChannel).GetMethod("AsSent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify(typeof(global::Dissonance.Networking.Client.OpenChannel).GetMethod("AsSent", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
 		}
 	}
 }
