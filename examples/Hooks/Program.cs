@@ -39,6 +39,7 @@ HookEndpointManager.Unmodify<hook_RoundToNearestTen>(round, ilHook);
 Console.WriteLine($"both taken off: RoundToNearestTen(147) = {terminal.RoundToNearestTen(147)}");
 
 // The hook libraries' examples, one call line each:
+DissonanceVoip.Run();
 
 delegate int orig_RoundToNearestTen(Terminal self, int i);
 delegate int hook_RoundToNearestTen(orig_RoundToNearestTen orig, Terminal self, int i);
