@@ -135,6 +135,9 @@ namespace Mods.Tests
             var round = new GameObject("RoundManager").AddComponent<RoundManager>();
             round.dungeonGenerator = new GameObject("DungeonGenerator").AddComponent<RuntimeDungeon>();
             round.dungeonGenerator.Generator.DungeonFlow = ScriptableObject.CreateInstance<DungeonFlow>();
+            // LethalUtilities' map and round patches read the round's level and StartOfRound, which the game always has.
+            round.currentLevel = ScriptableObject.CreateInstance<SelectableLevel>();
+            StartOfRound.Instance = new GameObject("StartOfRound").AddComponent<StartOfRound>();
 
             round.dungeonGenerator.Generator.DungeonFlow.name = "CastleFlow";
             round.GenerateNewFloor();
