@@ -249,7 +249,7 @@ public static class DoorLock
             var method = self.GetMethod(
                 nameof(On.DoorLock.OpenOrCloseDoor),
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                null, [typeof(GameNetcodeStuff.PlayerControllerB),],
+                null, [typeof(global::GameNetcodeStuff.PlayerControllerB),],
                 null);
             HookEndpointManager.Modify<On.DoorLock.hook_OpenOrCloseDoor>(method, value!);
         }
@@ -259,7 +259,7 @@ public static class DoorLock
             var method = self.GetMethod(
                 nameof(On.DoorLock.OpenOrCloseDoor),
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
-                null, [typeof(GameNetcodeStuff.PlayerControllerB),],
+                null, [typeof(global::GameNetcodeStuff.PlayerControllerB),],
                 null);
             HookEndpointManager.Unmodify<On.DoorLock.hook_OpenOrCloseDoor>(method, value!);
         }

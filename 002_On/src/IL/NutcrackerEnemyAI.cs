@@ -457,8 +457,8 @@ public static class NutcrackerEnemyAI
     {
         // The target is found by the literal name string "<waitToFireGun>b__79_0", matched
         // exactly. If no method with that name exists on the type, GetMethod returns null.
-        add => HookEndpointManager.Modify<On.NutcrackerEnemyAI.k>(typeof(global::NutcrackerEnemyAI).GetMethod("<waitToFireGun>b__79_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-        remove => HookEndpointManager.Unmodify<On.NutcrackerEnemyAI.k>(typeof(global::NutcrackerEnemyAI).GetMethod("<waitToFireGun>b__79_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        add => HookEndpointManager.Modify<On.NutcrackerEnemyAI.hook_waitToFireGunCondition>(typeof(global::NutcrackerEnemyAI).GetMethod("<waitToFireGun>b__79_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        remove => HookEndpointManager.Unmodify<On.NutcrackerEnemyAI.hook_waitToFireGunCondition>(typeof(global::NutcrackerEnemyAI).GetMethod("<waitToFireGun>b__79_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
     }
     public static event ILContext.Manipulator __initializeVariables
     {

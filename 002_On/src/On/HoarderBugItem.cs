@@ -11,7 +11,7 @@ public static class HoarderBugItem
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void orig_ctor(
 		global::HoarderBugItem self,
-		GrabbableObject newObject,
+		global::GrabbableObject newObject,
 		HoarderBugItemStatus newStatus,
 		UnityEngine.Vector3 bugNestPosition
 	);
@@ -22,7 +22,7 @@ public static class HoarderBugItem
 	public delegate void hook_ctor(
 		orig_ctor orig,
 		global::HoarderBugItem self,
-		GrabbableObject newObject,
+		global::GrabbableObject newObject,
 		HoarderBugItemStatus newStatus,
 		UnityEngine.Vector3 bugNestPosition
 	);
@@ -30,7 +30,7 @@ public static class HoarderBugItem
 	{
 		// Finds the constructor by its exact parameter types, public or not, so any change to that
 		// list breaks attachment.
-		add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HoarderBugItem).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(GrabbableObject), typeof(HoarderBugItemStatus), typeof(UnityEngine.Vector3)], null), value);
-		remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HoarderBugItem).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(GrabbableObject), typeof(HoarderBugItemStatus), typeof(UnityEngine.Vector3)], null), value);
+		add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HoarderBugItem).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::GrabbableObject), typeof(HoarderBugItemStatus), typeof(UnityEngine.Vector3)], null), value);
+		remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HoarderBugItem).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::GrabbableObject), typeof(HoarderBugItemStatus), typeof(UnityEngine.Vector3)], null), value);
 	}
 }

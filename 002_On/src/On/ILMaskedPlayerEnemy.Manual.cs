@@ -715,13 +715,13 @@ namespace On
             add
             {
                 HookEndpointManager.Add<hook_HitEnemy>(
-                    typeof(global::MaskedPlayerEnemy).GetMethod("HitEnemy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(PlayerControllerB), typeof(bool) }, null)
+                    typeof(global::MaskedPlayerEnemy).GetMethod("HitEnemy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::GameNetcodeStuff.PlayerControllerB), typeof(bool) }, null)
                     , value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_HitEnemy>(
-                    typeof(global::MaskedPlayerEnemy).GetMethod("HitEnemy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(PlayerControllerB), typeof(bool) }, null)
+                    typeof(global::MaskedPlayerEnemy).GetMethod("HitEnemy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::GameNetcodeStuff.PlayerControllerB), typeof(bool) }, null)
                     , value);
             }
         }

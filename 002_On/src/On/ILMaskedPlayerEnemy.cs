@@ -603,7 +603,7 @@ namespace On
         /// <param name="playHitSFX">Generated parameter 'playHitSFX'.</param>
         /// <seealso cref="HitEnemy" />
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_HitEnemy(global::MaskedPlayerEnemy self, int force, PlayerControllerB playerWhoHit, bool playHitSFX);
+        public delegate void orig_HitEnemy(global::MaskedPlayerEnemy self, int force, global::GameNetcodeStuff.PlayerControllerB playerWhoHit, bool playHitSFX);
 
         /// <summary>Represents a relinker delegate for the target member.</summary>
         /// <param name="orig">The original method.</param>
@@ -613,7 +613,7 @@ namespace On
         /// <param name="playHitSFX">Generated parameter 'playHitSFX'.</param>
         /// <seealso cref="HitEnemy" />
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_HitEnemy(orig_HitEnemy orig, global::MaskedPlayerEnemy self, int force, PlayerControllerB playerWhoHit, bool playHitSFX);
+        public delegate void hook_HitEnemy(orig_HitEnemy orig, global::MaskedPlayerEnemy self, int force, global::GameNetcodeStuff.PlayerControllerB playerWhoHit, bool playHitSFX);
 
         /// <summary>Represents a delegate for the target member.</summary>
         /// <param name="self">Newly generated helper parameter.</param>

@@ -134,6 +134,17 @@ namespace On
             }
         }
 
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ae(global::StartOfRound self);
+        public delegate void ae(orig_ae orig, global::StartOfRound self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ag(global::StartOfRound self);
+        public delegate void ag(orig_ag orig, global::StartOfRound self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ai(global::StartOfRound self);
+        public delegate void ai(orig_ai orig, global::StartOfRound self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ak(global::StartOfRound self);
+        public delegate void ak(orig_ak orig, global::StartOfRound self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_am(global::StartOfRound self);
+        public delegate void am(orig_am orig, global::StartOfRound self);
+
         /// <summary>
         /// The target is the compiler-named lambda "&lt;gameOverAnimation&gt;b__241_0" inside
         /// StartOfRound, not gameOverAnimation itself. The numeric suffix is part of the name, so

@@ -794,9 +794,9 @@ public static class RoundManager
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_FinishGeneratingLevel(orig_FinishGeneratingLevel orig, global::RoundManager self);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Generator_OnGenerationStatusChanged(global::RoundManager self, DunGen.DungeonGenerator generator, DunGen.GenerationStatus status);
+    public delegate void orig_Generator_OnGenerationStatusChanged(global::RoundManager self, global::DunGen.DungeonGenerator generator, global::DunGen.GenerationStatus status);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Generator_OnGenerationStatusChanged(orig_Generator_OnGenerationStatusChanged orig, global::RoundManager self, DunGen.DungeonGenerator generator, DunGen.GenerationStatus status);
+    public delegate void hook_Generator_OnGenerationStatusChanged(orig_Generator_OnGenerationStatusChanged orig, global::RoundManager self, global::DunGen.DungeonGenerator generator, global::DunGen.GenerationStatus status);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_FinishedGeneratingLevelServerRpc(global::RoundManager self, ulong clientId);
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -10,14 +10,19 @@ namespace On {
 	public static partial class StartOfRound {
 		// Delegate types
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_BoolMethod4(orig_BoolMethod4 orig, global::StartOfRound self);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_BoolMethod4(global::StartOfRound self);
 		/// <summary>
 		/// The BoolMethod hooks all take only self and return bool. Whatever value the hook returns
 		/// replaces the original result for every caller.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_BoolMethod2(orig_BoolMethod2 orig, global::StartOfRound self);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_BoolMethod2(global::StartOfRound self);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_BoolMethod1(orig_BoolMethod1 orig, global::StartOfRound self);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_BoolMethod1(global::StartOfRound self);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_BoolMethod5(orig_BoolMethod5 orig, global::StartOfRound self);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_BoolMethod5(global::StartOfRound self);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_BoolMethod3(orig_BoolMethod3 orig, global::StartOfRound self);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_BoolMethod3(global::StartOfRound self);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AllPlayersHaveRevivedClientRpc(orig_AllPlayersHaveRevivedClientRpc orig, global::StartOfRound self);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ArriveAtLevel(orig_ArriveAtLevel orig, global::StartOfRound self);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AutoSaveShipData(orig_AutoSaveShipData orig, global::StartOfRound self);
@@ -134,7 +139,7 @@ namespace On {
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ReturnUnlockableFromStorageClientRpc(orig_ReturnUnlockableFromStorageClientRpc orig, global::StartOfRound self, int unlockableID);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ReturnUnlockableFromStorageServerRpc(orig_ReturnUnlockableFromStorageServerRpc orig, global::StartOfRound self, int unlockableID);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ReviveDeadPlayers(orig_ReviveDeadPlayers orig, global::StartOfRound self);
-		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_SceneManager_OnLoad(orig_SceneManager_OnLoad orig, global::StartOfRound self, ulong clientId, string sceneName, LoadSceneMode loadSceneMode, AsyncOperation asyncOperation);
+		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_SceneManager_OnLoad(orig_SceneManager_OnLoad orig, global::StartOfRound self, ulong clientId, string sceneName, LoadSceneMode loadSceneMode, UnityEngine.AsyncOperation asyncOperation);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_SceneManager_OnLoadComplete1(orig_SceneManager_OnLoadComplete1 orig, global::StartOfRound self, ulong clientId, string sceneName, LoadSceneMode loadSceneMode);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_SceneManager_OnUnloadComplete(orig_SceneManager_OnUnloadComplete orig, global::StartOfRound self, ulong clientId, string sceneName);
 		[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_SetDiscordStatusDetails(orig_SetDiscordStatusDetails orig, global::StartOfRound self);

@@ -25,13 +25,13 @@ namespace IL.DunGen
                 // The empty type array selects the parameterless overload only. Public, NonPublic
                 // and Instance together let the lookup find the method whatever its access level,
                 // but never a static one.
-                HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.hook_Awake>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
             }
             remove
             {
                 // The lookup here has to match the add accessor exactly, so that Unmodify undoes
                 // the same method that Modify changed.
-                HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.hook_Awake>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
             }
         }
         
@@ -43,11 +43,11 @@ namespace IL.DunGen
         {
             add
             {
-                HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.hook_OnDestroy>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnDestroy", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnDestroy", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.hook_OnDestroy>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnDestroy", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnDestroy", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
             }
         }
         
@@ -58,11 +58,11 @@ namespace IL.DunGen
         {
             add
             {
-                HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.hook_OnEnable>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnEnable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnEnable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.hook_OnEnable>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnEnable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnEnable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
             }
         }
         
@@ -73,11 +73,11 @@ namespace IL.DunGen
         {
             add
             {
-                HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.hook_OnDisable>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnDisable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnDisable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.hook_OnDisable>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnDisable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnDisable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
             }
         }
         
@@ -89,13 +89,13 @@ namespace IL.DunGen
         {
             add
             {
-                // The generic argument names the On-side hook delegate type for this method, which
-                // ties this IL edit to the same endpoint as the matching On hook.
-                HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.hook_OnBeginCameraRendering>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnBeginCameraRendering", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Rendering.ScriptableRenderContext), typeof(UnityEngine.Camera) }, null), value);
+                // The lookup names the same method as the matching On hook, which ties this IL edit
+                // to the same endpoint as that hook.
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnBeginCameraRendering", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Rendering.ScriptableRenderContext), typeof(UnityEngine.Camera) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.hook_OnBeginCameraRendering>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnBeginCameraRendering", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Rendering.ScriptableRenderContext), typeof(UnityEngine.Camera) }, null), value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnBeginCameraRendering", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Rendering.ScriptableRenderContext), typeof(UnityEngine.Camera) }, null), value);
             }
         }
         
@@ -107,11 +107,11 @@ namespace IL.DunGen
         {
             add
             {
-                HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.hook_OnEndCameraRendering>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnEndCameraRendering", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Rendering.ScriptableRenderContext), typeof(UnityEngine.Camera) }, null), value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnEndCameraRendering", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Rendering.ScriptableRenderContext), typeof(UnityEngine.Camera) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.hook_OnEndCameraRendering>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnEndCameraRendering", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Rendering.ScriptableRenderContext), typeof(UnityEngine.Camera) }, null), value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnEndCameraRendering", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Rendering.ScriptableRenderContext), typeof(UnityEngine.Camera) }, null), value);
             }
         }
         
@@ -124,11 +124,11 @@ namespace IL.DunGen
         {
             add
             {
-                HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.hook_OnDungeonGenerationStatusChanged>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnDungeonGenerationStatusChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(global::DunGen.DungeonGenerator), typeof(global::DunGen.GenerationStatus) }, null), value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnDungeonGenerationStatusChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(global::DunGen.DungeonGenerator), typeof(global::DunGen.GenerationStatus) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.hook_OnDungeonGenerationStatusChanged>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnDungeonGenerationStatusChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(global::DunGen.DungeonGenerator), typeof(global::DunGen.GenerationStatus) }, null), value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnDungeonGenerationStatusChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(global::DunGen.DungeonGenerator), typeof(global::DunGen.GenerationStatus) }, null), value);
             }
         }
         
@@ -139,11 +139,11 @@ namespace IL.DunGen
         {
             add
             {
-                HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.hook_EnableCulling>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("EnableCulling", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(UnityEngine.Camera) }, null), value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("EnableCulling", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(UnityEngine.Camera) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.hook_EnableCulling>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("EnableCulling", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(UnityEngine.Camera) }, null), value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("EnableCulling", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(UnityEngine.Camera) }, null), value);
             }
         }
         
@@ -155,11 +155,11 @@ namespace IL.DunGen
         {
             add
             {
-                HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.hook_DisableCulling>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("DisableCulling", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(UnityEngine.Camera) }, null), value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("DisableCulling", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(UnityEngine.Camera) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.hook_DisableCulling>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("DisableCulling", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(UnityEngine.Camera) }, null), value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("DisableCulling", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(UnityEngine.Camera) }, null), value);
             }
         }
         
@@ -171,11 +171,11 @@ namespace IL.DunGen
         {
             add
             {
-                HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.hook_SetCullingEnabled>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("SetCullingEnabled", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Camera), typeof(bool) }, null), value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("SetCullingEnabled", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Camera), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.hook_SetCullingEnabled>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("SetCullingEnabled", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Camera), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("SetCullingEnabled", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Camera), typeof(bool) }, null), value);
             }
         }
         
@@ -186,11 +186,11 @@ namespace IL.DunGen
         {
             add
             {
-                HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.hook_LateUpdate>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("LateUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("LateUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.hook_LateUpdate>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("LateUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("LateUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
             }
         }
         
@@ -201,11 +201,11 @@ namespace IL.DunGen
         {
             add
             {
-                HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.hook_UpdateRendererList>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("UpdateRendererList", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(global::DunGen.Tile) }, null), value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("UpdateRendererList", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(global::DunGen.Tile) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.hook_UpdateRendererList>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("UpdateRendererList", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(global::DunGen.Tile) }, null), value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("UpdateRendererList", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(global::DunGen.Tile) }, null), value);
             }
         }
         
@@ -217,11 +217,11 @@ namespace IL.DunGen
         {
             add
             {
-                HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.hook_SetIsCulling>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("SetIsCulling", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(bool) }, null), value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("SetIsCulling", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.hook_SetIsCulling>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("SetIsCulling", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("SetIsCulling", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(bool) }, null), value);
             }
         }
         
@@ -232,11 +232,11 @@ namespace IL.DunGen
         {
             add
             {
-                HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.hook_UpdateCulling>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("UpdateCulling", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("UpdateCulling", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.hook_UpdateCulling>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("UpdateCulling", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("UpdateCulling", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
             }
         }
         
@@ -247,11 +247,11 @@ namespace IL.DunGen
         {
             add
             {
-                HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.hook_SetDungeon>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("SetDungeon", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(global::DunGen.Dungeon) }, null), value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("SetDungeon", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(global::DunGen.Dungeon) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.hook_SetDungeon>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("SetDungeon", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(global::DunGen.Dungeon) }, null), value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("SetDungeon", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(global::DunGen.Dungeon) }, null), value);
             }
         }
         
@@ -263,11 +263,11 @@ namespace IL.DunGen
         {
             add
             {
-                HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.hook_GetAllDoorsInDungeon>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("GetAllDoorsInDungeon", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(global::DunGen.Dungeon) }, null), value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("GetAllDoorsInDungeon", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(global::DunGen.Dungeon) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.hook_GetAllDoorsInDungeon>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("GetAllDoorsInDungeon", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(global::DunGen.Dungeon) }, null), value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("GetAllDoorsInDungeon", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(global::DunGen.Dungeon) }, null), value);
             }
         }
         
@@ -278,11 +278,11 @@ namespace IL.DunGen
         {
             add
             {
-                HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.hook_ClearDungeon>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("ClearDungeon", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("ClearDungeon", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.hook_ClearDungeon>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("ClearDungeon", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("ClearDungeon", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
             }
         }
         
@@ -293,11 +293,11 @@ namespace IL.DunGen
         {
             add
             {
-                HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.hook_OnDoorStateChanged>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnDoorStateChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(global::DunGen.Door), typeof(bool) }, null), value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnDoorStateChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(global::DunGen.Door), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.hook_OnDoorStateChanged>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnDoorStateChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(global::DunGen.Door), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetMethod("OnDoorStateChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(global::DunGen.Door), typeof(bool) }, null), value);
             }
         }
         
@@ -310,11 +310,11 @@ namespace IL.DunGen
         {
             add
             {
-                HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.hook_ctor>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
+                HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.hook_ctor>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
+                HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0] { }, null), value);
             }
         }
 
@@ -332,11 +332,11 @@ namespace IL.DunGen
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.RendererData.hook_ctor>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera.RendererData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Renderer), typeof(bool) }, null), value);
+                    HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera.RendererData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Renderer), typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.RendererData.hook_ctor>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera.RendererData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Renderer), typeof(bool) }, null), value);
+                    HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera.RendererData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Renderer), typeof(bool) }, null), value);
                 }
             }
         }
@@ -353,11 +353,11 @@ namespace IL.DunGen
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.LightData.hook_ctor>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera.LightData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Light), typeof(bool) }, null), value);
+                    HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera.LightData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Light), typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.LightData.hook_ctor>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera.LightData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Light), typeof(bool) }, null), value);
+                    HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera.LightData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.Light), typeof(bool) }, null), value);
                 }
             }
         }
@@ -374,11 +374,11 @@ namespace IL.DunGen
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.DunGen.BasicRoomCullingCamera.ReflectionProbeData.hook_ctor>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera.ReflectionProbeData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.ReflectionProbe), typeof(bool) }, null), value);
+                    HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera.ReflectionProbeData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.ReflectionProbe), typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.DunGen.BasicRoomCullingCamera.ReflectionProbeData.hook_ctor>((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera.ReflectionProbeData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.ReflectionProbe), typeof(bool) }, null), value);
+                    HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::DunGen.BasicRoomCullingCamera.ReflectionProbeData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(UnityEngine.ReflectionProbe), typeof(bool) }, null), value);
                 }
             }
         }

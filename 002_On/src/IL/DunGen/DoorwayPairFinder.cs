@@ -9,7 +9,7 @@ namespace IL.DunGen
 {
     /// <summary>
     /// Each event attaches an IL manipulator to one method of DunGen.DoorwayPairFinder, or detaches
-    /// it. The generic argument names the hook delegate type for that method. The method is found
+    /// it. The method is found
     /// by name and exact parameter list, so a signature change in DunGen breaks only that one
     /// event.
     /// </summary>
@@ -23,26 +23,26 @@ namespace IL.DunGen
         {
             // The parameter type is int?, not int. Reflection matches the nullable type exactly,
             // so using typeof(int) here would miss the method.
-            add{ HookEndpointManager.Modify<On.DunGen.DoorwayPairFinder.hook_GetDoorwayPairs>(typeof(global::DunGen.DoorwayPairFinder).GetMethod("GetDoorwayPairs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            add{ HookEndpointManager.Modify(typeof(global::DunGen.DoorwayPairFinder).GetMethod("GetDoorwayPairs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 						typeof(int?)
 					}, null), value); }
-            // Removal must resolve the same method with the same delegate type and the same
+            // Removal must resolve the same method with the same parameter types and the same
             // manipulator instance that was added. Otherwise the earlier modification is not
             // undone.
-            remove{ HookEndpointManager.Unmodify<On.DunGen.DoorwayPairFinder.hook_GetDoorwayPairs>(typeof(global::DunGen.DoorwayPairFinder).GetMethod("GetDoorwayPairs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            remove{ HookEndpointManager.Unmodify(typeof(global::DunGen.DoorwayPairFinder).GetMethod("GetDoorwayPairs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 						typeof(int?)
 					}, null), value); }
         }
         public static event ILContext.Manipulator CompareDoorwaysTileWeight
         {
-            add{ HookEndpointManager.Modify<On.DunGen.DoorwayPairFinder.hook_CompareDoorwaysTileWeight>(typeof(global::DunGen.DoorwayPairFinder).GetMethod("CompareDoorwaysTileWeight", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            add{ HookEndpointManager.Modify(typeof(global::DunGen.DoorwayPairFinder).GetMethod("CompareDoorwaysTileWeight", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 						typeof(global::DunGen.DoorwayPair),
 						typeof(global::DunGen.DoorwayPair)
 					}, null), value); }
-            remove{ HookEndpointManager.Unmodify<On.DunGen.DoorwayPairFinder.hook_CompareDoorwaysTileWeight>(typeof(global::DunGen.DoorwayPairFinder).GetMethod("CompareDoorwaysTileWeight", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            remove{ HookEndpointManager.Unmodify(typeof(global::DunGen.DoorwayPairFinder).GetMethod("CompareDoorwaysTileWeight", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 						typeof(global::DunGen.DoorwayPair),
 						typeof(global::DunGen.DoorwayPair)
@@ -50,12 +50,12 @@ namespace IL.DunGen
         }
         public static event ILContext.Manipulator OrderDoorwayPairs
         {
-            add{ HookEndpointManager.Modify<On.DunGen.DoorwayPairFinder.hook_OrderDoorwayPairs>(typeof(global::DunGen.DoorwayPairFinder).GetMethod("OrderDoorwayPairs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            add{ HookEndpointManager.Modify(typeof(global::DunGen.DoorwayPairFinder).GetMethod("OrderDoorwayPairs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 						typeof(List<global::DunGen.DoorwayPair>),
 						typeof(int)
 					}, null), value); }
-            remove{ HookEndpointManager.Unmodify<On.DunGen.DoorwayPairFinder.hook_OrderDoorwayPairs>(typeof(global::DunGen.DoorwayPairFinder).GetMethod("OrderDoorwayPairs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            remove{ HookEndpointManager.Unmodify(typeof(global::DunGen.DoorwayPairFinder).GetMethod("OrderDoorwayPairs", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 						typeof(List<global::DunGen.DoorwayPair>),
 						typeof(int)
@@ -65,28 +65,28 @@ namespace IL.DunGen
         {
             // The empty type array selects only the parameterless overload of this name. The same
             // applies to the two GetPotentialDoorwayPairs lookups below.
-            add{ HookEndpointManager.Modify<On.DunGen.DoorwayPairFinder.hook_CalculateOrderedListOfTiles>(typeof(global::DunGen.DoorwayPairFinder).GetMethod("CalculateOrderedListOfTiles", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            add{ HookEndpointManager.Modify(typeof(global::DunGen.DoorwayPairFinder).GetMethod("CalculateOrderedListOfTiles", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 					}, null), value); }
-            remove{ HookEndpointManager.Unmodify<On.DunGen.DoorwayPairFinder.hook_CalculateOrderedListOfTiles>(typeof(global::DunGen.DoorwayPairFinder).GetMethod("CalculateOrderedListOfTiles", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            remove{ HookEndpointManager.Unmodify(typeof(global::DunGen.DoorwayPairFinder).GetMethod("CalculateOrderedListOfTiles", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 					}, null), value); }
         }
         public static event ILContext.Manipulator GetPotentialDoorwayPairsForNonFirstTile
         {
-            add{ HookEndpointManager.Modify<On.DunGen.DoorwayPairFinder.hook_GetPotentialDoorwayPairsForNonFirstTile>(typeof(global::DunGen.DoorwayPairFinder).GetMethod("GetPotentialDoorwayPairsForNonFirstTile", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            add{ HookEndpointManager.Modify(typeof(global::DunGen.DoorwayPairFinder).GetMethod("GetPotentialDoorwayPairsForNonFirstTile", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 					}, null), value); }
-            remove{ HookEndpointManager.Unmodify<On.DunGen.DoorwayPairFinder.hook_GetPotentialDoorwayPairsForNonFirstTile>(typeof(global::DunGen.DoorwayPairFinder).GetMethod("GetPotentialDoorwayPairsForNonFirstTile", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            remove{ HookEndpointManager.Unmodify(typeof(global::DunGen.DoorwayPairFinder).GetMethod("GetPotentialDoorwayPairsForNonFirstTile", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 					}, null), value); }
         }
         public static event ILContext.Manipulator GetPotentialDoorwayPairsForFirstTile
         {
-            add{ HookEndpointManager.Modify<On.DunGen.DoorwayPairFinder.hook_GetPotentialDoorwayPairsForFirstTile>(typeof(global::DunGen.DoorwayPairFinder).GetMethod("GetPotentialDoorwayPairsForFirstTile", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            add{ HookEndpointManager.Modify(typeof(global::DunGen.DoorwayPairFinder).GetMethod("GetPotentialDoorwayPairsForFirstTile", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 					}, null), value); }
-            remove{ HookEndpointManager.Unmodify<On.DunGen.DoorwayPairFinder.hook_GetPotentialDoorwayPairsForFirstTile>(typeof(global::DunGen.DoorwayPairFinder).GetMethod("GetPotentialDoorwayPairsForFirstTile", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            remove{ HookEndpointManager.Unmodify(typeof(global::DunGen.DoorwayPairFinder).GetMethod("GetPotentialDoorwayPairsForFirstTile", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 					}, null), value); }
         }
@@ -94,7 +94,7 @@ namespace IL.DunGen
         {
             // MakeByRefType is needed to match the ref or out float in the fifth position. A plain
             // typeof(float) would not match this signature.
-            add{ HookEndpointManager.Modify<On.DunGen.DoorwayPairFinder.hook_IsValidDoorwayPairing>(typeof(global::DunGen.DoorwayPairFinder).GetMethod("IsValidDoorwayPairing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            add{ HookEndpointManager.Modify(typeof(global::DunGen.DoorwayPairFinder).GetMethod("IsValidDoorwayPairing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 						typeof(global::DunGen.DoorwayProxy),
 						typeof(global::DunGen.DoorwayProxy),
@@ -102,7 +102,7 @@ namespace IL.DunGen
 						typeof(global::DunGen.TileProxy),
 						typeof(float).MakeByRefType()
 					}, null), value); }
-            remove{ HookEndpointManager.Unmodify<On.DunGen.DoorwayPairFinder.hook_IsValidDoorwayPairing>(typeof(global::DunGen.DoorwayPairFinder).GetMethod("IsValidDoorwayPairing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            remove{ HookEndpointManager.Unmodify(typeof(global::DunGen.DoorwayPairFinder).GetMethod("IsValidDoorwayPairing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 						typeof(global::DunGen.DoorwayProxy),
 						typeof(global::DunGen.DoorwayProxy),
@@ -113,11 +113,11 @@ namespace IL.DunGen
         }
         public static event ILContext.Manipulator CalculateDoorwayWeight
         {
-            add{ HookEndpointManager.Modify<On.DunGen.DoorwayPairFinder.hook_CalculateDoorwayWeight>(typeof(global::DunGen.DoorwayPairFinder).GetMethod("CalculateDoorwayWeight", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            add{ HookEndpointManager.Modify(typeof(global::DunGen.DoorwayPairFinder).GetMethod("CalculateDoorwayWeight", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 						typeof(global::DunGen.DoorwayProxy)
 					}, null), value); }
-            remove{ HookEndpointManager.Unmodify<On.DunGen.DoorwayPairFinder.hook_CalculateDoorwayWeight>(typeof(global::DunGen.DoorwayPairFinder).GetMethod("CalculateDoorwayWeight", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            remove{ HookEndpointManager.Unmodify(typeof(global::DunGen.DoorwayPairFinder).GetMethod("CalculateDoorwayWeight", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 						typeof(global::DunGen.DoorwayProxy)
 					}, null), value); }
@@ -127,10 +127,10 @@ namespace IL.DunGen
             // GetConstructor with Instance binding resolves only the parameterless instance
             // constructor, never the static one. The empty type array rules out any overload that
             // takes arguments.
-            add{ HookEndpointManager.Modify<On.DunGen.DoorwayPairFinder.hook_ctor>(typeof(global::DunGen.DoorwayPairFinder).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            add{ HookEndpointManager.Modify(typeof(global::DunGen.DoorwayPairFinder).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 					}, null), value); }
-            remove{ HookEndpointManager.Unmodify<On.DunGen.DoorwayPairFinder.hook_ctor>(typeof(global::DunGen.DoorwayPairFinder).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            remove{ HookEndpointManager.Unmodify(typeof(global::DunGen.DoorwayPairFinder).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 					}, null), value); }
         }
@@ -139,11 +139,11 @@ namespace IL.DunGen
             // The method name is matched exactly, including the angle brackets and suffix. If that
             // member of DoorwayPairFinder is renamed, the lookup finds nothing. The only parameter
             // is a GameObjectChance.
-            add{ HookEndpointManager.Modify<On.DunGen.DoorwayPairFinder.az>(typeof(global::DunGen.DoorwayPairFinder).GetMethod("<CalculateOrderedListOfTiles>b__16_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            add{ HookEndpointManager.Modify(typeof(global::DunGen.DoorwayPairFinder).GetMethod("<CalculateOrderedListOfTiles>b__16_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 						typeof(global::DunGen.GameObjectChance)
 					}, null), value); }
-            remove{ HookEndpointManager.Unmodify<On.DunGen.DoorwayPairFinder.az>(typeof(global::DunGen.DoorwayPairFinder).GetMethod("<CalculateOrderedListOfTiles>b__16_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
+            remove{ HookEndpointManager.Unmodify(typeof(global::DunGen.DoorwayPairFinder).GetMethod("<CalculateOrderedListOfTiles>b__16_0", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[]
 					{
 						typeof(global::DunGen.GameObjectChance)
 					}, null), value); }

@@ -73,16 +73,16 @@ namespace IL.GameNetcodeStuff {
         /// instead of failing at the lookup.
         /// </summary>
         public static event ILContext.Manipulator fm {
-            add => HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.at>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<PlayerJump>b__374_0", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.at>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<PlayerJump>b__374_0", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<PlayerJump>b__374_0", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<PlayerJump>b__374_0", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
         }
         /// <summary>
         /// This is the same exact-name lookup as above, so the numeric suffix in the string must
         /// match the target exactly.
         /// </summary>
         public static event ILContext.Manipulator fn {
-            add => HookEndpointManager.Modify<On.GameNetcodeStuff.PlayerControllerB.av>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<WaitUntilPlayerHasLeftBodyToTeleport>b__458_0", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<On.GameNetcodeStuff.PlayerControllerB.av>(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<WaitUntilPlayerHasLeftBodyToTeleport>b__458_0", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<WaitUntilPlayerHasLeftBodyToTeleport>b__458_0", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("<WaitUntilPlayerHasLeftBodyToTeleport>b__458_0", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
         }
         /// <summary>
         /// This method takes no parameters, so the empty type array excludes any overload that has

@@ -6,11 +6,6 @@ namespace On.GameNetcodeStuff
     public static partial class PlayerControllerB
     {
         /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_3591743514(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_3591743514(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
-
-        /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_3591743514(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
         /// </summary>
         public static event hook___rpc_handler_3591743514 __rpc_handler_3591743514
@@ -30,29 +25,19 @@ namespace On.GameNetcodeStuff
         }
 
         /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_1084949295(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_1084949295(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
-
-        /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_1084949295(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
         /// </summary>
         public static event hook___rpc_handler_1084949295 __rpc_handler_1084949295
         {
             // The name string is matched case-sensitively, since IgnoreCase is not among the
             // flags. It is the only link between this event and its handler. Every hook delegate
-            // in this class has the same three-parameter signature, so a mismatched string or
+            // in this class has the same orig-first signature, so a mismatched string or
             // generic argument still compiles and silently hooks another handler.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook___rpc_handler_1084949295>((System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1084949295", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
             // Must stay identical to the add lookup above, including the order of the parameter
             // types.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook___rpc_handler_1084949295>((System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1084949295", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
-
-        /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_1822320450(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_1822320450(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
 
         /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_1822320450(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
@@ -69,11 +54,6 @@ namespace On.GameNetcodeStuff
         }
 
         /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_3986869491(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_3986869491(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
-
-        /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_3986869491(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
         /// </summary>
         public static event hook___rpc_handler_3986869491 __rpc_handler_3986869491
@@ -85,11 +65,6 @@ namespace On.GameNetcodeStuff
             // same body is a different subscription as far as the caller's bookkeeping goes.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook___rpc_handler_3986869491>((System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3986869491", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
-
-        /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_1090586009(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_1090586009(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
 
         /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_1090586009(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
@@ -105,11 +80,6 @@ namespace On.GameNetcodeStuff
         }
 
         /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_341877959(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_341877959(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
-
-        /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_341877959(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
         /// </summary>
         public static event hook___rpc_handler_341877959 __rpc_handler_341877959
@@ -120,11 +90,6 @@ namespace On.GameNetcodeStuff
             // Mirrors add exactly; edit both accessors together.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook___rpc_handler_341877959>((System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_341877959", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
-
-        /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_2005250174(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_2005250174(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
 
         /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_2005250174(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
@@ -140,26 +105,16 @@ namespace On.GameNetcodeStuff
         }
 
         /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_4195705835(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_4195705835(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
-
-        /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_4195705835(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
         /// </summary>
         public static event hook___rpc_handler_4195705835 __rpc_handler_4195705835
         {
-            // The hook delegate has no parameter for the original handler. A hook of this type
-            // receives only the target, reader and parameters that the handler itself receives.
+            // The hook delegate takes the original handler first. A hook of this type then
+            // receives the target, reader and parameters that the handler itself receives.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook___rpc_handler_4195705835>((System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_4195705835", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
             // The name string and the delegate type must name the same handler as in add.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook___rpc_handler_4195705835>((System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_4195705835", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
-
-        /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_3390857164(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_3390857164(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
 
         /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_3390857164(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
@@ -172,11 +127,6 @@ namespace On.GameNetcodeStuff
             // Same lookup as add; the delegate passed must be the one added.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook___rpc_handler_3390857164>((System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_3390857164", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
-
-        /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_2585603452(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_2585603452(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
 
         /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_2585603452(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
@@ -192,11 +142,6 @@ namespace On.GameNetcodeStuff
         }
 
         /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_2196003333(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_2196003333(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
-
-        /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_2196003333(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
         /// </summary>
         public static event hook___rpc_handler_2196003333 __rpc_handler_2196003333
@@ -207,11 +152,6 @@ namespace On.GameNetcodeStuff
             // Pass the same delegate reference that was used with +=.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook___rpc_handler_2196003333>((System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2196003333", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
-
-        /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_3803364611(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_3803364611(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
 
         /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_3803364611(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
@@ -226,11 +166,6 @@ namespace On.GameNetcodeStuff
         }
 
         /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_1955832627(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_1955832627(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
-
-        /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_1955832627(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
         /// </summary>
         public static event hook___rpc_handler_1955832627 __rpc_handler_1955832627
@@ -241,11 +176,6 @@ namespace On.GameNetcodeStuff
             // Remove looks the method up again rather than reusing a result from add.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook___rpc_handler_1955832627>((System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_1955832627", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
-
-        /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_878005044(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_878005044(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
 
         /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_878005044(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
@@ -260,11 +190,6 @@ namespace On.GameNetcodeStuff
         }
 
         /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_655708081(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_655708081(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
-
-        /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_655708081(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
         /// </summary>
         public static event hook___rpc_handler_655708081 __rpc_handler_655708081
@@ -275,11 +200,6 @@ namespace On.GameNetcodeStuff
             // Pass the delegate that was added; mirrors add.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook___rpc_handler_655708081>((System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_655708081", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
-
-        /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_412259855(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_412259855(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
 
         /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_412259855(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
@@ -294,11 +214,6 @@ namespace On.GameNetcodeStuff
         }
 
         /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_141629807(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_141629807(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
-
-        /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_141629807(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
         /// </summary>
         public static event hook___rpc_handler_141629807 __rpc_handler_141629807
@@ -309,11 +224,6 @@ namespace On.GameNetcodeStuff
             // Mirrors add; edit both accessors together.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook___rpc_handler_141629807>((System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_141629807", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
-
-        /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_1554282707(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_1554282707(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
 
         /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_1554282707(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
@@ -328,11 +238,6 @@ namespace On.GameNetcodeStuff
         }
 
         /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_2552479808(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_2552479808(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
-
-        /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_2552479808(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
         /// </summary>
         public static event hook___rpc_handler_2552479808 __rpc_handler_2552479808
@@ -342,11 +247,6 @@ namespace On.GameNetcodeStuff
             // Mirrors add; edit both accessors together.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook___rpc_handler_2552479808>((System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2552479808", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
-
-        /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_1786952262(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_1786952262(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
 
         /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_1786952262(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
@@ -361,25 +261,15 @@ namespace On.GameNetcodeStuff
         }
 
         /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_2217326231(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_2217326231(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
-
-        /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_2217326231(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
         /// </summary>
         public static event hook___rpc_handler_2217326231 __rpc_handler_2217326231
         {
-            // The hook delegate's three parameters match the handler's, in the same order.
+            // After orig, the hook delegate's parameters match the handler's, in the same order.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook___rpc_handler_2217326231>((System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2217326231", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
             // Pass the delegate instance given to +=.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook___rpc_handler_2217326231>((System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2217326231", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
-
-        /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_2376977494(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_2376977494(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
 
         /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_2376977494(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
@@ -392,11 +282,6 @@ namespace On.GameNetcodeStuff
             // Mirrors add; edit both accessors together.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook___rpc_handler_2376977494>((System.Reflection.MethodBase)typeof(global::GameNetcodeStuff.PlayerControllerB).GetMethod("__rpc_handler_2376977494", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(global::Unity.Netcode.NetworkBehaviour), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.__RpcParams) }, null), value);
         }
-
-        /// <summary>
-        /// Delegate type for hooking <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_3943098567(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.
-        /// </summary>
-        public delegate void hook___rpc_handler_3943098567(global::Unity.Netcode.NetworkBehaviour target, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.__RpcParams __rcpParams);
 
         /// <summary>
         /// Add or remove a hook from <see cref="global::GameNetcodeStuff.PlayerControllerB.__rpc_handler_3943098567(global::Unity.Netcode.NetworkBehaviour, global::Unity.Netcode.FastBufferReader, global::Unity.Netcode.__RpcParams)"/>.

@@ -150,7 +150,9 @@ namespace On.GameNetcodeStuff
         /// value the game sees.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_OnTriggerStay(orig_OnTriggerStay orig, global::GameNetcodeStuff.PlayerControllerB self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_OnTriggerStay(global::GameNetcodeStuff.PlayerControllerB self);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_OnTriggerExit(orig_OnTriggerExit orig, global::GameNetcodeStuff.PlayerControllerB self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_OnTriggerExit(global::GameNetcodeStuff.PlayerControllerB self);
         /// <summary>
         /// The InputAction.CallbackContext handed to input hooks is the same context the input
         /// system delivered. It belongs to that one callback and should not be stored for later

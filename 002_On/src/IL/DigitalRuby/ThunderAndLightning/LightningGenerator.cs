@@ -8,8 +8,8 @@ namespace IL.DigitalRuby.ThunderAndLightning
 {
 	/// <summary>
 	/// Each event here lets an ILContext.Manipulator rewrite the IL of one LightningGenerator
-	/// member. Adding calls HookEndpointManager.Modify and removing calls Unmodify. The On hook
-	/// delegate type is given only as the generic argument, so the manager can group the edit with
+	/// member. Adding calls HookEndpointManager.Modify and removing calls Unmodify. Both are keyed
+	/// by the method only, so the manager can group the edit with
 	/// the detour for the same method.
 	/// </summary>
 	public static class LightningGenerator
@@ -24,7 +24,7 @@ namespace IL.DigitalRuby.ThunderAndLightning
 				// Both parameters are ref Vector3, so MakeByRefType is needed. A plain
 				// typeof(Vector3) would not match the by-ref signature, and the lookup would find
 				// nothing.
-				HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_GetPerpendicularVector>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("GetPerpendicularVector", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("GetPerpendicularVector", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(UnityEngine.Vector3).MakeByRefType(),
 					typeof(UnityEngine.Vector3).MakeByRefType()
@@ -35,7 +35,7 @@ namespace IL.DigitalRuby.ThunderAndLightning
 			// registered.
 			remove
 			{
-				HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_GetPerpendicularVector>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("GetPerpendicularVector", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("GetPerpendicularVector", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(UnityEngine.Vector3).MakeByRefType(),
 					typeof(UnityEngine.Vector3).MakeByRefType()
@@ -51,7 +51,7 @@ namespace IL.DigitalRuby.ThunderAndLightning
 				// The list holds LightningBolt, two Vector3 passed by value, then
 				// LightningBoltParameters. Order and by-value versus by-ref must match the target
 				// exactly for the lookup to succeed.
-				HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_OnGenerateLightningBolt>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("OnGenerateLightningBolt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("OnGenerateLightningBolt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBolt),
 					typeof(UnityEngine.Vector3),
@@ -61,7 +61,7 @@ namespace IL.DigitalRuby.ThunderAndLightning
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_OnGenerateLightningBolt>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("OnGenerateLightningBolt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("OnGenerateLightningBolt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBolt),
 					typeof(UnityEngine.Vector3),
@@ -78,7 +78,7 @@ namespace IL.DigitalRuby.ThunderAndLightning
 			{
 				// The two ints follow the parameters object. Swapping types or adding one gives a
 				// different signature, and the lookup no longer resolves.
-				HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_ShouldCreateFork>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("ShouldCreateFork", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("ShouldCreateFork", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBoltParameters),
 					typeof(int),
@@ -87,7 +87,7 @@ namespace IL.DigitalRuby.ThunderAndLightning
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_ShouldCreateFork>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("ShouldCreateFork", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("ShouldCreateFork", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBoltParameters),
 					typeof(int),
@@ -103,7 +103,7 @@ namespace IL.DigitalRuby.ThunderAndLightning
 			{
 				// This has six parameters, with the two ints before the two Vector3 values, all
 				// passed by value.
-				HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_CreateFork>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("CreateFork", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("CreateFork", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBolt),
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBoltParameters),
@@ -115,7 +115,7 @@ namespace IL.DigitalRuby.ThunderAndLightning
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_CreateFork>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("CreateFork", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("CreateFork", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBolt),
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBoltParameters),
@@ -135,7 +135,7 @@ namespace IL.DigitalRuby.ThunderAndLightning
 				// This signature has seven parameters: bolt, two Vector3, two int, one float and
 				// the parameters object. Any change to the target's parameter list has to be
 				// mirrored here and in remove.
-				HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_GenerateLightningBoltStandard>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("GenerateLightningBoltStandard", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("GenerateLightningBoltStandard", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBolt),
 					typeof(UnityEngine.Vector3),
@@ -148,7 +148,7 @@ namespace IL.DigitalRuby.ThunderAndLightning
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_GenerateLightningBoltStandard>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("GenerateLightningBoltStandard", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("GenerateLightningBoltStandard", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBolt),
 					typeof(UnityEngine.Vector3),
@@ -168,14 +168,14 @@ namespace IL.DigitalRuby.ThunderAndLightning
 			{
 				// RandomDirection3D, RandomDirection2D and RandomDirection2DXZ all take one
 				// System.Random. Their names alone tell the lookups apart.
-				HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_RandomDirection3D>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("RandomDirection3D", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("RandomDirection3D", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(System.Random)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_RandomDirection3D>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("RandomDirection3D", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("RandomDirection3D", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(System.Random)
 				}, null), value);
@@ -187,14 +187,14 @@ namespace IL.DigitalRuby.ThunderAndLightning
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_RandomDirection2D>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("RandomDirection2D", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("RandomDirection2D", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(System.Random)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_RandomDirection2D>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("RandomDirection2D", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("RandomDirection2D", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(System.Random)
 				}, null), value);
@@ -206,14 +206,14 @@ namespace IL.DigitalRuby.ThunderAndLightning
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_RandomDirection2DXZ>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("RandomDirection2DXZ", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("RandomDirection2DXZ", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(System.Random)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_RandomDirection2DXZ>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("RandomDirection2DXZ", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("RandomDirection2DXZ", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(System.Random)
 				}, null), value);
@@ -228,7 +228,7 @@ namespace IL.DigitalRuby.ThunderAndLightning
 				// Three of the six parameters are ref Vector3, in the first, second and last
 				// positions, mixed with by-value float and Random. Each ref slot needs
 				// MakeByRefType.
-				HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_RandomVector>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("RandomVector", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("RandomVector", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBolt),
 					typeof(UnityEngine.Vector3).MakeByRefType(),
@@ -240,7 +240,7 @@ namespace IL.DigitalRuby.ThunderAndLightning
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_RandomVector>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("RandomVector", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("RandomVector", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBolt),
 					typeof(UnityEngine.Vector3).MakeByRefType(),
@@ -260,7 +260,7 @@ namespace IL.DigitalRuby.ThunderAndLightning
 			// one.
 			add
 			{
-				HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_GenerateLightningBolt_LightningBolt_LightningBoltParameters>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("GenerateLightningBolt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("GenerateLightningBolt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBolt),
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBoltParameters)
@@ -268,7 +268,7 @@ namespace IL.DigitalRuby.ThunderAndLightning
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_GenerateLightningBolt_LightningBolt_LightningBoltParameters>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("GenerateLightningBolt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("GenerateLightningBolt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBolt),
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBoltParameters)
@@ -283,7 +283,7 @@ namespace IL.DigitalRuby.ThunderAndLightning
 			{
 				// This overload adds two ref Vector3 after the parameters object. Without
 				// MakeByRefType the lookup would not match this overload.
-				HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_GenerateLightningBolt_LightningBolt_LightningBoltParameters_refVector3_refVector3>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("GenerateLightningBolt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("GenerateLightningBolt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBolt),
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBoltParameters),
@@ -293,7 +293,7 @@ namespace IL.DigitalRuby.ThunderAndLightning
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_GenerateLightningBolt_LightningBolt_LightningBoltParameters_refVector3_refVector3>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("GenerateLightningBolt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetMethod("GenerateLightningBolt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBolt),
 					typeof(global::DigitalRuby.ThunderAndLightning.LightningBoltParameters),
@@ -310,13 +310,13 @@ namespace IL.DigitalRuby.ThunderAndLightning
 			// selects the parameterless instance constructor.
 			add
 			{
-				HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_ctor>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningGenerator.hook_ctor>(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::DigitalRuby.ThunderAndLightning.LightningGenerator).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
 				{
 				}, null), value);
 			}

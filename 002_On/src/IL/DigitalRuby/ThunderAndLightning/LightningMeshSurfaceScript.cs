@@ -31,14 +31,14 @@ namespace IL.DigitalRuby.ThunderAndLightning
         // only the parameterless overload, so adding an overload to the target cannot make this
         // lookup ambiguous. NonPublic is included so private methods are matched. Instance
         // excludes static methods with the same name.
-        HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript.hook_CheckMesh>((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("CheckMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("CheckMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
         // The method is resolved again here, with the same name, flags and types as in add, so it
         // matches the registration. The manipulator passed in must be the same delegate instance
         // that was added, or nothing is removed.
-        HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript.hook_CheckMesh>((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("CheckMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("CheckMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
     }
 
@@ -46,11 +46,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
     {
       add
       {
-        HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript.hook_OnCreateParameters>((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("OnCreateParameters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("OnCreateParameters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript.hook_OnCreateParameters>((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("OnCreateParameters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("OnCreateParameters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
     }
 
@@ -60,11 +60,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
       {
         // This overload takes a List<Vector3>. If the target's parameter type changes, this Type
         // array must change with it.
-        HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript.hook_PopulateSourcePoints>((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("PopulateSourcePoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[1] { typeof (List<Vector3>) }, (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("PopulateSourcePoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[1] { typeof (List<Vector3>) }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript.hook_PopulateSourcePoints>((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("PopulateSourcePoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[1] { typeof (List<Vector3>) }, (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("PopulateSourcePoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[1] { typeof (List<Vector3>) }, (ParameterModifier[]) null), (Delegate) value);
       }
     }
 
@@ -72,11 +72,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
     {
       add
       {
-        HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript.hook_CreateRandomLightningPath>((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("CreateRandomLightningPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[1] { typeof (List<Vector3>) }, (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("CreateRandomLightningPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[1] { typeof (List<Vector3>) }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript.hook_CreateRandomLightningPath>((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("CreateRandomLightningPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[1] { typeof (List<Vector3>) }, (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("CreateRandomLightningPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[1] { typeof (List<Vector3>) }, (ParameterModifier[]) null), (Delegate) value);
       }
     }
 
@@ -86,11 +86,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
       {
         // Start and Update are matched even when declared private, because NonPublic is in the
         // flags. This lets instructions in the per-frame and startup paths be rewritten.
-        HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript.hook_Start>((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript.hook_Start>((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
     }
 
@@ -98,11 +98,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
     {
       add
       {
-        HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript.hook_Update>((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript.hook_Update>((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
     }
 
@@ -112,11 +112,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
       {
         // The single parameter is the library's LightningBoltParameters, named with global:: for
         // the same shadowing reason as the class.
-        HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript.hook_CreateLightningBolt>((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("CreateLightningBolt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[1] { typeof (global::DigitalRuby.ThunderAndLightning.LightningBoltParameters) }, (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("CreateLightningBolt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[1] { typeof (global::DigitalRuby.ThunderAndLightning.LightningBoltParameters) }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript.hook_CreateLightningBolt>((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("CreateLightningBolt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[1] { typeof (global::DigitalRuby.ThunderAndLightning.LightningBoltParameters) }, (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetMethod("CreateLightningBolt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[1] { typeof (global::DigitalRuby.ThunderAndLightning.LightningBoltParameters) }, (ParameterModifier[]) null), (Delegate) value);
       }
     }
 
@@ -126,12 +126,12 @@ namespace IL.DigitalRuby.ThunderAndLightning
       {
         // GetConstructor with an empty Type array picks only the parameterless instance
         // constructor. A static constructor is never matched.
-        HookEndpointManager.Modify<On.DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript.hook_ctor>((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
         // Removal resolves the same constructor as add, so it undoes that registration only.
-        HookEndpointManager.Unmodify<On.DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript.hook_ctor>((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify((MethodBase) typeof (global::DigitalRuby.ThunderAndLightning.LightningMeshSurfaceScript).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
     }
   }

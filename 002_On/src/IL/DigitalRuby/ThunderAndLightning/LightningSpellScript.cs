@@ -8,8 +8,8 @@ namespace IL.DigitalRuby.ThunderAndLightning
 {
     /// <summary>
     /// Registers code-rewriting hooks on the effect script. Each event pairs a method lookup with a
-    /// HookEndpointManager call, and the hook delegate type given to Modify and Unmodify comes from
-    /// the matching On class.
+    /// HookEndpointManager call, and Modify and Unmodify take the manipulator for the method that
+    /// lookup finds.
     /// </summary>
     public static class LightningSpellScript
     {
@@ -46,14 +46,14 @@ namespace IL.DigitalRuby.ThunderAndLightning
             {
                 // The float parameter type must match the target's signature exactly. If the
                 // target changes to take different arguments, this lookup stops finding it.
-                HookEndpointManager.Modify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_StopAfterSecondsCoRoutine>(Method("StopAfterSecondsCoRoutine", InstanceFlags, typeof(float)), value);
+                HookEndpointManager.Modify(Method("StopAfterSecondsCoRoutine", InstanceFlags, typeof(float)), value);
             }
             remove
             {
                 // Removal repeats the same lookup, so the manipulator is taken off the same method
                 // it was put on. If add and remove ever resolve different overloads, the
                 // manipulator stays attached.
-                HookEndpointManager.Unmodify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_StopAfterSecondsCoRoutine>(Method("StopAfterSecondsCoRoutine", InstanceFlags, typeof(float)), value);
+                HookEndpointManager.Unmodify(Method("StopAfterSecondsCoRoutine", InstanceFlags, typeof(float)), value);
             }
         }
 
@@ -63,11 +63,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
             {
                 // Vector3 here separates this method from any same-named overload that takes other
                 // arguments.
-                HookEndpointManager.Modify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_ApplyCollisionForce>(Method("ApplyCollisionForce", InstanceFlags, typeof(Vector3)), value);
+                HookEndpointManager.Modify(Method("ApplyCollisionForce", InstanceFlags, typeof(Vector3)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_ApplyCollisionForce>(Method("ApplyCollisionForce", InstanceFlags, typeof(Vector3)), value);
+                HookEndpointManager.Unmodify(Method("ApplyCollisionForce", InstanceFlags, typeof(Vector3)), value);
             }
         }
 
@@ -75,11 +75,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
         {
             add
             {
-                HookEndpointManager.Modify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_PlayCollisionSound>(Method("PlayCollisionSound", InstanceFlags, typeof(Vector3)), value);
+                HookEndpointManager.Modify(Method("PlayCollisionSound", InstanceFlags, typeof(Vector3)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_PlayCollisionSound>(Method("PlayCollisionSound", InstanceFlags, typeof(Vector3)), value);
+                HookEndpointManager.Unmodify(Method("PlayCollisionSound", InstanceFlags, typeof(Vector3)), value);
             }
         }
 
@@ -89,11 +89,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
             {
                 // Start, Update, LateUpdate and OnDestroy are Unity message methods, often
                 // private, which is why the lookup includes non-public members.
-                HookEndpointManager.Modify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_Start>(Method("Start", InstanceFlags), value);
+                HookEndpointManager.Modify(Method("Start", InstanceFlags), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_Start>(Method("Start", InstanceFlags), value);
+                HookEndpointManager.Unmodify(Method("Start", InstanceFlags), value);
             }
         }
 
@@ -101,11 +101,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
         {
             add
             {
-                HookEndpointManager.Modify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_Update>(Method("Update", InstanceFlags), value);
+                HookEndpointManager.Modify(Method("Update", InstanceFlags), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_Update>(Method("Update", InstanceFlags), value);
+                HookEndpointManager.Unmodify(Method("Update", InstanceFlags), value);
             }
         }
 
@@ -113,11 +113,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
         {
             add
             {
-                HookEndpointManager.Modify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_LateUpdate>(Method("LateUpdate", InstanceFlags), value);
+                HookEndpointManager.Modify(Method("LateUpdate", InstanceFlags), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_LateUpdate>(Method("LateUpdate", InstanceFlags), value);
+                HookEndpointManager.Unmodify(Method("LateUpdate", InstanceFlags), value);
             }
         }
 
@@ -125,11 +125,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
         {
             add
             {
-                HookEndpointManager.Modify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_OnDestroy>(Method("OnDestroy", InstanceFlags), value);
+                HookEndpointManager.Modify(Method("OnDestroy", InstanceFlags), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_OnDestroy>(Method("OnDestroy", InstanceFlags), value);
+                HookEndpointManager.Unmodify(Method("OnDestroy", InstanceFlags), value);
             }
         }
 
@@ -137,11 +137,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
         {
             add
             {
-                HookEndpointManager.Modify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_OnActivated>(Method("OnActivated", InstanceFlags), value);
+                HookEndpointManager.Modify(Method("OnActivated", InstanceFlags), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_OnActivated>(Method("OnActivated", InstanceFlags), value);
+                HookEndpointManager.Unmodify(Method("OnActivated", InstanceFlags), value);
             }
         }
 
@@ -149,11 +149,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
         {
             add
             {
-                HookEndpointManager.Modify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_OnDeactivated>(Method("OnDeactivated", InstanceFlags), value);
+                HookEndpointManager.Modify(Method("OnDeactivated", InstanceFlags), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_OnDeactivated>(Method("OnDeactivated", InstanceFlags), value);
+                HookEndpointManager.Unmodify(Method("OnDeactivated", InstanceFlags), value);
             }
         }
 
@@ -161,11 +161,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
         {
             add
             {
-                HookEndpointManager.Modify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_CastSpell>(Method("CastSpell", InstanceFlags), value);
+                HookEndpointManager.Modify(Method("CastSpell", InstanceFlags), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_CastSpell>(Method("CastSpell", InstanceFlags), value);
+                HookEndpointManager.Unmodify(Method("CastSpell", InstanceFlags), value);
             }
         }
 
@@ -173,11 +173,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
         {
             add
             {
-                HookEndpointManager.Modify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_StopSpell>(Method("StopSpell", InstanceFlags), value);
+                HookEndpointManager.Modify(Method("StopSpell", InstanceFlags), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_StopSpell>(Method("StopSpell", InstanceFlags), value);
+                HookEndpointManager.Unmodify(Method("StopSpell", InstanceFlags), value);
             }
         }
 
@@ -185,11 +185,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
         {
             add
             {
-                HookEndpointManager.Modify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_ActivateSpell>(Method("ActivateSpell", InstanceFlags), value);
+                HookEndpointManager.Modify(Method("ActivateSpell", InstanceFlags), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_ActivateSpell>(Method("ActivateSpell", InstanceFlags), value);
+                HookEndpointManager.Unmodify(Method("ActivateSpell", InstanceFlags), value);
             }
         }
 
@@ -197,11 +197,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
         {
             add
             {
-                HookEndpointManager.Modify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_DeactivateSpell>(Method("DeactivateSpell", InstanceFlags), value);
+                HookEndpointManager.Modify(Method("DeactivateSpell", InstanceFlags), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_DeactivateSpell>(Method("DeactivateSpell", InstanceFlags), value);
+                HookEndpointManager.Unmodify(Method("DeactivateSpell", InstanceFlags), value);
             }
         }
 
@@ -213,11 +213,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
         {
             add
             {
-                HookEndpointManager.Modify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_StopAfterSeconds>(Method("StopAfterSeconds", InstanceFlags, typeof(float)), value);
+                HookEndpointManager.Modify(Method("StopAfterSeconds", InstanceFlags, typeof(float)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_StopAfterSeconds>(Method("StopAfterSeconds", InstanceFlags, typeof(float)), value);
+                HookEndpointManager.Unmodify(Method("StopAfterSeconds", InstanceFlags, typeof(float)), value);
             }
         }
 
@@ -227,11 +227,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
             {
                 // This is the only static target. It is looked up with StaticFlags, and an
                 // instance lookup would not find it.
-                HookEndpointManager.Modify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_FindChildRecursively>(Method("FindChildRecursively", StaticFlags, typeof(Transform), typeof(string)), value);
+                HookEndpointManager.Modify(Method("FindChildRecursively", StaticFlags, typeof(Transform), typeof(string)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_FindChildRecursively>(Method("FindChildRecursively", StaticFlags, typeof(Transform), typeof(string)), value);
+                HookEndpointManager.Unmodify(Method("FindChildRecursively", StaticFlags, typeof(Transform), typeof(string)), value);
             }
         }
 
@@ -241,11 +241,11 @@ namespace IL.DigitalRuby.ThunderAndLightning
             {
                 // The manipulator rewrites the constructor's body, so it runs for every instance
                 // created, including ones Unity creates when loading.
-                HookEndpointManager.Modify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_ctor>(Constructor(), value);
+                HookEndpointManager.Modify(Constructor(), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.DigitalRuby.ThunderAndLightning.LightningSpellScript.hook_ctor>(Constructor(), value);
+                HookEndpointManager.Unmodify(Constructor(), value);
             }
         }
     }

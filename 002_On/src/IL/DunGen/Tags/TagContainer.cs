@@ -24,8 +24,8 @@ public static class TagContainer {
     {
         // The Type array must match the target's parameter list exactly. If the game's signature
         // changes, GetMethod returns null and the hook manager receives no method to patch.
-        add => HookEndpointManager.Modify<global::On.DunGen.Tags.TagContainer.hook_HasTag>(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.Tag) }, null), value);
-        remove => HookEndpointManager.Unmodify<global::On.DunGen.Tags.TagContainer.hook_HasTag>(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.Tag) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.Tag) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.Tag) }, null), value);
     }
 
     /// <summary>
@@ -34,8 +34,8 @@ public static class TagContainer {
     /// </summary>
     public static event ILContext.Manipulator HasAnyTag_TagArray
     {
-        add => HookEndpointManager.Modify<global::On.DunGen.Tags.TagContainer.hook_HasAnyTag_TagArray>(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasAnyTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.Tag[]) }, null), value);
-        remove => HookEndpointManager.Unmodify<global::On.DunGen.Tags.TagContainer.hook_HasAnyTag_TagArray>(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasAnyTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.Tag[]) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasAnyTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.Tag[]) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasAnyTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.Tag[]) }, null), value);
     }
 
     /// <summary>
@@ -44,8 +44,8 @@ public static class TagContainer {
     /// </summary>
     public static event ILContext.Manipulator HasAnyTag_TagContainer
     {
-        add => HookEndpointManager.Modify<global::On.DunGen.Tags.TagContainer.hook_HasAnyTag_TagContainer>(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasAnyTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.TagContainer) }, null), value);
-        remove => HookEndpointManager.Unmodify<global::On.DunGen.Tags.TagContainer.hook_HasAnyTag_TagContainer>(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasAnyTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.TagContainer) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasAnyTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.TagContainer) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasAnyTag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.TagContainer) }, null), value);
     }
 
     /// <summary>
@@ -53,8 +53,8 @@ public static class TagContainer {
     /// </summary>
     public static event ILContext.Manipulator HasAllTags_TagArray
     {
-        add => HookEndpointManager.Modify<global::On.DunGen.Tags.TagContainer.hook_HasAllTags_TagArray>(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasAllTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.Tag[]) }, null), value);
-        remove => HookEndpointManager.Unmodify<global::On.DunGen.Tags.TagContainer.hook_HasAllTags_TagArray>(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasAllTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.Tag[]) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasAllTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.Tag[]) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasAllTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.Tag[]) }, null), value);
     }
 
     /// <summary>
@@ -62,8 +62,8 @@ public static class TagContainer {
     /// </summary>
     public static event ILContext.Manipulator HasAllTags_TagContainer
     {
-        add => HookEndpointManager.Modify<global::On.DunGen.Tags.TagContainer.hook_HasAllTags_TagContainer>(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasAllTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.TagContainer) }, null), value);
-        remove => HookEndpointManager.Unmodify<global::On.DunGen.Tags.TagContainer.hook_HasAllTags_TagContainer>(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasAllTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.TagContainer) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasAllTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.TagContainer) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::DunGen.Tags.TagContainer).GetMethod("HasAllTags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::DunGen.Tags.TagContainer) }, null), value);
     }
 
     /// <summary>
@@ -72,8 +72,8 @@ public static class TagContainer {
     /// </summary>
     public static event ILContext.Manipulator GetEnumerator
     {
-        add => HookEndpointManager.Modify<global::On.DunGen.Tags.TagContainer.hook_GetEnumerator>(typeof(global::DunGen.Tags.TagContainer).GetMethod("GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-        remove => HookEndpointManager.Unmodify<global::On.DunGen.Tags.TagContainer.hook_GetEnumerator>(typeof(global::DunGen.Tags.TagContainer).GetMethod("GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::DunGen.Tags.TagContainer).GetMethod("GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::DunGen.Tags.TagContainer).GetMethod("GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
 
     /// <summary>
@@ -83,8 +83,8 @@ public static class TagContainer {
     /// </summary>
     public static event ILContext.Manipulator System_Collections_IEnumerable_GetEnumerator
     {
-        add => HookEndpointManager.Modify<global::On.DunGen.Tags.TagContainer.hook_System_Collections_IEnumerable_GetEnumerator>(typeof(global::DunGen.Tags.TagContainer).GetMethod("System.Collections.IEnumerable.GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-        remove => HookEndpointManager.Unmodify<global::On.DunGen.Tags.TagContainer.hook_System_Collections_IEnumerable_GetEnumerator>(typeof(global::DunGen.Tags.TagContainer).GetMethod("System.Collections.IEnumerable.GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::DunGen.Tags.TagContainer).GetMethod("System.Collections.IEnumerable.GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::DunGen.Tags.TagContainer).GetMethod("System.Collections.IEnumerable.GetEnumerator", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
 
     /// <summary>
@@ -93,7 +93,7 @@ public static class TagContainer {
     /// </summary>
     public static event ILContext.Manipulator ctor
     {
-        add => HookEndpointManager.Modify<global::On.DunGen.Tags.TagContainer.hook_ctor>(typeof(global::DunGen.Tags.TagContainer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-        remove => HookEndpointManager.Unmodify<global::On.DunGen.Tags.TagContainer.hook_ctor>(typeof(global::DunGen.Tags.TagContainer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::DunGen.Tags.TagContainer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::DunGen.Tags.TagContainer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
 }
