@@ -1,5 +1,29 @@
 // Plain stand-in for the rest of the game's Assembly-CSharp that the 002_On hooks name: DunGen, DigitalRuby's
-// ThunderAndLightning, Dissonance's Unity_NFGO integration and the Steamworks types in its signatures.
+// ThunderAndLightning, Dissonance's Unity_NFGO integration and the Steamworks types in its signatures; and the
+// members the hook example and tests detour.
+using UnityEngine;
+
+public partial class HoarderBugItem
+{
+    public Vector3 nestPosition;
+
+    public HoarderBugItem(GrabbableObject newObject, HoarderBugItemStatus newStatus, Vector3 bugNestPosition)
+    {
+        nestPosition = bugNestPosition;
+    }
+}
+
+namespace GameNetcodeStuff
+{
+    public partial class PlayerControllerB
+    {
+        public string __getTypeName()
+        {
+            return "PlayerControllerB";
+        }
+    }
+}
+
 namespace DunGen
 {
     public partial class AcceptGameObjectTypesAttribute { }
