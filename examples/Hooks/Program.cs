@@ -40,6 +40,7 @@ Console.WriteLine($"both taken off: RoundToNearestTen(147) = {terminal.RoundToNe
 
 // The hook libraries' examples, one call line each:
 DissonanceVoip.Run();
+AssemblyCSharp.Run();
 
 delegate int orig_RoundToNearestTen(Terminal self, int i);
 delegate int hook_RoundToNearestTen(orig_RoundToNearestTen orig, Terminal self, int i);

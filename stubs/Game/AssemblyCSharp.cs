@@ -144,12 +144,6 @@ namespace Dissonance
     public partial struct Unit { }
 }
 
-namespace Dissonance.Networking
-{
-    // Named only by a using line of the hooks.
-    internal static class AssemblyCSharpUsing { }
-}
-
 namespace Dissonance.Integrations.Unity_NFGO
 {
     public partial class NfgoClient { }
