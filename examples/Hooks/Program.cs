@@ -42,6 +42,7 @@ Console.WriteLine($"both taken off: RoundToNearestTen(147) = {terminal.RoundToNe
 TerrainToMesh.Run();
 DissonanceVoip.Run();
 FacepunchTransport.Run();
+AssemblyCSharp.Run();
 
 delegate int orig_RoundToNearestTen(Terminal self, int i);
 delegate int hook_RoundToNearestTen(orig_RoundToNearestTen orig, Terminal self, int i);
