@@ -70,7 +70,9 @@ namespace MonoMod.RuntimeDetour.HookGen
                 change(hooks);
                 harmony.Unpatch(method, HarmonyPatchType.All, harmony.Id);
                 bool isVoid = !(method is MethodInfo info) || info.ReturnType == typeof(void);
-                HarmonyMethod prefix = hooks.On.Count == 0 ? null : new HarmonyMethod(typeof(HookEndpointManager), isVoid ? nameof(PrefixVoid) : nameof(Prefix));
+                bool onStruct = !method.IsStatic && method.DeclaringType.IsValueType;
+                MethodInfo dispatch = typeof(HookEndpointManager).GetMethod(onStruct ? (isVoid ? nameof(PrefixStructVoid) : nameof(PrefixStruct)) : (isVoid ? nameof(PrefixVoid) : nameof(Prefix)), BindingFlags.Static | BindingFlags.NonPublic);
+                HarmonyMethod prefix = hooks.On.Count == 0 ? null : new HarmonyMethod(onStruct ? dispatch.MakeGenericMethod(method.DeclaringType) : dispatch);
                 HarmonyMethod transpiler = hooks.IL.Count == 0 ? null : new HarmonyMethod(typeof(HookEndpointManager), nameof(Transpiler));
                 if (prefix != null || transpiler != null)
                 {
@@ -95,8 +97,26 @@ namespace MonoMod.RuntimeDetour.HookGen
             return Prefix(__originalMethod, __instance, __args, ref result);
         }
 
+        private static bool Prefix(MethodBase __originalMethod, object __instance, object[] __args, ref object __result) =>
+            Dispatch(__originalMethod, ref __instance, __args, ref __result);
+
+        private static bool PrefixStructVoid<T>(MethodBase __originalMethod, ref T __instance, object[] __args) where T : struct
+        {
+            object result = null;
+            return PrefixStruct(__originalMethod, ref __instance, __args, ref result);
+        }
+
+        /// <summary>A struct's self is handed on boxed; what the hooks and the body leave in it is copied back to the caller's struct.</summary>
+        private static bool PrefixStruct<T>(MethodBase __originalMethod, ref T __instance, object[] __args, ref object __result) where T : struct
+        {
+            object self = __instance;
+            bool runBody = Dispatch(__originalMethod, ref self, __args, ref __result);
+            __instance = (T)self;
+            return runBody;
+        }
+
         /// <summary>Runs the newest hook instead of the body, unless the last orig asked for the body.</summary>
-        private static bool Prefix(MethodBase __originalMethod, object __instance, object[] __args, ref object __result)
+        private static bool Dispatch(MethodBase __originalMethod, ref object __instance, object[] __args, ref object __result)
         {
             if (bypass != null && bypass.MethodHandle == __originalMethod.MethodHandle)
             {
@@ -111,6 +131,10 @@ namespace MonoMod.RuntimeDetour.HookGen
             object[] args = __originalMethod.IsStatic ? __args : __args.Prepend(__instance).ToArray();
             __result = Call(__originalMethod, hooks, hooks.Length - 1, args);
             Array.Copy(args, args.Length - __args.Length, __args, 0, __args.Length);
+            if (!__originalMethod.IsStatic)
+            {
+                __instance = args[0];
+            }
             return false;
         }
 

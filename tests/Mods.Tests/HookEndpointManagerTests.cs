@@ -37,6 +37,17 @@ namespace Mods.Tests
             }
         }
 
+        public struct Counter
+        {
+            public int Count;
+
+            public int Step()
+            {
+                Count += 1;
+                return Count;
+            }
+        }
+
         public class Derived : Target
         {
             public Derived() : base(0) { }
@@ -54,6 +65,8 @@ namespace Mods.Tests
         public delegate string hook_Name(orig_Name orig, string prefix);
         public delegate void orig_ctor(object self, int made);
         public delegate void hook_ctor(orig_ctor orig, object self, int made);
+        public delegate int orig_Step(ref Counter self);
+        public delegate int hook_Step(orig_Step orig, ref Counter self);
         public delegate void orig_Double(object self, ref int value, out string said);
         public delegate void hook_Double(orig_Double orig, object self, ref int value, out string said);
 
@@ -143,6 +156,25 @@ namespace Mods.Tests
                 HookEndpointManager.Remove(twice, onDouble);
             }
             Assert.Equal(4, new Target(4).Made);
+        }
+
+        [Fact]
+        public void AStructMethodsHookAndBodyChangeTheCallersStruct()
+        {
+            MethodBase step = typeof(Counter).GetMethod(nameof(Counter.Step));
+            hook_Step onStep = (orig, ref self) => { self.Count += 10; return orig(ref self); };
+            HookEndpointManager.Add(step, onStep);
+            var counter = new Counter();
+            try
+            {
+                Assert.Equal(11, counter.Step());
+                Assert.Equal(11, counter.Count);
+            }
+            finally
+            {
+                HookEndpointManager.Remove(step, onStep);
+            }
+            Assert.Equal(12, counter.Step());
         }
 
         [Fact]
