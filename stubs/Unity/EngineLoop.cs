@@ -22,14 +22,13 @@ namespace UnityEngine
         }
 
         private static readonly List<Routine> routines = new List<Routine>();
-        private static readonly Stopwatch clock = Stopwatch.StartNew();
-        private static double lastFrameAt;
+        private static float lastFrameAt;
 
         /// <summary>Runs one frame. deltaTime is the game time the frame lasts; without it, the real time since the last frame.</summary>
         public static void RunFrame(float? deltaTime = null)
         {
-            double now = clock.Elapsed.TotalSeconds;
-            float elapsed = deltaTime ?? (float)(now - lastFrameAt);
+            float now = Time.realtimeSinceStartup;
+            float elapsed = deltaTime ?? now - lastFrameAt;
             lastFrameAt = now;
             Time.unscaledDeltaTime = elapsed;
             Time.deltaTime = elapsed * Time.timeScale;
@@ -117,7 +116,7 @@ namespace UnityEngine
 
     public static partial class Time
     {
-        private static readonly Stopwatch sinceStartup = Stopwatch.StartNew();
+        private static readonly DateTime startup = Process.GetCurrentProcess().StartTime;
 
         public static float deltaTime { get; internal set; }
 
@@ -131,7 +130,8 @@ namespace UnityEngine
 
         public static int frameCount { get; internal set; }
 
-        public static float realtimeSinceStartup => (float)sinceStartup.Elapsed.TotalSeconds;
+        /// <summary>Seconds since the program started, so the first frame lasts the startup.</summary>
+        public static float realtimeSinceStartup => (float)(DateTime.Now - startup).TotalSeconds;
     }
 
     public static partial class Debug
