@@ -34,12 +34,6 @@ namespace BepInEx.Configuration
         /// <summary>When on, the file is written after every Bind and every change of a value.</summary>
         public bool SaveOnConfigSet { get; set; } = true;
 
-        public IEnumerable<ConfigDefinition> Keys => entries.Keys;
-
-        public ConfigEntryBase this[ConfigDefinition key] => entries[key];
-
-        public bool ContainsKey(ConfigDefinition key) => entries.ContainsKey(key);
-
         /// <summary>Reads the file's values; they are applied to entries as those are bound.</summary>
         public void Reload()
         {
@@ -168,18 +162,15 @@ namespace BepInEx.Configuration
 
     public class ConfigDescription
     {
-        public ConfigDescription(string description, AcceptableValueBase acceptableValues = null, params object[] tags)
+        public ConfigDescription(string description, AcceptableValueBase acceptableValues = null)
         {
             Description = description ?? "";
             AcceptableValues = acceptableValues;
-            Tags = tags ?? new object[0];
         }
 
         public string Description { get; }
 
         public AcceptableValueBase AcceptableValues { get; }
-
-        public object[] Tags { get; }
 
         public static ConfigDescription Empty { get; } = new ConfigDescription("");
     }
@@ -262,8 +253,6 @@ namespace BepInEx.Configuration
             typedValue = ClampValue(defaultValue);
         }
 
-        public event EventHandler SettingChanged;
-
         public T Value
         {
             get => typedValue;
@@ -275,7 +264,6 @@ namespace BepInEx.Configuration
                     return;
                 }
                 typedValue = value;
-                SettingChanged?.Invoke(this, EventArgs.Empty);
                 ConfigFile.OnSettingChanged();
             }
         }

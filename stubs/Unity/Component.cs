@@ -30,19 +30,7 @@ namespace UnityEngine
             }
         }
 
-        public string tag
-        {
-            get => owner.tag;
-            set => owner.tag = value;
-        }
-
-        public bool CompareTag(string tag) => owner.CompareTag(tag);
-
         public T GetComponent<T>() => owner.GetComponent<T>();
-
-        public Component GetComponent(Type type) => owner.GetComponent(type);
-
-        public bool TryGetComponent<T>(out T component) => owner.TryGetComponent(out component);
 
         public T[] GetComponents<T>() => owner.GetComponents<T>();
 
@@ -72,8 +60,6 @@ namespace UnityEngine
     {
         internal bool started;
 
-        public bool useGUILayout { get; set; } = true;
-
         /// <summary>Calls one of Unity's message methods (Awake, Start, Update …), public or not, if the class has it.</summary>
         internal void SendMessageToSelf(string method)
         {
@@ -102,13 +88,6 @@ namespace UnityEngine
 
         public Coroutine StartCoroutine(IEnumerator routine) => EngineLoop.Start(this, routine);
 
-        public void StopCoroutine(Coroutine routine) => EngineLoop.Stop(routine);
-
-        public void StopCoroutine(IEnumerator routine) => EngineLoop.Stop(this, routine);
-
-        public void StopAllCoroutines() => EngineLoop.StopAll(this);
-
-        public static void print(object message) => Debug.Log(message);
     }
 
     public partial class Transform : Component, IEnumerable
@@ -130,8 +109,6 @@ namespace UnityEngine
 
         public Transform root => parentTransform == null ? this : parentTransform.root;
 
-        public int childCount => children.Count;
-
         public Vector3 position
         {
             get => parentTransform == null ? localPosition : parentTransform.position + localPosition;
@@ -145,10 +122,6 @@ namespace UnityEngine
         }
 
         public Vector3 forward => rotation * Vector3.forward;
-
-        public Vector3 right => rotation * Vector3.right;
-
-        public Vector3 up => rotation * Vector3.up;
 
         public void SetParent(Transform parent) => SetParent(parent, true);
 
@@ -179,8 +152,6 @@ namespace UnityEngine
             }
         }
 
-        public Transform GetChild(int index) => children[index];
-
         /// <summary>Finds a child by name, or a descendant by a path "A/B".</summary>
         public Transform Find(string path)
         {
@@ -196,21 +167,8 @@ namespace UnityEngine
             return current;
         }
 
-        public bool IsChildOf(Transform parent)
-        {
-            for (Transform t = this; t != null; t = t.parentTransform)
-            {
-                if (t == parent)
-                {
-                    return true;
-                }
-            }
-            return false;
-        }
-
         public void Translate(Vector3 translation) => position += rotation * translation;
 
-        public void Translate(float x, float y, float z) => Translate(new Vector3(x, y, z));
 
         public IEnumerator GetEnumerator() => children.ToList().GetEnumerator();
     }

@@ -33,7 +33,6 @@ namespace UnityEngine
             Time.unscaledDeltaTime = elapsed;
             Time.deltaTime = elapsed * Time.timeScale;
             Time.time += Time.deltaTime;
-            Time.frameCount++;
 
             List<MonoBehaviour> live = Live();
             foreach (MonoBehaviour behaviour in live.Where(b => !b.started))
@@ -95,12 +94,6 @@ namespace UnityEngine
                     break;
             }
         }
-
-        internal static void Stop(Coroutine handle) => routines.Where(r => r.handle == handle).ToList().ForEach(r => r.done = true);
-
-        internal static void Stop(MonoBehaviour owner, IEnumerator body) => routines.Where(r => r.owner == owner && r.body == body).ToList().ForEach(r => r.done = true);
-
-        internal static void StopAll(MonoBehaviour owner) => routines.Where(r => r.owner == owner).ToList().ForEach(r => r.done = true);
     }
 
     public partial class YieldInstruction { }
@@ -128,8 +121,6 @@ namespace UnityEngine
 
         public static float fixedDeltaTime { get; set; } = 0.02f;
 
-        public static int frameCount { get; internal set; }
-
         /// <summary>Seconds since the program started, so the first frame lasts the startup.</summary>
         public static float realtimeSinceStartup => (float)(DateTime.Now - startup).TotalSeconds;
     }
@@ -137,9 +128,5 @@ namespace UnityEngine
     public static partial class Debug
     {
         public static void Log(object message) => Console.WriteLine(message);
-
-        public static void LogWarning(object message) => Console.WriteLine(message);
-
-        public static void LogError(object message) => Console.WriteLine(message);
     }
 }

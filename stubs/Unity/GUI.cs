@@ -26,17 +26,7 @@ namespace UnityEngine
 
         internal static bool IsClicked(string caption) => pendingClick != null && pendingClick == caption;
 
-        public static void Label(Rect position, string text) => Record("Label", text);
-
-        public static void Label(Rect position, string text, GUIStyle style) => Record("Label", text);
-
         public static void Label(Rect position, GUIContent content, GUIStyle style) => Record("Label", content.text);
-
-        public static bool Button(Rect position, string text)
-        {
-            Record("Button", text);
-            return IsClicked(text);
-        }
 
         public static void DragWindow(Rect position) { }
     }
@@ -56,8 +46,6 @@ namespace UnityEngine
         }
 
         public static GUILayoutOption Height(float height) => new GUILayoutOption();
-
-        public static GUILayoutOption Width(float width) => new GUILayoutOption();
     }
 
     public sealed partial class GUILayoutOption { }

@@ -14,8 +14,6 @@ namespace UnityEngine
         internal List<Component> components = new List<Component>();
         internal bool dontDestroyOnLoad;
 
-        public GameObject() : this("New Game Object") { }
-
         public GameObject(string name)
         {
             this.name = name;
@@ -40,11 +38,7 @@ namespace UnityEngine
 
         public bool activeInHierarchy => activeSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
-        public string tag { get; set; } = "Untagged";
-
         public int layer { get; set; }
-
-        public bool CompareTag(string tag) => this.tag == tag;
 
         public void SetActive(bool value) => activeSelf = value;
 
@@ -62,12 +56,6 @@ namespace UnityEngine
         public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));
 
         public Component GetComponent(Type type) => components.FirstOrDefault(type.IsInstanceOfType);
-
-        public bool TryGetComponent<T>(out T component)
-        {
-            component = GetComponent<T>();
-            return component != null;
-        }
 
         public T[] GetComponents<T>() => components.OfType<T>().ToArray();
 
@@ -140,10 +128,6 @@ namespace UnityEngine
             }
             return null;
         }
-
-        public static GameObject FindWithTag(string tag) => Live().FirstOrDefault(o => o.activeInHierarchy && o.tag == tag);
-
-        public static GameObject[] FindGameObjectsWithTag(string tag) => Live().Where(o => o.activeInHierarchy && o.tag == tag).ToArray();
 
         internal GameObject CloneTree(Dictionary<Object, Object> map)
         {

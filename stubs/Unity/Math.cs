@@ -16,16 +16,6 @@ namespace UnityEngine
             this.y = y;
         }
 
-        public static Vector2 zero => new Vector2(0, 0);
-
-        public static Vector2 one => new Vector2(1, 1);
-
-        public static Vector2 operator +(Vector2 a, Vector2 b) => new Vector2(a.x + b.x, a.y + b.y);
-
-        public static Vector2 operator -(Vector2 a, Vector2 b) => new Vector2(a.x - b.x, a.y - b.y);
-
-        public static Vector2 operator *(Vector2 a, float d) => new Vector2(a.x * d, a.y * d);
-
         public static bool operator ==(Vector2 a, Vector2 b) => a.x == b.x && a.y == b.y;
 
         public static bool operator !=(Vector2 a, Vector2 b) => !(a == b);
@@ -58,15 +48,11 @@ namespace UnityEngine
 
         public static Vector3 up => new Vector3(0, 1, 0);
 
-        public static Vector3 down => new Vector3(0, -1, 0);
-
         public static Vector3 right => new Vector3(1, 0, 0);
 
         public static Vector3 forward => new Vector3(0, 0, 1);
 
         public float magnitude => (float)Math.Sqrt(x * x + y * y + z * z);
-
-        public static float Distance(Vector3 a, Vector3 b) => (a - b).magnitude;
 
         public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
 
@@ -159,12 +145,6 @@ namespace UnityEngine
 
         public Color(float r, float g, float b) : this(r, g, b, 1f) { }
 
-        public static Color white => new Color(1, 1, 1, 1);
-
-        public static Color black => new Color(0, 0, 0, 1);
-
-        public static Color clear => new Color(0, 0, 0, 0);
-
         public static implicit operator Color(Color32 c) => new Color(c.r / 255f, c.g / 255f, c.b / 255f, c.a / 255f);
 
         public static bool operator ==(Color x, Color y) => x.r == y.r && x.g == y.g && x.b == y.b && x.a == y.a;
@@ -212,47 +192,20 @@ namespace UnityEngine
 
     public static partial class Mathf
     {
-        public const float PI = (float)Math.PI;
-
         public static int RoundToInt(float f) => (int)Math.Round(f, MidpointRounding.ToEven);
-
-        public static int FloorToInt(float f) => (int)Math.Floor(f);
-
-        public static int CeilToInt(float f) => (int)Math.Ceiling(f);
-
-        public static float Round(float f) => (float)Math.Round(f, MidpointRounding.ToEven);
 
         public static float Floor(float f) => (float)Math.Floor(f);
 
-        public static float Abs(float f) => Math.Abs(f);
-
-        public static float Min(float a, float b) => Math.Min(a, b);
-
         public static float Max(float a, float b) => Math.Max(a, b);
-
-        public static int Min(int a, int b) => Math.Min(a, b);
-
-        public static int Max(int a, int b) => Math.Max(a, b);
 
         public static float Clamp(float value, float min, float max) => value < min ? min : value > max ? max : value;
 
         public static int Clamp(int value, int min, int max) => value < min ? min : value > max ? max : value;
-
-        public static float Clamp01(float value) => Clamp(value, 0f, 1f);
-
-        public static float Lerp(float a, float b, float t) => a + (b - a) * Clamp01(t);
     }
 
     public static partial class Random
     {
-        private static System.Random generator = new System.Random();
-
-        public static void InitState(int seed) => generator = new System.Random(seed);
-
-        public static float value => (float)generator.NextDouble();
-
-        /// <summary>A float in [min, max].</summary>
-        public static float Range(float min, float max) => min + (float)generator.NextDouble() * (max - min);
+        private static readonly System.Random generator = new System.Random();
 
         /// <summary>An int in [min, max), or min when max is not above it.</summary>
         public static int Range(int min, int max) => max <= min ? min : generator.Next(min, max);
@@ -260,7 +213,7 @@ namespace UnityEngine
 
     public static partial class ColorUtility
     {
-        /// <summary>Reads "#RGB", "#RGBA", "#RRGGBB" or "#RRGGBBAA"; on failure the colour is default (all zero).</summary>
+        /// <summary>Reads "#RRGGBB" or "#RRGGBBAA"; on failure the colour is default (all zero).</summary>
         public static bool TryParseHtmlString(string htmlString, out Color color)
         {
             color = default;
@@ -269,10 +222,6 @@ namespace UnityEngine
                 return false;
             }
             string hex = htmlString.Substring(1);
-            if (hex.Length == 3 || hex.Length == 4)
-            {
-                hex = string.Concat(Array.ConvertAll(hex.ToCharArray(), c => new string(c, 2)));
-            }
             if ((hex.Length != 6 && hex.Length != 8) || !uint.TryParse(hex, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out uint value))
             {
                 return false;

@@ -14,8 +14,6 @@ namespace UnityEngine
 
         public virtual string name { get; set; }
 
-        public HideFlags hideFlags { get; set; }
-
         public int GetInstanceID() => instanceId;
 
         public override int GetHashCode() => instanceId;
@@ -59,18 +57,6 @@ namespace UnityEngine
         public static T Instantiate<T>(T original) where T : Object => (T)Instantiate((Object)original, null);
 
         public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Instantiate((Object)original, parent);
-
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
-        {
-            T copy = Instantiate(original);
-            Transform transform = (copy as GameObject)?.transform ?? (copy as Component)?.transform;
-            if (transform != null)
-            {
-                transform.position = position;
-                transform.rotation = rotation;
-            }
-            return copy;
-        }
 
         public static Object Instantiate(Object original) => Instantiate(original, null);
 
@@ -119,8 +105,6 @@ namespace UnityEngine
 
         public static void Destroy(Object obj) => DestroyImmediate(obj);
 
-        public static void Destroy(Object obj, float t) => DestroyImmediate(obj);
-
         public static void DestroyImmediate(Object obj)
         {
             if (IsDead(obj))
@@ -152,13 +136,5 @@ namespace UnityEngine
                 .SelectMany(o => o.components.Cast<Object>().Prepend(o))
                 .Where(o => type.IsInstanceOfType(o) && (includeInactive || o is not Behaviour b || b.enabled)).ToArray();
         }
-    }
-
-    [Flags]
-    public enum HideFlags
-    {
-        None = 0,
-        HideAndDontSave = 61,
-        DontSave = 52
     }
 }

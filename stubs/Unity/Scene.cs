@@ -26,8 +26,6 @@ namespace UnityEngine.SceneManagement
         public string name { get; internal set; }
 
         public string path { get; internal set; }
-
-        public bool isLoaded => name != null;
     }
 
     public enum LoadSceneMode
@@ -42,16 +40,11 @@ namespace UnityEngine.SceneManagement
 
         public static Scene GetActiveScene() => active;
 
-        public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
-
-        public static void LoadScene(string sceneName, LoadSceneMode mode)
+        public static void LoadScene(string sceneName)
         {
-            if (mode == LoadSceneMode.Single)
+            foreach (GameObject root in GameObject.roots.Where(r => !r.dontDestroyOnLoad).ToList())
             {
-                foreach (GameObject root in GameObject.roots.Where(r => !r.dontDestroyOnLoad).ToList())
-                {
-                    Object.DestroyImmediate(root);
-                }
+                Object.DestroyImmediate(root);
             }
             active = new Scene { name = sceneName, path = $"Assets/Scenes/{sceneName}.unity" };
         }

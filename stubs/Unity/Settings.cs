@@ -18,8 +18,6 @@ namespace UnityEngine
 
         public static string dataPath => AppContext.BaseDirectory.TrimEnd('/', '\\');
 
-        public static string persistentDataPath => Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-
         public static NetworkReachability internetReachability => NetworkReachability.NotReachable;
 
         public static RuntimePlatform platform => RuntimeInformation.IsOSPlatform(OSPlatform.Windows) ? RuntimePlatform.WindowsPlayer
