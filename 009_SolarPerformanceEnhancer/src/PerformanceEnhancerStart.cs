@@ -24,11 +24,7 @@ namespace SolarPerformanceEnhancer
         private Rect windowRect = new Rect(20f, 20f, 280f, 350f);
         private float deltaTime = 0.0f;
 
-        /// <summary>
-        /// This is a fixed absolute path. On any other install location, Directory.GetFiles throws,
-        /// and the message is shown in place of the list.
-        /// </summary>
-        public string folderPath = @"C:\Program Files (x86)\Steam\steamapps\common\Lethal Company\BepInEx\plugins";
+        public string folderPath = Paths.PluginPath;
 
         private bool showFiles;
         private bool showPCSpecs;

@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using BepInEx;
 using UnityEngine;
 using Xunit;
 
@@ -40,13 +42,14 @@ namespace Mods.Tests
         }
 
         [Fact]
-        public void TheEnabledModsListShowsTheErrorOffItsFixedFolder()
+        public void TheEnabledModsListShowsTheFilesOfThePluginsFolder()
         {
             TestHost.Scene("InitScene");
             GUI.Click("Display Enabled Mods");
             EngineLoop.RunFrame();
 
-            Assert.Contains(GUI.Drawn, line => line.StartsWith("Label: Error: "));
+            Assert.Contains("Label: " + Path.Combine(Paths.PluginPath, "SolarPerformanceEnhancer.dll"), GUI.Drawn);
+            Assert.DoesNotContain(GUI.Drawn, line => line.StartsWith("Label: Error: "));
         }
     }
 }
