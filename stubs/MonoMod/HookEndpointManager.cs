@@ -47,7 +47,7 @@ namespace MonoMod.RuntimeDetour.HookGen
 
         private static void TakeOff(List<Delegate> list, Delegate hook)
         {
-            int index = list.FindLastIndex(d => ReferenceEquals(d, hook));
+            int index = list.FindLastIndex(d => d.Equals(hook));
             if (index >= 0)
             {
                 list.RemoveAt(index);

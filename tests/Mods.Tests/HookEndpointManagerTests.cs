@@ -86,8 +86,9 @@ namespace Mods.Tests
                 Assert.Equal(new[] { "newer", "older", "body" }, Target.Ran);
 
                 HookEndpointManager.Remove(Value, Delegate.CreateDelegate(typeof(hook_Value), newer.Target, newer.Method));
+                Assert.Equal(22, new Target(0).Value(0));
                 HookEndpointManager.Remove<hook_Value>(Value, older);
-                Assert.Equal(111, new Target(0).Value(0));
+                Assert.Equal(10, new Target(0).Value(0));
             }
             finally
             {
