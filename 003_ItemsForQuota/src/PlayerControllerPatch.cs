@@ -85,6 +85,8 @@ namespace ItemsForQuota
 
                 isSumDisplayInitialized = true;
             }
+            // The clone starts hidden, so that UpdateSumDisplay starts SumCoroutine to show it.
+            sumDisplayObject.SetActive(false);
         }
         private static void UpdateSumDisplay(int sum, int quota)
         {

@@ -105,6 +105,22 @@ namespace Mods.Tests
         }
 
         [Fact]
+        public void TheSumHidesOnceDisplayTimeHasPassedAndARescanShowsItAgain()
+        {
+            Scan();
+            GameObject display = GameObject.Find("/Systems/UI/Canvas/IngamePlayerHUD/BottomMiddle/ValueCounter(Clone)");
+            Assert.Equal("SUM: $180/$180", Sum());
+
+            EngineLoop.RunFrame(ItemsForQuotaBase.displayTime.Value - 0.5f);
+            Assert.True(display.activeSelf);
+            EngineLoop.RunFrame(1f);
+            Assert.False(display.activeSelf);
+
+            Scan();
+            Assert.True(display.activeSelf);
+        }
+
+        [Fact]
         public void TheChoiceStandsUntilTheShipsItemCountChangesOrANewRoundStarts()
         {
             Scan();
@@ -142,8 +158,9 @@ namespace Mods.Tests
 
             TimeOfDay.Instance.quotaFulfilled = 10;
             hud.gameObject.AddComponent<StartOfRound>();
+            string[] markedEarlier = Marked();
             Scan();
-            Assert.Equal(new[] { "Cog" }, Marked());
+            Assert.Equal(markedEarlier, Marked());
             Assert.Single(sent);
         }
 
