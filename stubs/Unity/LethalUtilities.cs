@@ -79,8 +79,8 @@ namespace UnityEngine
 
     public static partial class Resources
     {
-        /// <summary>The scene's objects of the type, active or not (the stand-in keeps no assets besides them).</summary>
-        public static Object[] FindObjectsOfTypeAll(Type type) => Object.FindObjectsOfType(type, true);
+        /// <summary>The loaded objects of the type: the scene's, active or not, and the live ScriptableObjects.</summary>
+        public static Object[] FindObjectsOfTypeAll(Type type) => Object.FindObjectsOfType(type, true).Concat(ScriptableObject.live.Where(type.IsInstanceOfType)).ToArray();
 
         public static T[] FindObjectsOfTypeAll<T>() where T : Object => FindObjectsOfTypeAll(typeof(T)).Cast<T>().ToArray();
     }

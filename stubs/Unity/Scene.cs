@@ -1,6 +1,8 @@
-// Plain stand-in for UnityEngine.ScriptableObject and UnityEngine.SceneManagement: the active scene is a name
-// and a path that the host sets with LoadScene; loading a scene destroys the objects not kept by DontDestroyOnLoad.
+// Plain stand-in for UnityEngine.ScriptableObject and UnityEngine.SceneManagement: a ScriptableObject stays loaded
+// until it is destroyed; the active scene is a name and a path that the host sets with LoadScene; loading a scene
+// destroys the objects not kept by DontDestroyOnLoad.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using UnityEngine.SceneManagement;
 
@@ -8,13 +10,23 @@ namespace UnityEngine
 {
     public partial class ScriptableObject : Object
     {
+        /// <summary>The instances created and not yet destroyed, as Unity keeps them loaded.</summary>
+        internal static readonly List<ScriptableObject> live = new List<ScriptableObject>();
+
         public static T CreateInstance<T>() where T : ScriptableObject => (T)CreateInstance(typeof(T));
 
         public static ScriptableObject CreateInstance(Type type)
         {
             var created = (ScriptableObject)Activator.CreateInstance(type, true);
             created.name = "";
+            live.Add(created);
             return created;
+        }
+
+        internal override void OnDestroyed()
+        {
+            base.OnDestroyed();
+            live.Remove(this);
         }
     }
 }

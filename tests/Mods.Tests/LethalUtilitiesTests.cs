@@ -1,7 +1,9 @@
 using System.IO;
 using System.Linq;
 using BepInEx;
+using BepInEx.Configuration;
 using GameNetcodeStuff;
+using HarmonyLib;
 using TMPro;
 using UnityEngine;
 using Xunit;
@@ -35,7 +37,7 @@ namespace Mods.Tests
 
             player.Jump_performed(default);
             Assert.Equal(20f, player.jumpForce);
-            Assert.Equal(0.42f, player.sprintMeter, 4);
+            Assert.Equal(0.3f, player.sprintMeter, 4);
 
             EngineLoop.RunFrame(0.01f);
             Assert.Equal(20f, player.fallValue);
@@ -172,20 +174,58 @@ namespace Mods.Tests
         }
 
         [Fact]
-        public void MapScalarsAndMoonSpawnWeightsReachTheRound()
+        public void MapScalarsAndScrapRangeReachTheRound()
         {
             TestHost.Scene("SampleScene");
             var (round, vow) = Vow(LevelWeatherType.None);
             round.SpawnScrapInLevel();
             round.GenerateNewFloor();
+
+            // Global × moon: scrap 2 × 1.5, map 1.5 × 2; the scrap range set for Vow.
+            Assert.Equal((3f, 0.4f, 12, 20), (round.scrapAmountMultiplier, round.scrapValueMultiplier, vow.minScrap, vow.maxScrap));
+            Assert.Equal(3f, round.mapSizeMultiplier);
+        }
+
+        [Fact]
+        public void SpawnLimitsAndMoonWeightsReachTheLevel()
+        {
+            TestHost.Scene("SampleScene");
+            var (round, vow) = Vow(LevelWeatherType.None);
             round.LoadNewLevel(0, vow);
 
-            // Global × moon: scrap 2 × 1.5, map 1.5 × 2; Vow's own scrap range and power cap.
-            Assert.Equal((3f, 0.4f, 10, 13), (round.scrapAmountMultiplier, round.scrapValueMultiplier, vow.minScrap, vow.maxScrap));
-            Assert.Equal(3f, round.mapSizeMultiplier);
-            Assert.Equal(7, vow.maxEnemyPowerCount);
+            Assert.Equal((3, 9), (round.hourTimeBetweenEnemySpawnBatches, vow.maxEnemyPowerCount));
             // The Crawler merged in from the other level gets Vow's default weight.
             Assert.Equal(new[] { 33, 9 }, vow.Enemies.Select(e => e.rarity));
+        }
+
+        [Fact]
+        public void TimeArrivalAndDayClockFollowTheMoon()
+        {
+            TestHost.Scene("SampleScene");
+            var (round, vow) = Vow(LevelWeatherType.None);
+            round.LoadNewLevel(0, vow);
+            Assert.Equal(3f, vow.timeToArrive);
+
+            var time = Spawn<TimeOfDay>("TimeOfDay");
+            time.currentLevel = vow;
+            time.currentDayTimeStarted = true;
+            Traverse.Create(time).Field("timeStartedThisFrame").SetValue(true);
+            EngineLoop.RunFrame();
+            // Global 1.4 × Vow 0.5.
+            Assert.Equal((0.7f, 60f), (time.globalTimeSpeedMultiplier, time.lengthOfHours));
+        }
+
+        [Fact]
+        public void ApparatusValueFollowsTheRoundsValueMultiplier()
+        {
+            TestHost.Scene("SampleScene");
+            RoundManager.Instance = Spawn<RoundManager>("RoundManager");
+            RoundManager.Instance.scrapValueMultiplier = 0.8f;
+            var apparatus = Spawn<LungProp>("LungApparatus");
+            apparatus.scrapValue = 80;
+
+            apparatus.DisconnectFromMachinery();
+            Assert.Equal(160, apparatus.scrapValue);
         }
 
         [Fact]
@@ -219,7 +259,31 @@ namespace Mods.Tests
 
             Assert.Equal(1.5f, weather.Bind("Rainy Scrap Settings", "ScrapAmountScalar", 1f, "").Value);
             Assert.Equal(2f, weather.Bind("Stormy Map Settings", "MapScalar", 1f, "").Value);
+            // Written whole at the start, the last weather's entries too.
+            Assert.Contains("[Eclipsed Spawn Settings]", File.ReadAllText(weather.ConfigFilePath));
             Assert.DoesNotContain("Weather Settings]", File.ReadAllText(weather.ConfigFilePath));
+        }
+
+        [Fact]
+        public void AnOffGroupPatchesNothing()
+        {
+            // A start of its own, as the shared one has every group on: the door setting edited, its group off.
+            var type = TestHost.StartApart("LethalUtilities", "LethalUtilities/ShipConfig.cfg", "[Active Settings]\nConfigEnabled = false\n\n[Ship Settings]\nDoorInSpace = EnableButtons\n");
+            dynamic door = ((dynamic)System.Activator.CreateInstance(type("UnityEngine", "UnityEngine.GameObject"), "Door")).AddComponent(type("Assembly-CSharp", "HangarShipDoor"));
+            door.buttonsEnabled = false;
+            door.PlayDoorAnimation(true);
+            Assert.False(door.buttonsEnabled);
+        }
+
+        [Fact]
+        public void AnEnemyTypeConfigValueIsReadBackByName()
+        {
+            TestHost.Scene("SampleScene");
+            var jester = ScriptableObject.CreateInstance<EnemyType>();
+            jester.name = jester.enemyName = "Jester";
+
+            string saved = TomlTypeConverter.ConvertToString(jester, typeof(EnemyType));
+            Assert.Same(jester, TomlTypeConverter.ConvertToValue(saved, typeof(EnemyType)));
         }
 
         [Fact]

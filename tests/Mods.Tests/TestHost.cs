@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Reflection;
+using System.Runtime.Loader;
 using BepInEx;
 using BepInEx.Bootstrap;
 using UnityEngine;
@@ -39,5 +41,35 @@ namespace Mods.Tests
         }
 
         public static string ConfigFile(string guid) => Path.Combine(Paths.ConfigPath, guid + ".cfg");
+
+        /// <summary>
+        /// Another start, as a game process of its own makes it: BepInEx, engine, game and the plugin loaded afresh in a
+        /// load context of their own (their statics and patched methods are not the shared start's), the config file in
+        /// place, then the Chainloader over a plugins folder that holds the plugin. Gives that start's types.
+        /// </summary>
+        public static Func<string, string, Type> StartApart(string plugin, string configFile, string configText)
+        {
+            string root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string config = Path.Combine(root, "config", configFile);
+            Directory.CreateDirectory(Path.GetDirectoryName(config));
+            File.WriteAllText(config, configText);
+            Directory.CreateDirectory(Path.Combine(root, "plugins"));
+            File.Copy(Path.Combine(Paths.PluginPath, plugin + ".dll"), Path.Combine(root, "plugins", plugin + ".dll"));
+            var context = new Apart();
+            Type Type(string assembly, string name) => context.LoadFromAssemblyName(new AssemblyName(assembly)).GetType(name, true);
+            Type("BepInEx", "BepInEx.Paths").GetMethod("SetRoot").Invoke(null, new object[] { root });
+            Type("BepInEx", "BepInEx.Bootstrap.Chainloader").GetMethod("Start").Invoke(null, null);
+            return Type;
+        }
+
+        /// <summary>Takes the assemblies beside the tests afresh; Harmony stays the one of the process.</summary>
+        private sealed class Apart : AssemblyLoadContext
+        {
+            protected override Assembly Load(AssemblyName name)
+            {
+                string path = Path.Combine(AppContext.BaseDirectory, name.Name + ".dll");
+                return name.Name != "0Harmony" && File.Exists(path) ? LoadFromAssemblyPath(path) : null;
+            }
+        }
     }
 }

@@ -67,7 +67,8 @@ public class UtilsMod : BaseUnityPlugin {
     TomlTypeConverter.AddConverter(typeof(TerminalNode), new TerminalNode_TypeConverter());
 
     // None of the patch classes checks its group's ConfigEnabled, so a group is patched only when it
-    // is on. The map, multiplier, spawn and time patches read both the Map and the Weather settings.
+    // is on. The map, multiplier, spawn and time patches read both the Map and the Weather settings;
+    // both are read first, so both classes are bound before the files are saved.
     PatchIf(GeneralSettings.ConfigEnabled.Value, typeof(GeneralPatch));
     PatchIf(CharacterSettings.ConfigEnabled.Value, typeof(CharacterPatch));
     PatchIf(CompanySettings.ConfigEnabled.Value, typeof(CompanyPatch));
@@ -77,7 +78,8 @@ public class UtilsMod : BaseUnityPlugin {
     PatchIf(RoundSettings.ConfigEnabled.Value, typeof(RoundPatch));
     PatchIf(ShipSettings.ConfigEnabled.Value, typeof(ShipPatch));
     PatchIf(TeleportSettings.ConfigEnabled.Value, typeof(TeleportPatch));
-    PatchIf(MapSettings.ConfigEnabled.Value || WeatherSettings.ConfigEnabled.Value,
+    bool mapEnabled = MapSettings.ConfigEnabled.Value, weatherEnabled = WeatherSettings.ConfigEnabled.Value;
+    PatchIf(mapEnabled || weatherEnabled,
       typeof(MapPatch), typeof(MultipliersPatch), typeof(SpawnPatch), typeof(TimePatch));
 
     foreach (var config in new[] { GeneralConfig, CharacterConfig, CompanyConfig, GearConfig, HUDConfig, LobbyConfig, MapConfig, RoundConfig, ShipConfig, TeleportConfig, WeatherConfig })
