@@ -1,5 +1,6 @@
 // Small working replacement of UnityEngine.AssetBundle over a blank placeholder bundle: the file lists the asset
-// paths it holds, one a line. LoadAsset gives a blank asset named after the asset's file, with blank prefabs.
+// paths it holds, one a line. LoadAsset gives a blank asset named after the asset's file, with blank prefabs,
+// and "" in each public string field left null, as Unity's serializer gives a missing string.
 using System;
 using System.IO;
 using System.Linq;
@@ -22,7 +23,7 @@ namespace UnityEngine
             return new AssetBundle { name = Path.GetFileName(path), assetPaths = assetPaths };
         }
 
-        /// <summary>A blank T named after the asset's file, each GameObject field a blank prefab; null for a path the bundle does not hold.</summary>
+        /// <summary>A blank T named after the asset's file, each GameObject field a blank prefab, each null string field ""; null for a path the bundle does not hold.</summary>
         public T LoadAsset<T>(string name) where T : Object
         {
             if (!assetPaths.Contains(name, StringComparer.OrdinalIgnoreCase))
@@ -34,6 +35,10 @@ namespace UnityEngine
             foreach (FieldInfo field in typeof(T).GetFields(BindingFlags.Instance | BindingFlags.Public).Where(f => f.FieldType == typeof(GameObject)))
             {
                 field.SetValue(asset, Blank(typeof(GameObject), assetName));
+            }
+            foreach (FieldInfo field in typeof(T).GetFields(BindingFlags.Instance | BindingFlags.Public).Where(f => f.FieldType == typeof(string) && f.GetValue(asset) == null))
+            {
+                field.SetValue(asset, "");
             }
             return asset;
         }

@@ -287,6 +287,19 @@ namespace Mods.Tests
         }
 
         [Fact]
+        public void AnItemSpawnConfigValueIsReadBackByNameWhileThePluginsItemsAreLoaded()
+        {
+            TestHost.Scene("SampleScene");
+            var flashlight = ScriptableObject.CreateInstance<Item>();
+            flashlight.itemName = "Flashlight";
+            var shovel = ScriptableObject.CreateInstance<Item>();
+            shovel.itemName = "Shovel";
+
+            var spawns = (SpawnableItemWithRarity[])TomlTypeConverter.ConvertToValue("{\"Flashlight\":12,\"Shovel\":3}", typeof(SpawnableItemWithRarity[]));
+            Assert.Equal(new object[] { flashlight, 12, shovel, 3 }, spawns.SelectMany(s => new object[] { s.spawnableItem, s.rarity }));
+        }
+
+        [Fact]
         public void AnAnimationCurveConfigEntryRoundTripsThroughItsConverter()
         {
             TestHost.Scene("SampleScene");

@@ -120,7 +120,9 @@ namespace Mods.Tests
 
             Assert.True(Group("GeneralItemClass").Equals(Group("GeneralItemClass")));
             Assert.False(Group("GeneralItemClass").Equals(Group("SmallItems")));
-            Assert.False(Group("GeneralItemClass").Equals(ScriptableObject.CreateInstance<Item>()));
+            var item = ScriptableObject.CreateInstance<Item>();
+            Assert.False(Group("GeneralItemClass").Equals(item));
+            Object.Destroy(item);
         }
 
         [Fact]
