@@ -45,6 +45,7 @@ namespace ItemsForQuota
         private static bool isSumDisplayInitialized = false;
         private static string syncvar = "";
         private static bool isSubscribed = false;
+        private static bool isHostSubscribed = false;
 
         /// <summary>
         /// On an invalid hex string TryParseHtmlString fails and the returned colour is the
@@ -467,7 +468,7 @@ namespace ItemsForQuota
                     {
                         ServerAPI.Networking.GetString += (receivedString, signature) =>
                         {
-                            if (signature == "HostToClientBroad123")
+                            if (signature == "HostToClientBroad123" && GameNetworkManager.Instance.localPlayerController != null && !GameNetworkManager.Instance.localPlayerController.IsHost && !GameNetworkManager.Instance.localPlayerController.IsServer)
                             {
                                 // Clients replace their marks fully with the host's list, then
                                 // compute the sum from the received items against their own quota
@@ -494,27 +495,27 @@ namespace ItemsForQuota
                         SpecialCondition = false;
                     }
                 }
-                if(!isSubscribed)
+                if(!isHostSubscribed)
                 {
                     if (GameNetworkManager.Instance.localPlayerController.IsHost || GameNetworkManager.Instance.localPlayerController.IsServer)
                     {
                         ServerAPI.Networking.GetString += (receivedString, signature) =>
                         {
-                            if (signature == "ClientToHostBroad123")
+                            if (signature == "ClientToHostBroad123" && GameNetworkManager.Instance.localPlayerController != null && (GameNetworkManager.Instance.localPlayerController.IsHost || GameNetworkManager.Instance.localPlayerController.IsServer))
                             {
                                 SpecialCondition = true;
                                 Main();
                                 SpecialCondition = false;
                             }
                         };
-                        isSubscribed = true;
+                        isHostSubscribed = true;
                     }
                 }
             }
         }
         /// <summary>
-        /// Called when a new StartOfRound wakes; isSubscribed is not reset, so the network handler
-        /// added earlier remains the only one.
+        /// Called when a new StartOfRound wakes; the subscription flags are not reset, so each
+        /// network handler is added at most once and acts only for the current role.
         /// </summary>
         [HarmonyPostfix]
         [HarmonyPatch(typeof(StartOfRound), "Awake")]

@@ -62,7 +62,8 @@ namespace Mods.Tests
         public void Dispose()
         {
             typeof(ServerAPI.Networking).GetField("GetString", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
-            typeof(ItemsForQuotaBase).Assembly.GetType("ItemsForQuota.PlayerControllerPatch").GetField("isSubscribed", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, false);
+            foreach (string flag in new[] { "isSubscribed", "isHostSubscribed" })
+                typeof(ItemsForQuotaBase).Assembly.GetType("ItemsForQuota.PlayerControllerPatch").GetField(flag, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, false);
         }
 
         private void Record(string data, string signature) => sent.Add((data, signature));
@@ -192,6 +193,13 @@ namespace Mods.Tests
             Assert.Equal(new[] { "Bottles", "Mug" }, Marked());
             Assert.Equal(1, nodes["Mug"].nodeType);
             Assert.Equal("SUM: $100/$180", Sum());
+
+            // The same player later hosts a new game: a client's request gets the list.
+            player.IsHost = player.IsServer = true;
+            hud.gameObject.AddComponent<StartOfRound>();
+            EngineLoop.RunFrame();
+            ServerAPI.Networking.Broadcast("Need List", "ClientToHostBroad123");
+            Assert.Equal(("4,1,2,", "HostToClientBroad123"), sent.Last());
         }
     }
 }
