@@ -276,7 +276,7 @@ namespace Mods.Tests
         }
 
         [Fact]
-        public void AnEnemyTypeConfigValueIsReadBackByName()
+        public void AnEnemyTypeOrKeywordConfigValueIsReadBackByName()
         {
             TestHost.Scene("SampleScene");
             var jester = ScriptableObject.CreateInstance<EnemyType>();
@@ -284,6 +284,12 @@ namespace Mods.Tests
 
             string saved = TomlTypeConverter.ConvertToString(jester, typeof(EnemyType));
             Assert.Same(jester, TomlTypeConverter.ConvertToValue(saved, typeof(EnemyType)));
+
+            // A name with a character that the file-safe form strips.
+            var keyword = ScriptableObject.CreateInstance<TerminalKeyword>();
+            keyword.name = "moons?";
+            saved = TomlTypeConverter.ConvertToString(keyword, typeof(TerminalKeyword));
+            Assert.Same(keyword, TomlTypeConverter.ConvertToValue(saved, typeof(TerminalKeyword)));
         }
 
         [Fact]

@@ -13,15 +13,15 @@ namespace LethalEditor
             ConvertToObject = (string input, Type type) =>
             {
                 if (type != typeof(TerminalKeyword)) return new TerminalKeyword();
-                // Looks up a loaded keyword whose safe name equals the text; if none matches it
+                // Looks up a loaded keyword whose raw or safe name equals the text; if none matches it
                 // returns null.
-                var inputResults = Resources.FindObjectsOfTypeAll(typeof(TerminalKeyword)).Where(X => ConfigUtils.MakeNameFileSafe(((TerminalKeyword)X).name) == input);
+                var inputResults = Resources.FindObjectsOfTypeAll(typeof(TerminalKeyword)).Where(X => ((TerminalKeyword)X).name == input || ConfigUtils.MakeNameFileSafe(((TerminalKeyword)X).name) == input);
                 return inputResults.Count() > 0 ? (TerminalKeyword)inputResults.First() : null;
             };
             ConvertToString = (input, type) =>
             {
                 if (type != typeof(TerminalKeyword)) return "";
-                // Writes the raw name, which only round-trips if it has no stripped characters.
+                // Writes the raw name.
                 return ((TerminalKeyword)input).name;
             };
         }
