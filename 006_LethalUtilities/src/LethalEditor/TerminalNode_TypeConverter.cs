@@ -13,15 +13,15 @@ namespace LethalEditor
             ConvertToObject = (string input, Type type) =>
             {
                 if (type != typeof(TerminalNode)) return new TerminalNode();
-                // Looks up a loaded node whose safe name equals the text; if none matches it
+                // Looks up a loaded node whose raw or safe name equals the text; if none matches it
                 // returns null.
-                var inputResults = Resources.FindObjectsOfTypeAll(typeof(TerminalNode)).Where(X => ConfigUtils.MakeNameFileSafe(((TerminalNode)X).name) == input);
+                var inputResults = Resources.FindObjectsOfTypeAll(typeof(TerminalNode)).Where(X => ((TerminalNode)X).name == input || ConfigUtils.MakeNameFileSafe(((TerminalNode)X).name) == input);
                 return inputResults.Count() > 0 ? (TerminalNode)inputResults.First() : null;
             };
             ConvertToString = (input, type) =>
             {
                 if (type != typeof(TerminalNode)) return "";
-                // Writes the raw name, which only round-trips if it has no stripped characters.
+                // Writes the raw name, which the lookup above matches directly.
                 return ((TerminalNode)input).name;
             };
 
