@@ -212,7 +212,7 @@ namespace RalriRen
                 int rarity = int.Parse(moonString.Substring(splitIndex + 1));
                 return new StringWithRarity(name, rarity);
             }
-            catch (FormatException)
+            catch (Exception e) when (e is FormatException || e is OverflowException)
             {
                 return null;
             }

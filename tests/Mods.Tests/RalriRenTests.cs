@@ -63,6 +63,7 @@ namespace Mods.Tests
             Assert.Null(Plugin.ParseMoonString("300"));
             Assert.Null(Plugin.ParseMoonString("rend"));
             Assert.Null(Plugin.ParseMoonString(""));
+            Assert.Null(Plugin.ParseMoonString("rend99999999999"));
         }
 
         private static (ExtendedDungeonFlow flow, string log) Register(string moons, string list = null, bool guarantee = false)
