@@ -22,8 +22,8 @@ namespace LethalEditor
                 {
                     tempList.Add(new CompatibleNoun()
                     {
-                        noun = Resources.FindObjectsOfTypeAll(typeof(TerminalKeyword)).Where(X => ConfigUtils.MakeNameFileSafe(((TerminalKeyword)X).name) == PAIR.Key).Count() > 0 ? (TerminalKeyword)Resources.FindObjectsOfTypeAll(typeof(TerminalKeyword)).Where(X => ConfigUtils.MakeNameFileSafe(((TerminalKeyword)X).name) == PAIR.Key).First() : null,
-                        result = Resources.FindObjectsOfTypeAll(typeof(TerminalNode)).Where(X => ConfigUtils.MakeNameFileSafe(((TerminalNode)X).name) == PAIR.Value).Count() > 0 ? (TerminalNode)Resources.FindObjectsOfTypeAll(typeof(TerminalNode)).Where(X => ConfigUtils.MakeNameFileSafe(((TerminalNode)X).name) == PAIR.Value).First() : null
+                        noun = Resources.FindObjectsOfTypeAll(typeof(TerminalKeyword)).Where(X => ((TerminalKeyword)X).name == PAIR.Key || ConfigUtils.MakeNameFileSafe(((TerminalKeyword)X).name) == PAIR.Key).Count() > 0 ? (TerminalKeyword)Resources.FindObjectsOfTypeAll(typeof(TerminalKeyword)).Where(X => ((TerminalKeyword)X).name == PAIR.Key || ConfigUtils.MakeNameFileSafe(((TerminalKeyword)X).name) == PAIR.Key).First() : null,
+                        result = Resources.FindObjectsOfTypeAll(typeof(TerminalNode)).Where(X => ((TerminalNode)X).name == PAIR.Value || ConfigUtils.MakeNameFileSafe(((TerminalNode)X).name) == PAIR.Value).Count() > 0 ? (TerminalNode)Resources.FindObjectsOfTypeAll(typeof(TerminalNode)).Where(X => ((TerminalNode)X).name == PAIR.Value || ConfigUtils.MakeNameFileSafe(((TerminalNode)X).name) == PAIR.Value).First() : null
                     });
                 }
                 return tempList.ToArray();
@@ -39,8 +39,6 @@ namespace LethalEditor
                     if (REM.noun == null || temp.ContainsKey(REM.noun?.name ?? "")) {
                         continue;
                     }
-                    // Raw names are written, while reading matches safe names, so names with
-                    // stripped characters will not match.
                     temp.Add(REM.noun?.name ?? "", REM.result?.name ?? "");
                 }
                 return JsonConvert.SerializeObject(temp);

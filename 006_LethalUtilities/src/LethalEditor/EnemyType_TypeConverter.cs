@@ -18,8 +18,8 @@ internal class EnemyType_TypeConverter : TypeConverter
         {
             if(type != typeof(EnemyType)) return new EnemyType();
             
-            // Gives null when no loaded enemy's file-safe name equals the input.
-            var lookup = Resources.FindObjectsOfTypeAll<EnemyType>().Where(X => ConfigUtils.MakeNameFileSafe(X.enemyName) == input);
+            // Gives null when no loaded enemy's raw or file-safe name equals the input.
+            var lookup = Resources.FindObjectsOfTypeAll<EnemyType>().Where(X => X.enemyName == input || ConfigUtils.MakeNameFileSafe(X.enemyName) == input);
             return lookup.Count() > 0 ? lookup.First() : null;
         };
 
@@ -27,8 +27,7 @@ internal class EnemyType_TypeConverter : TypeConverter
         {
 
             if (type != typeof(EnemyType)) return "";
-            // Writes the raw enemy name. Reading only matches it back if that name is unchanged by
-            // MakeNameFileSafe.
+            // Writes the raw enemy name.
             return ((EnemyType)input).enemyName;
         };
     }

@@ -21,7 +21,7 @@ namespace LethalEditor
                 {
                     tempList.Add(new SpawnableEnemyWithRarity()
                     {
-                        enemyType = Resources.FindObjectsOfTypeAll(typeof(EnemyType)).Where(X => ConfigUtils.MakeNameFileSafe(((EnemyType)X).enemyName) == PAIR.Key).Count() > 0 ? (EnemyType)Resources.FindObjectsOfTypeAll(typeof(EnemyType)).Where(X => ConfigUtils.MakeNameFileSafe(((EnemyType)X).enemyName) == PAIR.Key).First() : null,
+                        enemyType = Resources.FindObjectsOfTypeAll(typeof(EnemyType)).Where(X => ((EnemyType)X).enemyName == PAIR.Key || ConfigUtils.MakeNameFileSafe(((EnemyType)X).enemyName) == PAIR.Key).Count() > 0 ? (EnemyType)Resources.FindObjectsOfTypeAll(typeof(EnemyType)).Where(X => ((EnemyType)X).enemyName == PAIR.Key || ConfigUtils.MakeNameFileSafe(((EnemyType)X).enemyName) == PAIR.Key).First() : null,
                         rarity = PAIR.Value
                     });
                 }

@@ -24,9 +24,9 @@ internal class SpawnableEnemyWithRarityList_TypeConverter : TypeConverter
 
             foreach (var PAIR in dictionary)
             {
-                // Keys are matched against the file-safe form of each loaded enemy name. An
+                // Keys are matched against the raw and file-safe form of each loaded enemy name. An
                 // unmatched key still adds an entry, but with a null enemy type.
-                var lookup = Resources.FindObjectsOfTypeAll<EnemyType>().Where(X => ConfigUtils.MakeNameFileSafe(X.enemyName) == PAIR.Key);
+                var lookup = Resources.FindObjectsOfTypeAll<EnemyType>().Where(X => X.enemyName == PAIR.Key || ConfigUtils.MakeNameFileSafe(X.enemyName) == PAIR.Key);
                 enemyTypeArray.Add(new SpawnableEnemyWithRarity
                 {
                     enemyType = lookup.Count() > 0 ? lookup.First() : null,

@@ -24,9 +24,9 @@ internal class SpawnableItemWithRarityArray_TypeConverter : TypeConverter
 
             foreach (var PAIR in dictionary)
             {
-                // Keys are compared against the file-safe form of each loaded item name. A key
+                // Keys are compared against the raw and file-safe form of each loaded item name. A key
                 // with no match still adds an entry, but with a null item.
-                var lookup = Resources.FindObjectsOfTypeAll<Item>().Where(X => ConfigUtils.MakeNameFileSafe(X.itemName) == PAIR.Key);
+                var lookup = Resources.FindObjectsOfTypeAll<Item>().Where(X => X.itemName == PAIR.Key || ConfigUtils.MakeNameFileSafe(X.itemName) == PAIR.Key);
                 spawnableItemArray.Add(new SpawnableItemWithRarity
                 {
                     spawnableItem = lookup.Count() > 0 ? lookup.First() : null,

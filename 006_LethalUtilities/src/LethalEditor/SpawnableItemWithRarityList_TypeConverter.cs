@@ -26,7 +26,7 @@ internal class SpawnableItemWithRarityList_TypeConverter : TypeConverter
             {
                 // The loaded item set is searched again for every key. An unmatched name gives an
                 // entry with a null item.
-                var lookup = Resources.FindObjectsOfTypeAll<Item>().Where(X => ConfigUtils.MakeNameFileSafe(X.itemName) == PAIR.Key);
+                var lookup = Resources.FindObjectsOfTypeAll<Item>().Where(X => X.itemName == PAIR.Key || ConfigUtils.MakeNameFileSafe(X.itemName) == PAIR.Key);
                 spawnableItemArray.Add(new SpawnableItemWithRarity
                 {
                     spawnableItem = lookup.Count() > 0 ? lookup.First() : null,
