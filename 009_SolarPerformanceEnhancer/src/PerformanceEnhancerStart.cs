@@ -52,9 +52,9 @@ namespace SolarPerformanceEnhancer
             // smoothed deltaTime, so it jumps from frame to frame. For example, a 0.004 s frame
             // shows 250. It is also scaled by Time.timeScale, so with timeScale at 0 the division
             // gives infinity.
-            int fardpsffff = Mathf.RoundToInt(1f / Time.deltaTime);
+            int currentFps = Mathf.RoundToInt(1f / Time.deltaTime);
             Color textColor2 = new Color(0f, 1f, 0f);
-            DrawFormattedText(new Rect(10, 10, 200, 30), "FPS: {0}", textColor, 14, FontStyle.Bold, fardpsffff);
+            DrawFormattedText(new Rect(10, 10, 200, 30), "FPS: {0}", textColor, 14, FontStyle.Bold, currentFps);
             // The buttons only appear while the active scene name matches one of these three exact
             // strings. Any other scene hides the whole panel, but the FPS label is still drawn.
             if (currentScene.name == "InitSceneLaunchOptions" || currentScene.name == "InitScene" || currentScene.name == "MainMenu")
