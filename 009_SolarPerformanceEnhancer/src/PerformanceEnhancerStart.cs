@@ -32,7 +32,7 @@ namespace SolarPerformanceEnhancer
         private bool showappdisplay;
         private bool shownetworkinfo;
         private bool showtimeinfo;
-        private bool showinputinfo;
+        private bool showaudioinfo;
         private bool showSceneinfo;
         private bool showotherinfo;
         private bool showInfo = true;
@@ -102,11 +102,11 @@ namespace SolarPerformanceEnhancer
                 }
                 if (GUILayout.Button("Display Audio Info"))
                 {
-                    showinputinfo = !showinputinfo;
+                    showaudioinfo = !showaudioinfo;
                 }
-                if (showinputinfo)
+                if (showaudioinfo)
                 {
-                    DisplayInputs();
+                    DisplayAudioInfo();
                 }
                 if (GUILayout.Button("Display Scene Info"))
                 {
@@ -243,7 +243,7 @@ namespace SolarPerformanceEnhancer
             GUILayout.Label($"Current Time: {Time.time}");
             GUILayout.Label($"Realtime Since Game Launch: {Time.realtimeSinceStartup}");
         }
-        void DisplayInputs()
+        void DisplayAudioInfo()
         {
             GUILayout.Label($"Audio Sample Rate: {AudioSettings.outputSampleRate}");
             GUILayout.Label($"Audio Configuration: {AudioSettings.speakerMode}");
