@@ -90,7 +90,7 @@ namespace SolarPerformanceEnhancer
                 }
                 if (showscreendisplay)
                 {
-                    DisplayScreenTime();
+                    DisplayScreenInfo();
                 }
                 if (GUILayout.Button("Display Network Info"))
                 {
@@ -223,7 +223,7 @@ namespace SolarPerformanceEnhancer
             GUILayout.Label($"System TimeZone: {System.TimeZoneInfo.Local}");
         }
 
-        void DisplayScreenTime()
+        void DisplayScreenInfo()
         {
             GUILayout.Label($"Screen Resolution: {Screen.width} x {Screen.height}");
             GUILayout.Label($"Screen DPI: {Screen.dpi}");
