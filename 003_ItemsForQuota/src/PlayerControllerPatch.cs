@@ -226,9 +226,7 @@ namespace ItemsForQuota
             }
 
             int closestSum = validSums.Min();
-            var result = sumCache[closestSum];
-
-            return result;
+            return sumCache[closestSum];
         }
 
         /// <summary>
