@@ -152,7 +152,7 @@ namespace RalriRen
             NetworkPrefabs.RegisterNetworkPrefab(myCrownItem.spawnPrefab);
             // The guitar and fire axe use different level-type masks. The crown is registered as a
             // network prefab only and is not added as spawnable scrap here.
-            Items.RegisterScrap(myGuitarItem, configGuitarRarity.Value, unchecked((LethalLib.Modules.Levels.LevelTypes)(-1)));
+            Items.RegisterScrap(myGuitarItem, configGuitarRarity.Value, LethalLib.Modules.Levels.LevelTypes.All);
             // A rarity of 0 from config disables spawning of this scrap.
             Items.RegisterScrap(myFireaxeItem, configFireaxeRarity.Value, (LethalLib.Modules.Levels.LevelTypes)896);
             MLS.LogInfo("Custom Scrap Loaded Successfully");
