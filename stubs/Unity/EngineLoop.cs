@@ -34,8 +34,7 @@ namespace UnityEngine
             Time.deltaTime = elapsed * Time.timeScale;
             Time.time += Time.deltaTime;
 
-            List<MonoBehaviour> live = Live();
-            foreach (MonoBehaviour behaviour in live.Where(b => !b.started))
+            foreach (MonoBehaviour behaviour in Live().Where(b => !b.started))
             {
                 behaviour.started = true;
                 behaviour.SendMessageToSelf("Start");
