@@ -43,14 +43,14 @@ internal class RandomWeatherWithVariablesArray_TypeConverter : TypeConverter
 
             if (type != typeof(RandomWeatherWithVariables[])) return "{}";
 
-            var thingy = new Dictionary<string, List<int>>();
+            var weatherVariables = new Dictionary<string, List<int>>();
             foreach (var obj in (RandomWeatherWithVariables[])input)
             {
                 // Add throws if the same weather type appears twice in the array.
-                thingy.Add(obj.weatherType.ToString(), new List<int>() { obj.weatherVariable, obj.weatherVariable2 });
+                weatherVariables.Add(obj.weatherType.ToString(), new List<int>() { obj.weatherVariable, obj.weatherVariable2 });
             }
 
-            return JsonConvert.SerializeObject(thingy);
+            return JsonConvert.SerializeObject(weatherVariables);
         };
     }
 }

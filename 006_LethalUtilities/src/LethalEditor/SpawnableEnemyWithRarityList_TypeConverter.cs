@@ -41,21 +41,21 @@ internal class SpawnableEnemyWithRarityList_TypeConverter : TypeConverter
 
             if (type != typeof(List<SpawnableEnemyWithRarity>)) return "{}";
 
-            var thingy = new Dictionary<string, int>();
+            var rarities = new Dictionary<string, int>();
             foreach (var obj in (List<SpawnableEnemyWithRarity>)input)
             {
                 // Null enemies are written as "LE-MISSING". Repeated names become one key whose
                 // rarities are summed, since a JSON object cannot hold a key twice.
                 var key = obj.enemyType?.enemyName ?? "LE-MISSING";
-                if (thingy.ContainsKey(key))
+                if (rarities.ContainsKey(key))
                 {
-                    thingy[key] = thingy[key] + obj.rarity;
+                    rarities[key] = rarities[key] + obj.rarity;
                     continue;
                 }
-                thingy.Add(key, obj.rarity);
+                rarities.Add(key, obj.rarity);
             }
 
-            return JsonConvert.SerializeObject(thingy);
+            return JsonConvert.SerializeObject(rarities);
         };
     }
 }

@@ -41,21 +41,21 @@ internal class SpawnableItemWithRarityArray_TypeConverter : TypeConverter
 
             if (type != typeof(SpawnableItemWithRarity[])) return "{}";
 
-            var thingy = new Dictionary<string, int> ();
+            var rarities = new Dictionary<string, int> ();
             foreach(var obj in (SpawnableItemWithRarity[])input)
             {
                 // Entries with no item are written under "LE-MISSING". Duplicate names are merged
                 // by summing their rarities, so 10 and 5 become one key worth 15.
                 var key = obj.spawnableItem?.itemName ?? "LE-MISSING";
-                if (thingy.ContainsKey(key))
+                if (rarities.ContainsKey(key))
                 {
-                    thingy[key] = thingy[key] + obj.rarity;
+                    rarities[key] = rarities[key] + obj.rarity;
                     continue;
                 }
-                thingy.Add(key, obj.rarity);
+                rarities.Add(key, obj.rarity);
             }
 
-            return JsonConvert.SerializeObject(thingy);
+            return JsonConvert.SerializeObject(rarities);
         };
     }
 }

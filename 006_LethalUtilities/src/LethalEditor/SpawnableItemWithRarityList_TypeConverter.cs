@@ -41,21 +41,21 @@ internal class SpawnableItemWithRarityList_TypeConverter : TypeConverter
 
             if (type != typeof(List<SpawnableItemWithRarity>)) return "{}";
 
-            var thingy = new Dictionary<string, int> ();
+            var rarities = new Dictionary<string, int> ();
             foreach (var obj in (List<SpawnableItemWithRarity>)input)
             {
                 // Null items become "LE-MISSING", and duplicate names have their rarities summed,
                 // for example 3 and 4 become 7.
                 var key = obj.spawnableItem?.itemName ?? "LE-MISSING";
-                if (thingy.ContainsKey(key))
+                if (rarities.ContainsKey(key))
                 {
-                    thingy[key] = thingy[key] + obj.rarity;
+                    rarities[key] = rarities[key] + obj.rarity;
                     continue;
                 }
-                thingy.Add(key, obj.rarity);
+                rarities.Add(key, obj.rarity);
             }
 
-            return JsonConvert.SerializeObject(thingy);
+            return JsonConvert.SerializeObject(rarities);
         };
     }
 }
