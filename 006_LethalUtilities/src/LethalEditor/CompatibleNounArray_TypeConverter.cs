@@ -32,14 +32,14 @@ namespace LethalEditor
             {
                 if (type != typeof(CompatibleNoun[])) return "{}";
                 var temp = new Dictionary<string, string>();
-                foreach (var REM in (CompatibleNoun[])input)
+                foreach (var compatibleNoun in (CompatibleNoun[])input)
                 {
                     // Entries without a noun are dropped, and only the first entry for each noun
                     // name is kept.
-                    if (REM.noun == null || temp.ContainsKey(REM.noun?.name ?? "")) {
+                    if (compatibleNoun.noun == null || temp.ContainsKey(compatibleNoun.noun?.name ?? "")) {
                         continue;
                     }
-                    temp.Add(REM.noun?.name ?? "", REM.result?.name ?? "");
+                    temp.Add(compatibleNoun.noun?.name ?? "", compatibleNoun.result?.name ?? "");
                 }
                 return JsonConvert.SerializeObject(temp);
             };

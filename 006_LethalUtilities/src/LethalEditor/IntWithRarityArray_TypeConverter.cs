@@ -17,9 +17,9 @@ namespace LethalEditor
                 // Stored as a JSON object of id to rarity, such as {"3":50}.
                 var temp = JsonConvert.DeserializeObject<Dictionary<int, int>>(input);
                 var tempList = new List<IntWithRarity>();
-                foreach (var DEATH in temp)
+                foreach (var PAIR in temp)
                 {
-                    tempList.Add(new IntWithRarity() { id = DEATH.Key, rarity = DEATH.Value});
+                    tempList.Add(new IntWithRarity() { id = PAIR.Key, rarity = PAIR.Value});
                 }
                 return tempList.ToArray();
             };
@@ -27,10 +27,10 @@ namespace LethalEditor
             {
                 if (type != typeof(IntWithRarity[])) return "{}";
                 var temp = new Dictionary<int, int>();
-                foreach (var REM in (IntWithRarity[])input)
+                foreach (var intWithRarity in (IntWithRarity[])input)
                 {
                     // Add throws on a repeated id, so each id may appear only once.
-                    temp.Add(REM.id, REM.rarity);
+                    temp.Add(intWithRarity.id, intWithRarity.rarity);
                 }
                 return JsonConvert.SerializeObject(temp);
             };

@@ -31,18 +31,18 @@ namespace LethalEditor
             {
                 if (type != typeof(SpawnableEnemyWithRarity[])) return "{}";
                 var temp = new Dictionary<string, int>();
-                foreach (var REM in (SpawnableEnemyWithRarity[])input)
+                foreach (var spawnableEnemy in (SpawnableEnemyWithRarity[])input)
                 {
                     // Entries without an enemy type are saved under "LE-MISSING", which reads back
                     // as a null enemy unless an enemy has that name.
-                    var enemyName = REM.enemyType?.enemyName ?? "LE-MISSING";
+                    var enemyName = spawnableEnemy.enemyType?.enemyName ?? "LE-MISSING";
                     if (temp.ContainsKey(enemyName))
                     {
                         // Repeated enemy names are merged by adding rarities, so 10 and 15 save as
                         // 25 and read back as one entry.
-                        temp[enemyName] += REM.rarity;
+                        temp[enemyName] += spawnableEnemy.rarity;
                     }
-                    else temp.Add(enemyName, REM.rarity);
+                    else temp.Add(enemyName, spawnableEnemy.rarity);
                 }
                 return JsonConvert.SerializeObject(temp);
             };
