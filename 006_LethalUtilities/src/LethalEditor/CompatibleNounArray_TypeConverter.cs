@@ -16,32 +16,32 @@ namespace LethalEditor
                 if (type != typeof(CompatibleNoun[])) return new CompatibleNoun[0];
                 // Stored as keyword name to node name; names not found in loaded resources become
                 // null.
-                var temp = JsonConvert.DeserializeObject<Dictionary<string, string>>(input);
-                var tempList = new List<CompatibleNoun>();
-                foreach (var PAIR in temp)
+                var nodeNamesByKeyword = JsonConvert.DeserializeObject<Dictionary<string, string>>(input);
+                var nouns = new List<CompatibleNoun>();
+                foreach (var PAIR in nodeNamesByKeyword)
                 {
-                    tempList.Add(new CompatibleNoun()
+                    nouns.Add(new CompatibleNoun()
                     {
                         noun = Resources.FindObjectsOfTypeAll(typeof(TerminalKeyword)).Where(X => ((TerminalKeyword)X).name == PAIR.Key || ConfigUtils.MakeNameFileSafe(((TerminalKeyword)X).name) == PAIR.Key).Count() > 0 ? (TerminalKeyword)Resources.FindObjectsOfTypeAll(typeof(TerminalKeyword)).Where(X => ((TerminalKeyword)X).name == PAIR.Key || ConfigUtils.MakeNameFileSafe(((TerminalKeyword)X).name) == PAIR.Key).First() : null,
                         result = Resources.FindObjectsOfTypeAll(typeof(TerminalNode)).Where(X => ((TerminalNode)X).name == PAIR.Value || ConfigUtils.MakeNameFileSafe(((TerminalNode)X).name) == PAIR.Value).Count() > 0 ? (TerminalNode)Resources.FindObjectsOfTypeAll(typeof(TerminalNode)).Where(X => ((TerminalNode)X).name == PAIR.Value || ConfigUtils.MakeNameFileSafe(((TerminalNode)X).name) == PAIR.Value).First() : null
                     });
                 }
-                return tempList.ToArray();
+                return nouns.ToArray();
             };
             ConvertToString = (input, type) =>
             {
                 if (type != typeof(CompatibleNoun[])) return "{}";
-                var temp = new Dictionary<string, string>();
+                var nodeNamesByKeyword = new Dictionary<string, string>();
                 foreach (var compatibleNoun in (CompatibleNoun[])input)
                 {
                     // Entries without a noun are dropped, and only the first entry for each noun
                     // name is kept.
-                    if (compatibleNoun.noun == null || temp.ContainsKey(compatibleNoun.noun?.name ?? "")) {
+                    if (compatibleNoun.noun == null || nodeNamesByKeyword.ContainsKey(compatibleNoun.noun?.name ?? "")) {
                         continue;
                     }
-                    temp.Add(compatibleNoun.noun?.name ?? "", compatibleNoun.result?.name ?? "");
+                    nodeNamesByKeyword.Add(compatibleNoun.noun?.name ?? "", compatibleNoun.result?.name ?? "");
                 }
-                return JsonConvert.SerializeObject(temp);
+                return JsonConvert.SerializeObject(nodeNamesByKeyword);
             };
         }
     }

@@ -15,24 +15,24 @@ namespace LethalEditor
             {
                 if (type != typeof(IntWithRarity[])) return new IntWithRarity[0];
                 // Stored as a JSON object of id to rarity, such as {"3":50}.
-                var temp = JsonConvert.DeserializeObject<Dictionary<int, int>>(input);
-                var tempList = new List<IntWithRarity>();
-                foreach (var PAIR in temp)
+                var rarities = JsonConvert.DeserializeObject<Dictionary<int, int>>(input);
+                var intsWithRarity = new List<IntWithRarity>();
+                foreach (var PAIR in rarities)
                 {
-                    tempList.Add(new IntWithRarity() { id = PAIR.Key, rarity = PAIR.Value});
+                    intsWithRarity.Add(new IntWithRarity() { id = PAIR.Key, rarity = PAIR.Value});
                 }
-                return tempList.ToArray();
+                return intsWithRarity.ToArray();
             };
             ConvertToString = (input, type) =>
             {
                 if (type != typeof(IntWithRarity[])) return "{}";
-                var temp = new Dictionary<int, int>();
+                var rarities = new Dictionary<int, int>();
                 foreach (var intWithRarity in (IntWithRarity[])input)
                 {
                     // Add throws on a repeated id, so each id may appear only once.
-                    temp.Add(intWithRarity.id, intWithRarity.rarity);
+                    rarities.Add(intWithRarity.id, intWithRarity.rarity);
                 }
-                return JsonConvert.SerializeObject(temp);
+                return JsonConvert.SerializeObject(rarities);
             };
         }
     }
