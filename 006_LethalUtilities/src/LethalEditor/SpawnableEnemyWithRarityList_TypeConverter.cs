@@ -20,20 +20,20 @@ internal class SpawnableEnemyWithRarityList_TypeConverter : TypeConverter
             if (type != typeof(List<SpawnableEnemyWithRarity>)) return new List<SpawnableEnemyWithRarity>();
 
             var dictionary = JsonConvert.DeserializeObject<Dictionary<string, int>>(input);
-            var enemyTypeArray = new List<SpawnableEnemyWithRarity>();
+            var spawnableEnemies = new List<SpawnableEnemyWithRarity>();
 
             foreach (var PAIR in dictionary)
             {
                 // Keys are matched against the raw and file-safe form of each loaded enemy name. An
                 // unmatched key still adds an entry, but with a null enemy type.
                 var lookup = Resources.FindObjectsOfTypeAll<EnemyType>().Where(X => X.enemyName == PAIR.Key || ConfigUtils.MakeNameFileSafe(X.enemyName) == PAIR.Key);
-                enemyTypeArray.Add(new SpawnableEnemyWithRarity
+                spawnableEnemies.Add(new SpawnableEnemyWithRarity
                 {
                     enemyType = lookup.Count() > 0 ? lookup.First() : null,
                     rarity = PAIR.Value
                 });
             }
-            return enemyTypeArray;
+            return spawnableEnemies;
         };
 
         ConvertToString = (input, type) =>
