@@ -17,11 +17,11 @@ internal class HUDPatch {
 
     // Minutes since midnight: the elapsed fraction times the day's length in minutes, plus 360.
     // Example: 0.5 of 18 hours is 540, plus 360 gives 900, shown as 15:00 or 1500.
-    int timeHours = (int)(timeNormalized * (60f * numberOfHours)) + 360;
-    int num2 = (int)Mathf.Floor((float)(timeHours / 60));
-    int num3 = timeHours % 60;
+    int totalMinutes = (int)(timeNormalized * (60f * numberOfHours)) + 360;
+    int hours = (int)Mathf.Floor((float)(totalMinutes / 60));
+    int minutes = totalMinutes % 60;
     // Leading zeros are trimmed, so 07:30 shows as 7:30.
-    ___clockNumber.text = string.Format("{0:00}{1}{2:00}", num2, HUDSettings.TimeDisplay.Value == ClockType.Display24Hour ? ":" : "", num3).TrimStart(new char[]{'0'});
+    ___clockNumber.text = string.Format("{0:00}{1}{2:00}", hours, HUDSettings.TimeDisplay.Value == ClockType.Display24Hour ? ":" : "", minutes).TrimStart(new char[]{'0'});
 
     return false;
   }
