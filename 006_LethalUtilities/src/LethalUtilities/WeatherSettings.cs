@@ -63,7 +63,7 @@ namespace LethalUtilities
         /// and map entries go through the migration path. The time-speed entry and all spawn
         /// entries are bound directly.
         /// </summary>
-        private static Dictionary<string, ConfigEntryBase> AddMapSettings(string WeatherType)
+        private static Dictionary<string, ConfigEntryBase> AddWeatherSettings(string WeatherType)
         {
             var NewSettings = new Dictionary<string, ConfigEntryBase>();
 
@@ -139,13 +139,13 @@ namespace LethalUtilities
         /// </summary>
         public static Dictionary<LevelWeatherType, Dictionary<string, ConfigEntryBase>> Settings = new Dictionary<LevelWeatherType, Dictionary<string, ConfigEntryBase>>()
         {
-            { LevelWeatherType.None, AddMapSettings("Normal") },
-            { LevelWeatherType.DustClouds, AddMapSettings("Dusty") },
-            { LevelWeatherType.Rainy, AddMapSettings("Rainy") },
-            { LevelWeatherType.Stormy, AddMapSettings("Stormy") },
-            { LevelWeatherType.Foggy, AddMapSettings("Foggy") },
-            { LevelWeatherType.Flooded, AddMapSettings("Flooded") },
-            { LevelWeatherType.Eclipsed, AddMapSettings("Eclipsed") },
+            { LevelWeatherType.None, AddWeatherSettings("Normal") },
+            { LevelWeatherType.DustClouds, AddWeatherSettings("Dusty") },
+            { LevelWeatherType.Rainy, AddWeatherSettings("Rainy") },
+            { LevelWeatherType.Stormy, AddWeatherSettings("Stormy") },
+            { LevelWeatherType.Foggy, AddWeatherSettings("Foggy") },
+            { LevelWeatherType.Flooded, AddWeatherSettings("Flooded") },
+            { LevelWeatherType.Eclipsed, AddWeatherSettings("Eclipsed") },
         };
     }
 }
