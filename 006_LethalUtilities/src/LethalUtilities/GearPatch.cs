@@ -105,7 +105,7 @@ internal class GearPatch {
 
     DoorLock doorLock = hitInfo.transform.GetComponent<DoorLock>();
     // Doors that are being picked are ignored.
-    if (!(bool)doorLock || doorLock.isPickingLock)
+    if (!doorLock || doorLock.isPickingLock)
       return false;
 
     if (!doorLock.isLocked && !GearSettings.KeysCanLockDoors.Value)

@@ -18,7 +18,7 @@ internal class HUDPatch {
     // Minutes since midnight: the elapsed fraction times the day's length in minutes, plus 360.
     // Example: 0.5 of 18 hours is 540, plus 360 gives 900, shown as 15:00 or 1500.
     int totalMinutes = (int)(timeNormalized * (60f * numberOfHours)) + 360;
-    int hours = (int)Mathf.Floor((float)(totalMinutes / 60));
+    int hours = (int)Mathf.Floor(totalMinutes / 60);
     int minutes = totalMinutes % 60;
     // Leading zeros are trimmed, so 07:30 shows as 7:30.
     ___clockNumber.text = string.Format("{0:00}{1}{2:00}", hours, HUDSettings.TimeDisplay.Value == ClockType.Display24Hour ? ":" : "", minutes).TrimStart(new char[]{'0'});

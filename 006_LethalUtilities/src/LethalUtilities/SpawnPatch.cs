@@ -88,7 +88,7 @@ namespace LethalUtilities
 
                 // The cast truncates the scaled value before the add. Example: rarity 10 with
                 // multiplier 0.25 gives 2, and adding 5 gives 7.
-                TypeOfEnemy.rarity = (int)((float)TypeOfEnemy.rarity * CurWeatherScale.Value) + CurWeatherAdd.Value;
+                TypeOfEnemy.rarity = (int)(TypeOfEnemy.rarity * CurWeatherScale.Value) + CurWeatherAdd.Value;
             }
         }
 
