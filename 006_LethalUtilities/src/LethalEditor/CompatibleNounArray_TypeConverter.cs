@@ -22,8 +22,8 @@ namespace LethalEditor
                 {
                     nouns.Add(new CompatibleNoun()
                     {
-                        noun = Resources.FindObjectsOfTypeAll(typeof(TerminalKeyword)).Where(X => ((TerminalKeyword)X).name == PAIR.Key || ConfigUtils.MakeNameFileSafe(((TerminalKeyword)X).name) == PAIR.Key).Count() > 0 ? (TerminalKeyword)Resources.FindObjectsOfTypeAll(typeof(TerminalKeyword)).Where(X => ((TerminalKeyword)X).name == PAIR.Key || ConfigUtils.MakeNameFileSafe(((TerminalKeyword)X).name) == PAIR.Key).First() : null,
-                        result = Resources.FindObjectsOfTypeAll(typeof(TerminalNode)).Where(X => ((TerminalNode)X).name == PAIR.Value || ConfigUtils.MakeNameFileSafe(((TerminalNode)X).name) == PAIR.Value).Count() > 0 ? (TerminalNode)Resources.FindObjectsOfTypeAll(typeof(TerminalNode)).Where(X => ((TerminalNode)X).name == PAIR.Value || ConfigUtils.MakeNameFileSafe(((TerminalNode)X).name) == PAIR.Value).First() : null
+                        noun = Resources.FindObjectsOfTypeAll(typeof(TerminalKeyword)).Where(X => X.name == PAIR.Key || ConfigUtils.MakeNameFileSafe(X.name) == PAIR.Key).Count() > 0 ? (TerminalKeyword)Resources.FindObjectsOfTypeAll(typeof(TerminalKeyword)).Where(X => X.name == PAIR.Key || ConfigUtils.MakeNameFileSafe(X.name) == PAIR.Key).First() : null,
+                        result = Resources.FindObjectsOfTypeAll(typeof(TerminalNode)).Where(X => X.name == PAIR.Value || ConfigUtils.MakeNameFileSafe(X.name) == PAIR.Value).Count() > 0 ? (TerminalNode)Resources.FindObjectsOfTypeAll(typeof(TerminalNode)).Where(X => X.name == PAIR.Value || ConfigUtils.MakeNameFileSafe(X.name) == PAIR.Value).First() : null
                     });
                 }
                 return nouns.ToArray();

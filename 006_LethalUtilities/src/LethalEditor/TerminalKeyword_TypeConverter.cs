@@ -15,8 +15,8 @@ namespace LethalEditor
                 if (type != typeof(TerminalKeyword)) return new TerminalKeyword();
                 // Looks up a loaded keyword whose raw or safe name equals the text; if none matches it
                 // returns null.
-                var inputResults = Resources.FindObjectsOfTypeAll(typeof(TerminalKeyword)).Where(X => ((TerminalKeyword)X).name == input || ConfigUtils.MakeNameFileSafe(((TerminalKeyword)X).name) == input);
-                return inputResults.Count() > 0 ? (TerminalKeyword)inputResults.First() : null;
+                var inputResults = Resources.FindObjectsOfTypeAll(typeof(TerminalKeyword)).Where(X => X.name == input || ConfigUtils.MakeNameFileSafe(X.name) == input);
+                return inputResults.Count() > 0 ? inputResults.First() : null;
             };
             ConvertToString = (input, type) =>
             {

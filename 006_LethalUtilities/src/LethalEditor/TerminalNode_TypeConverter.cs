@@ -15,8 +15,8 @@ namespace LethalEditor
                 if (type != typeof(TerminalNode)) return new TerminalNode();
                 // Looks up a loaded node whose raw or safe name equals the text; if none matches it
                 // returns null.
-                var inputResults = Resources.FindObjectsOfTypeAll(typeof(TerminalNode)).Where(X => ((TerminalNode)X).name == input || ConfigUtils.MakeNameFileSafe(((TerminalNode)X).name) == input);
-                return inputResults.Count() > 0 ? (TerminalNode)inputResults.First() : null;
+                var inputResults = Resources.FindObjectsOfTypeAll(typeof(TerminalNode)).Where(X => X.name == input || ConfigUtils.MakeNameFileSafe(X.name) == input);
+                return inputResults.Count() > 0 ? inputResults.First() : null;
             };
             ConvertToString = (input, type) =>
             {
