@@ -16,9 +16,6 @@ namespace LethalUtilities
         [HarmonyPostfix]
         private static void PatchCHECK(ref SelectableLevel newLevel)
         {
-            var Map = (MapLevel)newLevel.levelID;
-            var Weather = newLevel.currentWeather;
-
             UtilsMod.MLS.LogInfo($"{RoundManager.Instance.hourTimeBetweenEnemySpawnBatches} {RoundManager.Instance.minEnemiesToSpawn} {RoundManager.Instance.minOutsideEnemiesToSpawn} {newLevel.maxEnemyPowerCount} {newLevel.maxOutsideEnemyPowerCount} {newLevel.maxDaytimeEnemyPowerCount} {newLevel.spawnProbabilityRange} {newLevel.daytimeEnemiesProbabilityRange} {newLevel.timeToArrive} {newLevel.OffsetFromGlobalTime}");
         }
 
