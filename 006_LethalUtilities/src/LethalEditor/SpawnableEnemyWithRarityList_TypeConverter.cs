@@ -20,20 +20,20 @@ internal class SpawnableEnemyWithRarityList_TypeConverter : TypeConverter
             if (type != typeof(List<SpawnableEnemyWithRarity>)) return new List<SpawnableEnemyWithRarity>();
 
             var dictionary = JsonConvert.DeserializeObject<Dictionary<string, int>>(input);
-            var enemyTypeArray = new List<SpawnableEnemyWithRarity>();
+            var spawnableEnemies = new List<SpawnableEnemyWithRarity>();
 
             foreach (var PAIR in dictionary)
             {
                 // Keys are matched against the raw and file-safe form of each loaded enemy name. An
                 // unmatched key still adds an entry, but with a null enemy type.
                 var lookup = Resources.FindObjectsOfTypeAll<EnemyType>().Where(X => X.enemyName == PAIR.Key || ConfigUtils.MakeNameFileSafe(X.enemyName) == PAIR.Key);
-                enemyTypeArray.Add(new SpawnableEnemyWithRarity
+                spawnableEnemies.Add(new SpawnableEnemyWithRarity
                 {
                     enemyType = lookup.Count() > 0 ? lookup.First() : null,
                     rarity = PAIR.Value
                 });
             }
-            return enemyTypeArray;
+            return spawnableEnemies;
         };
 
         ConvertToString = (input, type) =>
@@ -41,21 +41,21 @@ internal class SpawnableEnemyWithRarityList_TypeConverter : TypeConverter
 
             if (type != typeof(List<SpawnableEnemyWithRarity>)) return "{}";
 
-            var thingy = new Dictionary<string, int>();
+            var rarities = new Dictionary<string, int>();
             foreach (var obj in (List<SpawnableEnemyWithRarity>)input)
             {
                 // Null enemies are written as "LE-MISSING". Repeated names become one key whose
                 // rarities are summed, since a JSON object cannot hold a key twice.
                 var key = obj.enemyType?.enemyName ?? "LE-MISSING";
-                if (thingy.ContainsKey(key))
+                if (rarities.ContainsKey(key))
                 {
-                    thingy[key] = thingy[key] + obj.rarity;
+                    rarities[key] = rarities[key] + obj.rarity;
                     continue;
                 }
-                thingy.Add(key, obj.rarity);
+                rarities.Add(key, obj.rarity);
             }
 
-            return JsonConvert.SerializeObject(thingy);
+            return JsonConvert.SerializeObject(rarities);
         };
     }
 }

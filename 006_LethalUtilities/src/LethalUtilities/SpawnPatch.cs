@@ -16,9 +16,6 @@ namespace LethalUtilities
         [HarmonyPostfix]
         private static void PatchCHECK(ref SelectableLevel newLevel)
         {
-            var Map = (MapLevel)newLevel.levelID;
-            var Weather = newLevel.currentWeather;
-
             UtilsMod.MLS.LogInfo($"{RoundManager.Instance.hourTimeBetweenEnemySpawnBatches} {RoundManager.Instance.minEnemiesToSpawn} {RoundManager.Instance.minOutsideEnemiesToSpawn} {newLevel.maxEnemyPowerCount} {newLevel.maxOutsideEnemyPowerCount} {newLevel.maxDaytimeEnemyPowerCount} {newLevel.spawnProbabilityRange} {newLevel.daytimeEnemiesProbabilityRange} {newLevel.timeToArrive} {newLevel.OffsetFromGlobalTime}");
         }
 
@@ -88,7 +85,7 @@ namespace LethalUtilities
 
                 // The cast truncates the scaled value before the add. Example: rarity 10 with
                 // multiplier 0.25 gives 2, and adding 5 gives 7.
-                TypeOfEnemy.rarity = (int)((float)TypeOfEnemy.rarity * CurWeatherScale.Value) + CurWeatherAdd.Value;
+                TypeOfEnemy.rarity = (int)(TypeOfEnemy.rarity * CurWeatherScale.Value) + CurWeatherAdd.Value;
             }
         }
 
