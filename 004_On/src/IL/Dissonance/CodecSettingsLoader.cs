@@ -17,8 +17,7 @@ namespace IL.Dissonance
         // Events
         public static event ILContext.Manipulator Start
         {
-            // The value 256 is AggressiveInlining, as on the detour events.
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             add
             {
                 // The On hook delegate type is passed only as a type argument. The method lookup
@@ -26,7 +25,7 @@ namespace IL.Dissonance
                 // overload or on null.
                 HookEndpointManager.Modify<On.Dissonance.CodecSettingsLoader.hook_Start>(typeof(global::Dissonance.CodecSettingsLoader).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Dissonance.Audio.Codecs.Codec) }, null), value);
             }
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             remove
             {
                 // Unmodify has to get the same manipulator delegate instance that was added, or
@@ -37,13 +36,13 @@ namespace IL.Dissonance
 
         public static event ILContext.Manipulator GenerateSettings
         {
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             add
             {
                 // The empty Type array restricts the edit to the parameterless GenerateSettings.
                 HookEndpointManager.Modify<On.Dissonance.CodecSettingsLoader.hook_GenerateSettings>(typeof(global::Dissonance.CodecSettingsLoader).GetMethod("GenerateSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             remove
             {
                 HookEndpointManager.Unmodify<On.Dissonance.CodecSettingsLoader.hook_GenerateSettings>(typeof(global::Dissonance.CodecSettingsLoader).GetMethod("GenerateSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -52,14 +51,14 @@ namespace IL.Dissonance
 
         public static event ILContext.Manipulator GetEncoderSettings
         {
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             add
             {
                 // This lookup needs BindingFlags.Static because GetEncoderSettings is static. With
                 // Instance alone the lookup would return null.
                 HookEndpointManager.Modify<On.Dissonance.CodecSettingsLoader.hook_GetEncoderSettings>(typeof(global::Dissonance.CodecSettingsLoader).GetMethod("GetEncoderSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Dissonance.Audio.Codecs.Codec), typeof(global::Dissonance.AudioQuality), typeof(global::Dissonance.FrameSize) }, null), value);
             }
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             remove
             {
                 HookEndpointManager.Unmodify<On.Dissonance.CodecSettingsLoader.hook_GetEncoderSettings>(typeof(global::Dissonance.CodecSettingsLoader).GetMethod("GetEncoderSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Dissonance.Audio.Codecs.Codec), typeof(global::Dissonance.AudioQuality), typeof(global::Dissonance.FrameSize) }, null), value);
@@ -68,14 +67,14 @@ namespace IL.Dissonance
 
         public static event ILContext.Manipulator CreateEncoder
         {
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             add
             {
                 // IL edits to CreateEncoder must still leave an object on the stack at each
                 // return.
                 HookEndpointManager.Modify<On.Dissonance.CodecSettingsLoader.hook_CreateEncoder>(typeof(global::Dissonance.CodecSettingsLoader).GetMethod("CreateEncoder", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             remove
             {
                 HookEndpointManager.Unmodify<On.Dissonance.CodecSettingsLoader.hook_CreateEncoder>(typeof(global::Dissonance.CodecSettingsLoader).GetMethod("CreateEncoder", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -88,12 +87,12 @@ namespace IL.Dissonance
         /// </summary>
         public static event ILContext.Manipulator ToString
         {
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             add
             {
                 HookEndpointManager.Modify<On.Dissonance.CodecSettingsLoader.hook_ToString>(typeof(global::Dissonance.CodecSettingsLoader).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             remove
             {
                 HookEndpointManager.Unmodify<On.Dissonance.CodecSettingsLoader.hook_ToString>(typeof(global::Dissonance.CodecSettingsLoader).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -106,13 +105,13 @@ namespace IL.Dissonance
         /// </summary>
         public static event ILContext.Manipulator ctor
         {
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             add
             {
                 // The constructor is found with GetConstructor, so the lookup takes no name.
                 HookEndpointManager.Modify<On.Dissonance.CodecSettingsLoader.hook_ctor>(typeof(global::Dissonance.CodecSettingsLoader).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             remove
             {
                 HookEndpointManager.Unmodify<On.Dissonance.CodecSettingsLoader.hook_ctor>(typeof(global::Dissonance.CodecSettingsLoader).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);

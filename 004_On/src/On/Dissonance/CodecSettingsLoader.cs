@@ -16,16 +16,15 @@ namespace On.Dissonance
         // Events
         public static event hook_Start Start
         {
-            // MethodImpl(256) is AggressiveInlining. The reflection lookup still runs again on
-            // every add and remove.
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            // The reflection lookup runs again on every add and remove.
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             add
             {
                 // The lookup matches Start by its single Codec parameter. If that signature
                 // changes, GetMethod returns null and the hook cannot be placed.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>(typeof(global::Dissonance.CodecSettingsLoader).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Codec) }, null), value);
             }
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             remove
             {
                 // Removal has to repeat the exact lookup used when adding. Otherwise the handler
@@ -36,14 +35,14 @@ namespace On.Dissonance
 
         public static event hook_GenerateSettings GenerateSettings
         {
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             add
             {
                 // The empty Type array selects only the parameterless overload of
                 // GenerateSettings.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GenerateSettings>(typeof(global::Dissonance.CodecSettingsLoader).GetMethod("GenerateSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GenerateSettings>(typeof(global::Dissonance.CodecSettingsLoader).GetMethod("GenerateSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -56,14 +55,14 @@ namespace On.Dissonance
         /// </summary>
         public static event hook_GetEncoderSettings GetEncoderSettings
         {
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             add
             {
                 // The parameter order Codec, AudioQuality, FrameSize must match the target method.
                 // A swapped order makes the lookup return null.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetEncoderSettings>(typeof(global::Dissonance.CodecSettingsLoader).GetMethod("GetEncoderSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Codec), typeof(global::Dissonance.AudioQuality), typeof(global::Dissonance.FrameSize) }, null), value);
             }
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetEncoderSettings>(typeof(global::Dissonance.CodecSettingsLoader).GetMethod("GetEncoderSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(Codec), typeof(global::Dissonance.AudioQuality), typeof(global::Dissonance.FrameSize) }, null), value);
@@ -76,12 +75,12 @@ namespace On.Dissonance
         /// </summary>
         public static event hook_CreateEncoder CreateEncoder
         {
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateEncoder>(typeof(global::Dissonance.CodecSettingsLoader).GetMethod("CreateEncoder", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateEncoder>(typeof(global::Dissonance.CodecSettingsLoader).GetMethod("CreateEncoder", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -94,14 +93,14 @@ namespace On.Dissonance
         /// </summary>
         public static event hook_ToString ToString
         {
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             add
             {
                 // The Instance flag makes this lookup find the loader's own ToString rather than a
                 // static member.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>(typeof(global::Dissonance.CodecSettingsLoader).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(typeof(global::Dissonance.CodecSettingsLoader).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -114,14 +113,14 @@ namespace On.Dissonance
         /// </summary>
         public static event hook_ctor ctor
         {
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             add
             {
                 // GetConstructor is used here because a constructor cannot be found by name with
                 // GetMethod.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Dissonance.CodecSettingsLoader).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
-            [System.Runtime.CompilerServices.MethodImpl(256)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Dissonance.CodecSettingsLoader).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
