@@ -22,27 +22,27 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                ConstructorInfo oldctor;
+                ConstructorInfo constructor;
                 // The lookup matches this exact parameter list. If the array is changed here but
                 // not in the remove accessor, the edit could never be taken off.
-                Type[] newParameters = new Type[] { typeof(byte[]) };
+                Type[] parameterTypes = new Type[] { typeof(byte[]) };
 
                 // The flags include NonPublic, so the constructor is found whatever its access
                 // level. The fourth argument carries no parameter modifiers.
-                oldctor = typeof(global::Dissonance.Networking.PacketWriter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, newParameters, null);
+                constructor = typeof(global::Dissonance.Networking.PacketWriter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
                 // Modify attaches an IL edit, which rewrites the method body. That differs from an
                 // On hook, which wraps the call.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_ctor_ByteArray>(oldctor, value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_ctor_ByteArray>(constructor, value);
             }
             remove
             {
-                ConstructorInfo oldctor;
-                Type[] newParameters = new Type[] { typeof(byte[]) };
+                ConstructorInfo constructor;
+                Type[] parameterTypes = new Type[] { typeof(byte[]) };
 
-                oldctor = typeof(global::Dissonance.Networking.PacketWriter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, newParameters, null);
+                constructor = typeof(global::Dissonance.Networking.PacketWriter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
                 // Unmodify has to get the same delegate instance that was passed to Modify. A new
                 // lambda with the same body is a different delegate and will not match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_ctor_ByteArray>(oldctor, value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_ctor_ByteArray>(constructor, value);
             }
         }
 
@@ -54,21 +54,21 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                ConstructorInfo oldctor;
+                ConstructorInfo constructor;
                 // Only ArraySegment<byte> is looked up, so a segment of any other element type
                 // would not be found.
-                Type[] newParameters = new Type[] { typeof(ArraySegment<byte>) };
+                Type[] parameterTypes = new Type[] { typeof(ArraySegment<byte>) };
 
-                oldctor = typeof(global::Dissonance.Networking.PacketWriter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, newParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_ctor_ArraySegment1>(oldctor, value);
+                constructor = typeof(global::Dissonance.Networking.PacketWriter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_ctor_ArraySegment1>(constructor, value);
             }
             remove
             {
-                ConstructorInfo oldctor;
-                Type[] newParameters = new Type[] { typeof(ArraySegment<byte>) };
+                ConstructorInfo constructor;
+                Type[] parameterTypes = new Type[] { typeof(ArraySegment<byte>) };
 
-                oldctor = typeof(global::Dissonance.Networking.PacketWriter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, newParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_ctor_ArraySegment1>(oldctor, value);
+                constructor = typeof(global::Dissonance.Networking.PacketWriter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_ctor_ArraySegment1>(constructor, value);
             }
         }
 
@@ -79,21 +79,21 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(int), typeof(string) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(int), typeof(string) };
 
                 // GetMethod returns null when no member matches both the name and the parameter
                 // types. That null is passed straight on to Modify, with no check here.
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Check", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Check>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Check", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Check>(method, value);
             }
             remove
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(int), typeof(string) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(int), typeof(string) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Check", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Check>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Check", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Check>(method, value);
             }
         }
 
@@ -105,19 +105,19 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(byte) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(byte) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("FastWriteByte", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_FastWriteByte>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("FastWriteByte", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_FastWriteByte>(method, value);
             }
             remove
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(byte) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(byte) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("FastWriteByte", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_FastWriteByte>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("FastWriteByte", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_FastWriteByte>(method, value);
             }
         }
 
@@ -129,21 +129,21 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(byte) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(byte) };
 
                 // The name "Write" alone would be ambiguous across the overloads. The exact Type[]
                 // is what selects Write(byte).
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_byte>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_byte>(method, value);
             }
             remove
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(byte) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(byte) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_byte>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_byte>(method, value);
             }
         }
 
@@ -155,19 +155,19 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(ushort) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(ushort) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_ushort>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_ushort>(method, value);
             }
             remove
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(ushort) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(ushort) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_ushort>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_ushort>(method, value);
             }
         }
 
@@ -179,19 +179,19 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(uint) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_uint>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_uint>(method, value);
             }
             remove
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(uint) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_uint>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_uint>(method, value);
             }
         }
 
@@ -203,19 +203,19 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(string) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(string) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_string>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_string>(method, value);
             }
             remove
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(string) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(string) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_string>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_string>(method, value);
             }
         }
 
@@ -227,19 +227,19 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(ArraySegment<byte>) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(ArraySegment<byte>) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_ArraySegment1>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_ArraySegment1>(method, value);
             }
             remove
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(ArraySegment<byte>) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(ArraySegment<byte>) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_ArraySegment1>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_ArraySegment1>(method, value);
             }
         }
 
@@ -251,19 +251,19 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(global::Dissonance.CodecSettings) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(global::Dissonance.CodecSettings) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_CodecSettings>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_CodecSettings>(method, value);
             }
             remove
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(global::Dissonance.CodecSettings) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(global::Dissonance.CodecSettings) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_CodecSettings>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_CodecSettings>(method, value);
             }
         }
 
@@ -275,19 +275,19 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(string), typeof(ushort), typeof(global::Dissonance.CodecSettings) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(string), typeof(ushort), typeof(global::Dissonance.CodecSettings) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_string_ushort_CodecSettings>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_Write_string_ushort_CodecSettings>(method, value);
             }
             remove
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(string), typeof(ushort), typeof(global::Dissonance.CodecSettings) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(string), typeof(ushort), typeof(global::Dissonance.CodecSettings) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_string_ushort_CodecSettings>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("Write", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_Write_string_ushort_CodecSettings>(method, value);
             }
         }
 
@@ -299,19 +299,19 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] {  };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] {  };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteMagic", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteMagic>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteMagic", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteMagic>(method, value);
             }
             remove
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] {  };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] {  };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteMagic", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteMagic>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteMagic", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteMagic>(method, value);
             }
         }
 
@@ -322,19 +322,19 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(string), typeof(global::Dissonance.CodecSettings) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(string), typeof(global::Dissonance.CodecSettings) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteHandshakeRequest", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteHandshakeRequest>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteHandshakeRequest", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteHandshakeRequest>(method, value);
             }
             remove
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(string), typeof(global::Dissonance.CodecSettings) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(string), typeof(global::Dissonance.CodecSettings) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteHandshakeRequest", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteHandshakeRequest>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteHandshakeRequest", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteHandshakeRequest>(method, value);
             }
         }
 
@@ -346,19 +346,19 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint), typeof(ushort) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(uint), typeof(ushort) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteHandshakeP2P", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteHandshakeP2P>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteHandshakeP2P", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteHandshakeP2P>(method, value);
             }
             remove
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint), typeof(ushort) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(uint), typeof(ushort) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteHandshakeP2P", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteHandshakeP2P>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteHandshakeP2P", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteHandshakeP2P>(method, value);
             }
         }
 
@@ -370,19 +370,19 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(global::Dissonance.CodecSettings), typeof(Rooms) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(global::Dissonance.CodecSettings), typeof(Rooms) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteClientState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteClientState_uint_string_ushort_CodecSettings_Rooms>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteClientState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteClientState_uint_string_ushort_CodecSettings_Rooms>(method, value);
             }
             remove
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(global::Dissonance.CodecSettings), typeof(Rooms) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(global::Dissonance.CodecSettings), typeof(Rooms) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteClientState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteClientState_uint_string_ushort_CodecSettings_Rooms>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteClientState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteClientState_uint_string_ushort_CodecSettings_Rooms>(method, value);
             }
         }
 
@@ -394,21 +394,21 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                MethodInfo oldmeta;
+                MethodInfo method;
                 // ReadOnlyCollection is written out with its full namespace because
                 // System.Collections.ObjectModel is not imported in this file.
-                Type[] oldParameters = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(global::Dissonance.CodecSettings), typeof(System.Collections.ObjectModel.ReadOnlyCollection<string>) };
+                Type[] parameterTypes = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(global::Dissonance.CodecSettings), typeof(System.Collections.ObjectModel.ReadOnlyCollection<string>) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteClientState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteClientState_uint_string_ushort_CodecSettings_ReadOnlyCollection1>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteClientState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteClientState_uint_string_ushort_CodecSettings_ReadOnlyCollection1>(method, value);
             }
             remove
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(global::Dissonance.CodecSettings), typeof(System.Collections.ObjectModel.ReadOnlyCollection<string>) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(uint), typeof(string), typeof(ushort), typeof(global::Dissonance.CodecSettings), typeof(System.Collections.ObjectModel.ReadOnlyCollection<string>) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteClientState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteClientState_uint_string_ushort_CodecSettings_ReadOnlyCollection1>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteClientState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteClientState_uint_string_ushort_CodecSettings_ReadOnlyCollection1>(method, value);
             }
         }
 
@@ -420,19 +420,19 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint), typeof(ushort) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(uint), typeof(ushort) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteRemoveClient", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteRemoveClient>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteRemoveClient", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteRemoveClient>(method, value);
             }
             remove
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint), typeof(ushort) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(uint), typeof(ushort) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteRemoveClient", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteRemoveClient>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteRemoveClient", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteRemoveClient>(method, value);
             }
         }
 
@@ -444,19 +444,19 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint), typeof(ushort), typeof(ushort), typeof(byte), typeof(System.Collections.Generic.IList<global::Dissonance.Networking.Client.OpenChannel>), typeof(ArraySegment<byte>) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(uint), typeof(ushort), typeof(ushort), typeof(byte), typeof(System.Collections.Generic.IList<global::Dissonance.Networking.Client.OpenChannel>), typeof(ArraySegment<byte>) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteVoiceData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteVoiceData>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteVoiceData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteVoiceData>(method, value);
             }
             remove
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint), typeof(ushort), typeof(ushort), typeof(byte), typeof(System.Collections.Generic.IList<global::Dissonance.Networking.Client.OpenChannel>), typeof(ArraySegment<byte>) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(uint), typeof(ushort), typeof(ushort), typeof(byte), typeof(System.Collections.Generic.IList<global::Dissonance.Networking.Client.OpenChannel>), typeof(ArraySegment<byte>) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteVoiceData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteVoiceData>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteVoiceData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteVoiceData>(method, value);
             }
         }
 
@@ -468,19 +468,19 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint), typeof(ushort), typeof(ChannelType), typeof(ushort), typeof(string) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(uint), typeof(ushort), typeof(ChannelType), typeof(ushort), typeof(string) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteTextPacket", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteTextPacket>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteTextPacket", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteTextPacket>(method, value);
             }
             remove
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint), typeof(ushort), typeof(ChannelType), typeof(ushort), typeof(string) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(uint), typeof(ushort), typeof(ChannelType), typeof(ushort), typeof(string) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteTextPacket", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteTextPacket>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteTextPacket", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteTextPacket>(method, value);
             }
         }
 
@@ -491,19 +491,19 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(uint) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteErrorWrongSession", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteErrorWrongSession>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteErrorWrongSession", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteErrorWrongSession>(method, value);
             }
             remove
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(uint) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteErrorWrongSession", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteErrorWrongSession>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteErrorWrongSession", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteErrorWrongSession>(method, value);
             }
         }
 
@@ -515,19 +515,19 @@ namespace IL.Dissonance.Networking
         {
             add
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint), typeof(bool), typeof(ushort), typeof(string) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(uint), typeof(bool), typeof(ushort), typeof(string) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteDeltaChannelState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteDeltaChannelState>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteDeltaChannelState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.PacketWriter.hook_WriteDeltaChannelState>(method, value);
             }
             remove
             {
-                MethodInfo oldmeta;
-                Type[] oldParameters = new Type[] { typeof(uint), typeof(bool), typeof(ushort), typeof(string) };
+                MethodInfo method;
+                Type[] parameterTypes = new Type[] { typeof(uint), typeof(bool), typeof(ushort), typeof(string) };
 
-                oldmeta = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteDeltaChannelState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteDeltaChannelState>(oldmeta, value);
+                method = typeof(global::Dissonance.Networking.PacketWriter).GetMethod("WriteDeltaChannelState", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.PacketWriter.hook_WriteDeltaChannelState>(method, value);
             }
         }
 

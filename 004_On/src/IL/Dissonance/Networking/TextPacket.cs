@@ -14,22 +14,22 @@ namespace IL.Dissonance.Networking
     {
         public static event ILContext.Manipulator ctor {
             add {
-                ConstructorInfo oldmeta;
+                ConstructorInfo constructor;
                 // This list must stay in step with the one in On.TextPacket, so that both sides
                 // resolve the same constructor.
-                Type[] oldParameters = new Type[] {typeof(ushort), typeof(ChannelType), typeof(ushort), typeof(string)};
+                Type[] parameterTypes = new Type[] {typeof(ushort), typeof(ChannelType), typeof(ushort), typeof(string)};
 
-                oldmeta = typeof(global::Dissonance.Networking.TextPacket).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null); 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.TextPacket.hook_ctor>(oldmeta, value);
+                constructor = typeof(global::Dissonance.Networking.TextPacket).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null); 
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Dissonance.Networking.TextPacket.hook_ctor>(constructor, value);
             }
             remove {
-                ConstructorInfo oldmeta;
-                Type[] oldParameters = new Type[] {typeof(ushort), typeof(ChannelType), typeof(ushort), typeof(string)};
+                ConstructorInfo constructor;
+                Type[] parameterTypes = new Type[] {typeof(ushort), typeof(ChannelType), typeof(ushort), typeof(string)};
 
-                oldmeta = typeof(global::Dissonance.Networking.TextPacket).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, oldParameters, null); 
+                constructor = typeof(global::Dissonance.Networking.TextPacket).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null); 
                 // The manipulator passed here must be the same instance that was added earlier, or
                 // nothing is removed.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.TextPacket.hook_ctor>(oldmeta, value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Dissonance.Networking.TextPacket.hook_ctor>(constructor, value);
             }
         }
     }
