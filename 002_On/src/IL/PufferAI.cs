@@ -24,10 +24,10 @@ namespace IL
         /// Instance methods of any visibility, both public and non-public, without static ones.
         /// Private members such as Start and Update are only found because NonPublic is set here.
         /// </summary>
-        private const BindingFlags basicFlags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+        private const BindingFlags instanceFlags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
         /// <summary>
         /// Used only for the static members: InitializeRPCS_PufferAI and the __rpc_handler_*
-        /// methods. Looking those up with basicFlags would return null.
+        /// methods. Looking those up with instanceFlags would return null.
         /// </summary>
         private const BindingFlags staticFlags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static;
 
@@ -37,13 +37,13 @@ namespace IL
             {
                 // The empty Type array requests the overload with no parameters. Passing null in
                 // that position would instead match any overload and throw when there are several.
-                HookEndpointManager.Modify<On.PufferAI.hook_Start>(typeof(global::PufferAI).GetMethod("Start", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify<On.PufferAI.hook_Start>(typeof(global::PufferAI).GetMethod("Start", instanceFlags, null, new Type[] { }, null), value);
             }
             // The lookup is repeated with the same arguments as add so that both resolve to the
             // same MethodInfo; if the two ever differ, the manipulator stays attached.
             remove
             {
-                HookEndpointManager.Unmodify<On.PufferAI.hook_Start>(typeof(global::PufferAI).GetMethod("Start", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.PufferAI.hook_Start>(typeof(global::PufferAI).GetMethod("Start", instanceFlags, null, new Type[] { }, null), value);
             }
         }
 
@@ -51,11 +51,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.PufferAI.hook_DoAIInterval>(typeof(global::PufferAI).GetMethod("DoAIInterval", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify<On.PufferAI.hook_DoAIInterval>(typeof(global::PufferAI).GetMethod("DoAIInterval", instanceFlags, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.PufferAI.hook_DoAIInterval>(typeof(global::PufferAI).GetMethod("DoAIInterval", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.PufferAI.hook_DoAIInterval>(typeof(global::PufferAI).GetMethod("DoAIInterval", instanceFlags, null, new Type[] { }, null), value);
             }
         }
 
@@ -68,7 +68,7 @@ namespace IL
                 // attached.
                 HookEndpointManager.Modify<On.PufferAI.hook_LookAtPosition>(typeof(global::PufferAI).GetMethod(
                     "LookAtPosition", 
-                    basicFlags, 
+                    instanceFlags, 
                     null, 
                     new Type[] { typeof(UnityEngine.Vector3), typeof(bool) },   
                     null), value);
@@ -77,7 +77,7 @@ namespace IL
             {
                 HookEndpointManager.Unmodify<On.PufferAI.hook_LookAtPosition>(typeof(global::PufferAI).GetMethod(
                     "LookAtPosition",
-                    basicFlags,
+                    instanceFlags,
                     null,
                     new Type[] { typeof(UnityEngine.Vector3), typeof(bool) },
                     null), value);
@@ -91,7 +91,7 @@ namespace IL
                 // Only the overload taking a single float is matched.
                 HookEndpointManager.Modify<On.PufferAI.hook_CalculateAnimationDirection>(typeof(global::PufferAI).GetMethod(
                     "CalculateAnimationDirection", 
-                    basicFlags, 
+                    instanceFlags, 
                     null, 
                     new Type[] { typeof(float) },   
                     null), value);
@@ -100,7 +100,7 @@ namespace IL
             {
                 HookEndpointManager.Unmodify<On.PufferAI.hook_CalculateAnimationDirection>(typeof(global::PufferAI).GetMethod(
                     "CalculateAnimationDirection",
-                    basicFlags,
+                    instanceFlags,
                     null,
                     new Type[] { typeof(float) },
                     null), value);
@@ -111,11 +111,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.PufferAI.hook_AvoidClosestPlayer>(typeof(global::PufferAI).GetMethod("AvoidClosestPlayer", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify<On.PufferAI.hook_AvoidClosestPlayer>(typeof(global::PufferAI).GetMethod("AvoidClosestPlayer", instanceFlags, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.PufferAI.hook_AvoidClosestPlayer>(typeof(global::PufferAI).GetMethod("AvoidClosestPlayer", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.PufferAI.hook_AvoidClosestPlayer>(typeof(global::PufferAI).GetMethod("AvoidClosestPlayer", instanceFlags, null, new Type[] { }, null), value);
             }
         }
 
@@ -125,11 +125,11 @@ namespace IL
             {
                 // All four parameter types, in order, are needed to select this overload: Vector3,
                 // float, int, int.
-                HookEndpointManager.Modify<On.PufferAI.hook_DetectNoise>(typeof(global::PufferAI).GetMethod("DetectNoise", basicFlags, null, new Type[] { typeof(UnityEngine.Vector3), typeof(float), typeof(int), typeof(int) }, null), value);
+                HookEndpointManager.Modify<On.PufferAI.hook_DetectNoise>(typeof(global::PufferAI).GetMethod("DetectNoise", instanceFlags, null, new Type[] { typeof(UnityEngine.Vector3), typeof(float), typeof(int), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.PufferAI.hook_DetectNoise>(typeof(global::PufferAI).GetMethod("DetectNoise", basicFlags, null, new Type[] { typeof(UnityEngine.Vector3), typeof(float), typeof(int), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify<On.PufferAI.hook_DetectNoise>(typeof(global::PufferAI).GetMethod("DetectNoise", instanceFlags, null, new Type[] { typeof(UnityEngine.Vector3), typeof(float), typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -137,11 +137,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.PufferAI.hook_Update>(typeof(global::PufferAI).GetMethod("Update", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify<On.PufferAI.hook_Update>(typeof(global::PufferAI).GetMethod("Update", instanceFlags, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.PufferAI.hook_Update>(typeof(global::PufferAI).GetMethod("Update", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.PufferAI.hook_Update>(typeof(global::PufferAI).GetMethod("Update", instanceFlags, null, new Type[] { }, null), value);
             }
         }
 
@@ -151,11 +151,11 @@ namespace IL
             {
                 // The RPC methods are hooked on the sending side. The code that actually runs on
                 // the receiving peer lives in the matching __rpc_handler_* static method.
-                HookEndpointManager.Modify<On.PufferAI.hook_StompServerRpc>(typeof(global::PufferAI).GetMethod("StompServerRpc", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify<On.PufferAI.hook_StompServerRpc>(typeof(global::PufferAI).GetMethod("StompServerRpc", instanceFlags, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.PufferAI.hook_StompServerRpc>(typeof(global::PufferAI).GetMethod("StompServerRpc", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.PufferAI.hook_StompServerRpc>(typeof(global::PufferAI).GetMethod("StompServerRpc", instanceFlags, null, new Type[] { }, null), value);
             }
         }
 
@@ -163,11 +163,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.PufferAI.hook_StompClientRpc>(typeof(global::PufferAI).GetMethod("StompClientRpc", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify<On.PufferAI.hook_StompClientRpc>(typeof(global::PufferAI).GetMethod("StompClientRpc", instanceFlags, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.PufferAI.hook_StompClientRpc>(typeof(global::PufferAI).GetMethod("StompClientRpc", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.PufferAI.hook_StompClientRpc>(typeof(global::PufferAI).GetMethod("StompClientRpc", instanceFlags, null, new Type[] { }, null), value);
             }
         }
 
@@ -175,11 +175,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.PufferAI.hook_ShakeTailServerRpc>(typeof(global::PufferAI).GetMethod("ShakeTailServerRpc", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify<On.PufferAI.hook_ShakeTailServerRpc>(typeof(global::PufferAI).GetMethod("ShakeTailServerRpc", instanceFlags, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.PufferAI.hook_ShakeTailServerRpc>(typeof(global::PufferAI).GetMethod("ShakeTailServerRpc", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.PufferAI.hook_ShakeTailServerRpc>(typeof(global::PufferAI).GetMethod("ShakeTailServerRpc", instanceFlags, null, new Type[] { }, null), value);
             }
         }
 
@@ -187,11 +187,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.PufferAI.hook_ShakeTailClientRpc>(typeof(global::PufferAI).GetMethod("ShakeTailClientRpc", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify<On.PufferAI.hook_ShakeTailClientRpc>(typeof(global::PufferAI).GetMethod("ShakeTailClientRpc", instanceFlags, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.PufferAI.hook_ShakeTailClientRpc>(typeof(global::PufferAI).GetMethod("ShakeTailClientRpc", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.PufferAI.hook_ShakeTailClientRpc>(typeof(global::PufferAI).GetMethod("ShakeTailClientRpc", instanceFlags, null, new Type[] { }, null), value);
             }
         }
 
@@ -199,11 +199,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.PufferAI.hook_stompAnimation>(typeof(global::PufferAI).GetMethod("stompAnimation", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify<On.PufferAI.hook_stompAnimation>(typeof(global::PufferAI).GetMethod("stompAnimation", instanceFlags, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.PufferAI.hook_stompAnimation>(typeof(global::PufferAI).GetMethod("stompAnimation", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.PufferAI.hook_stompAnimation>(typeof(global::PufferAI).GetMethod("stompAnimation", instanceFlags, null, new Type[] { }, null), value);
             }
         }
 
@@ -211,11 +211,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.PufferAI.hook_shakeTailAnimation>(typeof(global::PufferAI).GetMethod("shakeTailAnimation", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify<On.PufferAI.hook_shakeTailAnimation>(typeof(global::PufferAI).GetMethod("shakeTailAnimation", instanceFlags, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.PufferAI.hook_shakeTailAnimation>(typeof(global::PufferAI).GetMethod("shakeTailAnimation", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.PufferAI.hook_shakeTailAnimation>(typeof(global::PufferAI).GetMethod("shakeTailAnimation", instanceFlags, null, new Type[] { }, null), value);
             }
         }
 
@@ -225,11 +225,11 @@ namespace IL
             {
                 // Hooks the single-Collider overload. The generic type argument ties this entry to
                 // the On.PufferAI hook delegate of the same name.
-                HookEndpointManager.Modify<On.PufferAI.hook_OnCollideWithPlayer>(typeof(global::PufferAI).GetMethod("OnCollideWithPlayer", basicFlags, null, new Type[] { typeof(UnityEngine.Collider) }, null), value);
+                HookEndpointManager.Modify<On.PufferAI.hook_OnCollideWithPlayer>(typeof(global::PufferAI).GetMethod("OnCollideWithPlayer", instanceFlags, null, new Type[] { typeof(UnityEngine.Collider) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.PufferAI.hook_OnCollideWithPlayer>(typeof(global::PufferAI).GetMethod("OnCollideWithPlayer", basicFlags, null, new Type[] { typeof(UnityEngine.Collider) }, null), value);
+                HookEndpointManager.Unmodify<On.PufferAI.hook_OnCollideWithPlayer>(typeof(global::PufferAI).GetMethod("OnCollideWithPlayer", instanceFlags, null, new Type[] { typeof(UnityEngine.Collider) }, null), value);
             }
         }
 
@@ -238,11 +238,11 @@ namespace IL
             add
             {
                 // The int argument selects the overload with one int parameter.
-                HookEndpointManager.Modify<On.PufferAI.hook_BitePlayerServerRpc>(typeof(global::PufferAI).GetMethod("BitePlayerServerRpc", basicFlags, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Modify<On.PufferAI.hook_BitePlayerServerRpc>(typeof(global::PufferAI).GetMethod("BitePlayerServerRpc", instanceFlags, null, new Type[] { typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.PufferAI.hook_BitePlayerServerRpc>(typeof(global::PufferAI).GetMethod("BitePlayerServerRpc", basicFlags, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Unmodify<On.PufferAI.hook_BitePlayerServerRpc>(typeof(global::PufferAI).GetMethod("BitePlayerServerRpc", instanceFlags, null, new Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -250,11 +250,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.PufferAI.hook_BitePlayerClientRpc>(typeof(global::PufferAI).GetMethod("BitePlayerClientRpc", basicFlags, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Modify<On.PufferAI.hook_BitePlayerClientRpc>(typeof(global::PufferAI).GetMethod("BitePlayerClientRpc", instanceFlags, null, new Type[] { typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.PufferAI.hook_BitePlayerClientRpc>(typeof(global::PufferAI).GetMethod("BitePlayerClientRpc", basicFlags, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Unmodify<On.PufferAI.hook_BitePlayerClientRpc>(typeof(global::PufferAI).GetMethod("BitePlayerClientRpc", instanceFlags, null, new Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -264,11 +264,11 @@ namespace IL
             {
                 // KillEnemy is matched by its one bool parameter; other overloads are not
                 // affected.
-                HookEndpointManager.Modify<On.PufferAI.hook_KillEnemy>(typeof(global::PufferAI).GetMethod("KillEnemy", basicFlags, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Modify<On.PufferAI.hook_KillEnemy>(typeof(global::PufferAI).GetMethod("KillEnemy", instanceFlags, null, new Type[] { typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.PufferAI.hook_KillEnemy>(typeof(global::PufferAI).GetMethod("KillEnemy", basicFlags, null, new Type[] { typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify<On.PufferAI.hook_KillEnemy>(typeof(global::PufferAI).GetMethod("KillEnemy", instanceFlags, null, new Type[] { typeof(bool) }, null), value);
             }
         }
 
@@ -277,13 +277,13 @@ namespace IL
             add
             {
                 // GetConstructor with an empty Type array selects the parameterless instance
-                // constructor. A static constructor is never matched, since basicFlags has no
+                // constructor. A static constructor is never matched, since instanceFlags has no
                 // Static.
-                HookEndpointManager.Modify<On.PufferAI.hook_ctor>(typeof(global::PufferAI).GetConstructor(basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify<On.PufferAI.hook_ctor>(typeof(global::PufferAI).GetConstructor(instanceFlags, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.PufferAI.hook_ctor>(typeof(global::PufferAI).GetConstructor(basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.PufferAI.hook_ctor>(typeof(global::PufferAI).GetConstructor(instanceFlags, null, new Type[] { }, null), value);
             }
         }
 
@@ -293,11 +293,11 @@ namespace IL
             {
                 // This is the instance method named __initializeVariables, matched by name with no
                 // parameters.
-                HookEndpointManager.Modify<On.PufferAI.hook___initializeVariables>(typeof(global::PufferAI).GetMethod("__initializeVariables", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify<On.PufferAI.hook___initializeVariables>(typeof(global::PufferAI).GetMethod("__initializeVariables", instanceFlags, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.PufferAI.hook___initializeVariables>(typeof(global::PufferAI).GetMethod("__initializeVariables", basicFlags, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.PufferAI.hook___initializeVariables>(typeof(global::PufferAI).GetMethod("__initializeVariables", instanceFlags, null, new Type[] { }, null), value);
             }
         }
 
@@ -399,7 +399,7 @@ namespace IL
                 // parameters.
                 HookEndpointManager.Modify<On.PufferAI.hook___getTypeName>(typeof(global::PufferAI).GetMethod(
                     "__getTypeName", 
-                    basicFlags, 
+                    instanceFlags, 
                     null, 
                     new Type[] { }, 
                     null), value);
@@ -408,7 +408,7 @@ namespace IL
             {
                 HookEndpointManager.Unmodify<On.PufferAI.hook___getTypeName>(typeof(global::PufferAI).GetMethod(
                     "__getTypeName", 
-                    basicFlags, 
+                    instanceFlags, 
                     null, 
                     new Type[] { }, 
                     null), value);
