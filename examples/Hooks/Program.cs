@@ -1,6 +1,6 @@
 // One short example per hook library: attach an On hook and an IL hook to a stand-in method, call it as the game
 // would, print what it returned, take both off and call again. Each hook library adds examples/Hooks/<Library>.cs
-// with a static Run() and one call line below. Until they build, this shows the MonoMod replacement itself on
+// with a static Run() and one call line below. It begins with the MonoMod replacement itself on
 // Terminal.RoundToNearestTen.
 using System;
 using System.Reflection;
