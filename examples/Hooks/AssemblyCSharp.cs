@@ -1,4 +1,4 @@
-// 002_On (MMHOOK_Assembly-CSharp): an On hook and an IL hook on PlayerControllerB.__getTypeName (the Netcode type
+// MMHOOK_Assembly-CSharp: an On hook and an IL hook on PlayerControllerB.__getTypeName (the Netcode type
 // name, a constant), called with and without them.
 using System;
 using System.Reflection.Emit;

@@ -1,4 +1,4 @@
-// 004_On (MMHOOK_DissonanceVoip): an On hook on DissonanceComms.Net_PlayerJoined and an IL hook on
+// MMHOOK_DissonanceVoip: an On hook on DissonanceComms.Net_PlayerJoined and an IL hook on
 // OpusDecoder.DecodeFloats, each called with and without the hook.
 using System;
 using System.Linq;

@@ -1,4 +1,4 @@
-// 005_On: detours FacepunchTransport.GetCurrentRtt through its On event, changes its constant through its IL event,
+// MMHOOK_FacepunchTransportForNetcodeForGameObjects: detours FacepunchTransport.GetCurrentRtt through its On event, changes its constant through its IL event,
 // and takes both off again.
 using System;
 using System.Linq;

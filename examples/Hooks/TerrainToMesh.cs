@@ -1,4 +1,4 @@
-// 001_On: detours TerrainToMeshDataExtractor.ExportMesh through its On event, rewrites it through its IL event,
+// MMHOOK_AmazingAssets.TerrainToMesh: detours TerrainToMeshDataExtractor.ExportMesh through its On event, rewrites it through its IL event,
 // and takes both off again.
 using System;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Plain stand-in for the rest of the game's Assembly-CSharp that the 002_On hooks name: DunGen, DigitalRuby's
+// Plain stand-in for the rest of the game's Assembly-CSharp that the MMHOOK_Assembly-CSharp hooks name: DunGen, DigitalRuby's
 // ThunderAndLightning, Dissonance's Unity_NFGO integration and the Steamworks types in its signatures; and the
 // members the hook example and tests detour.
 using UnityEngine;

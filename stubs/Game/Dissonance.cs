@@ -1,4 +1,4 @@
-// Plain stand-in for the voice library DissonanceVoip (the Dissonance namespaces) that the 004_On hooks name.
+// Plain stand-in for the voice library DissonanceVoip (the Dissonance namespaces) that the MMHOOK_DissonanceVoip hooks name.
 // Empty shells but for the members the hook example and tests call.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Plain stand-in for Netcode.Transports.Facepunch (the Steam sockets transport 005_On hooks) and the Steamworks.Data
+// Plain stand-in for Netcode.Transports.Facepunch (the Steam sockets transport MMHOOK_FacepunchTransportForNetcodeForGameObjects hooks) and the Steamworks.Data
 // values its methods take; members only where the hook example and tests detour them.
 namespace Netcode.Transports.Facepunch
 {

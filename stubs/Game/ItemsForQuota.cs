@@ -1,4 +1,4 @@
-// Plain stand-in for the game members 003_ItemsForQuota reads and patches; the instances are set by whoever
+// Plain stand-in for the game members ItemsForQuota reads and patches; the instances are set by whoever
 // builds the scene.
 using GameNetcodeStuff;
 using UnityEngine.InputSystem;

@@ -1,4 +1,4 @@
-// Plain stand-in for the game's members that 006_LethalUtilities reads, writes or patches: fields under the names its
+// Plain stand-in for the game's members that LethalUtilities reads, writes or patches: fields under the names its
 // Harmony patches inject, the patched methods with plain bodies, and the types its LethalEditor converters store.
 using System.Collections;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Plain stand-in for the NAudio copy that DissonanceVoip embeds (NAudio.Wave, NAudio.Dsp), named by the 004_On hooks.
+// Plain stand-in for the NAudio copy that DissonanceVoip embeds (NAudio.Wave, NAudio.Dsp), named by the MMHOOK_DissonanceVoip hooks.
 // WaveFileWriter is a Stream, as the hooks' self parameter says; no member is called here, so it stays abstract.
 using System.IO;
 

@@ -1,4 +1,4 @@
-// Plain stand-in for AmazingAssets.TerrainToMesh, the terrain-to-mesh library that 001_On hooks: the types its
+// Plain stand-in for AmazingAssets.TerrainToMesh, the terrain-to-mesh library that MMHOOK_AmazingAssets.TerrainToMesh hooks: the types its
 // hooks name, and the methods the hook example and tests detour, with plain bodies.
 using UnityEngine;
 

@@ -1,4 +1,4 @@
-// Plain stand-in for the engine namespaces that the 002_On hooks name only in using lines: one internal type
+// Plain stand-in for the engine namespaces that the MMHOOK_Assembly-CSharp hooks name only in using lines: one internal type
 // each makes the namespace exist (a nested namespace makes its parents exist).
 namespace Unity.Collections { internal static class AssemblyCSharpUsing { } }
 namespace Unity.Netcode.Components { internal static class AssemblyCSharpUsing { } }

@@ -1,4 +1,4 @@
-// Plain stand-in for the engine members 003_ItemsForQuota uses: Netcode roles, object ids and spawned objects,
+// Plain stand-in for the engine members ItemsForQuota uses: Netcode roles, object ids and spawned objects,
 // TextMeshPro text and UI image colours.
 using System.Collections.Generic;
 using UnityEngine;

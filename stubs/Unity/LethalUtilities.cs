@@ -1,4 +1,4 @@
-// Plain stand-in for the engine members that 006_LethalUtilities uses: AnimationCurve and Keyframe, Physics.Raycast,
+// Plain stand-in for the engine members that LethalUtilities uses: AnimationCurve and Keyframe, Physics.Raycast,
 // Resources.FindObjectsOfTypeAll, AudioSource.PlayOneShot and NetworkBehaviour.IsOwner.
 using System;
 using System.Linq;

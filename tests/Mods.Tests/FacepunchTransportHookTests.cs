@@ -10,7 +10,7 @@ using ILTransport = IL.Netcode.Transports.Facepunch.FacepunchTransport;
 
 namespace Mods.Tests
 {
-    /// <summary>005_On: the On and IL events detour the Steam sockets transport and come off again.</summary>
+    /// <summary>MMHOOK_FacepunchTransportForNetcodeForGameObjects: the On and IL events detour the Steam sockets transport and come off again.</summary>
     public class FacepunchTransportHookTests
     {
         private static FacepunchTransport Transport()

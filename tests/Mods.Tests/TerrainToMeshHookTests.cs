@@ -9,7 +9,7 @@ using ILExtractor = IL.AmazingAssets.TerrainToMesh.TerrainToMeshDataExtractor;
 
 namespace Mods.Tests
 {
-    /// <summary>001_On: the On and IL events detour TerrainToMeshDataExtractor.ExportMesh and come off again.</summary>
+    /// <summary>MMHOOK_AmazingAssets.TerrainToMesh: the On and IL events detour TerrainToMeshDataExtractor.ExportMesh and come off again.</summary>
     public class TerrainToMeshHookTests
     {
         private static readonly TerrainToMeshDataExtractor Extractor = new TerrainToMeshDataExtractor(new TerrainData());
