@@ -45,6 +45,22 @@ namespace Mods.Tests
         }
 
         [Fact]
+        public void CharacterFastClimbRaisesTheLadderSpeedOnlyWhileSprinting()
+        {
+            TestHost.Scene("SampleScene");
+            var player = Spawn<PlayerControllerB>("Player");
+            player.IsOwner = player.isPlayerControlled = player.isClimbingLadder = player.isSprinting = true;
+            player.climbSpeed = 4f;
+
+            EngineLoop.RunFrame(0.01f);
+            Assert.Equal(8f, player.climbSpeed);
+
+            player.isSprinting = false;
+            EngineLoop.RunFrame(0.01f);
+            Assert.Equal(4f, player.climbSpeed);
+        }
+
+        [Fact]
         public void CompanyOnlyVerbalDeskAndClampedBellCooldown()
         {
             TestHost.Scene("SampleScene");
@@ -321,6 +337,19 @@ namespace Mods.Tests
             Assert.Equal("0:1;(2|3), 1:0", two.GetSerializedValue());
             Assert.Equal((0f, 5f), (one.Value.keys[0].time, one.Value.keys[0].value));
             Assert.Equal("5", one.GetSerializedValue());
+
+            var culture = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                two.SetSerializedValue("0:0.5, 1.5:0.25");
+                Assert.Equal((0.5f, 1.5f, 0.25f), (two.Value.keys[0].value, two.Value.keys[1].time, two.Value.keys[1].value));
+                Assert.Equal("0:0.5, 1.5:0.25", two.GetSerializedValue());
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = culture;
+            }
         }
     }
 }

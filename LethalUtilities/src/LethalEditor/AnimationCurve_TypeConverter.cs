@@ -1,5 +1,6 @@
 using BepInEx.Configuration;
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -36,13 +37,13 @@ namespace LethalEditor
                     // mode and the second the weights.
                     var raw_weights_values = (raw_weights?.Length >= 2 ? raw_weights?[1] : raw_weights?[0])?.Split('|');
                     // A lone number (a one-key curve) is the value, at time 0.
-                    var temp_time = float.TryParse(raw_values?.Length >= 2 ? raw_values?[0] : "0", out var rt) ? rt : 0;
-                    var temp_value = float.TryParse(raw_values?.Length >= 2 ? raw_values?[1] : raw_values?[0], out var rv) ? rv : 0;
-                    var temp_intangent = float.TryParse(raw_tangents?[0] ?? "0", out var rit) ? rit : 0;
+                    var temp_time = float.TryParse(raw_values?.Length >= 2 ? raw_values?[0] : "0", NumberStyles.Float, CultureInfo.InvariantCulture, out var rt) ? rt : 0;
+                    var temp_value = float.TryParse(raw_values?.Length >= 2 ? raw_values?[1] : raw_values?[0], NumberStyles.Float, CultureInfo.InvariantCulture, out var rv) ? rv : 0;
+                    var temp_intangent = float.TryParse(raw_tangents?[0] ?? "0", NumberStyles.Float, CultureInfo.InvariantCulture, out var rit) ? rit : 0;
                     // A single tangent sets both sides, so "(2)" gives in 2 and out 2.
-                    var temp_outangent = float.TryParse(raw_tangents?.Length >= 2 ? raw_tangents?[1] : (raw_tangents?[0] ?? "0"), out var rot) ? rot : 0;
-                    var temp_inweight = float.TryParse(raw_weights_values?[0] ?? "0", out var rwi) ? rwi : 0;
-                    var temp_outweight = float.TryParse(raw_weights_values?.Length >= 2 ? raw_weights_values?[1] : (raw_weights_values?[0] ?? "0"), out var rwo) ? rwo : 0;
+                    var temp_outangent = float.TryParse(raw_tangents?.Length >= 2 ? raw_tangents?[1] : (raw_tangents?[0] ?? "0"), NumberStyles.Float, CultureInfo.InvariantCulture, out var rot) ? rot : 0;
+                    var temp_inweight = float.TryParse(raw_weights_values?[0] ?? "0", NumberStyles.Float, CultureInfo.InvariantCulture, out var rwi) ? rwi : 0;
+                    var temp_outweight = float.TryParse(raw_weights_values?.Length >= 2 ? raw_weights_values?[1] : (raw_weights_values?[0] ?? "0"), NumberStyles.Float, CultureInfo.InvariantCulture, out var rwo) ? rwo : 0;
                     // When the weight part has no mode, this parses the weight text itself, so
                     // "[0.5]" gives mode 0.
                     var temp_weightedmode = int.TryParse(raw_weights?[0] ?? "0", out var rw) ? rw : 0;
@@ -61,7 +62,7 @@ namespace LethalEditor
                 if (keys.Length == 0) return "";
                 // A one-key curve is written as its value only; reading it back sets time to 0 and
                 // the value from the same number.
-                if (keys.Length == 1) return keys[0].value.ToString();
+                if (keys.Length == 1) return keys[0].value.ToString(CultureInfo.InvariantCulture);
                 var sb = new StringBuilder();
                 foreach (Keyframe keyframe in keys)
                 {
@@ -73,19 +74,19 @@ namespace LethalEditor
                     float outWeight = keyframe.outWeight;
                     int weightedMode = (int)keyframe.weightedMode;
                     // Example output for one key: "0:1;(2|3);1:[0.5|0.25]".
-                    sb.Append(string.Format("{0}:{1}", time, val));
+                    sb.Append(string.Format(CultureInfo.InvariantCulture, "{0}:{1}", time, val));
                     // Weights and mode are written only when a tangent is nonzero, so they are
                     // lost for keys with zero tangents.
                     if (inTangent != 0f || outTangent != 0f)
                     {
-                        if (inTangent == outTangent) sb.Append(string.Format(";({0})", inTangent));
-                        else sb.Append(string.Format(";({0}|{1})", inTangent, outTangent));
+                        if (inTangent == outTangent) sb.Append(string.Format(CultureInfo.InvariantCulture, ";({0})", inTangent));
+                        else sb.Append(string.Format(CultureInfo.InvariantCulture, ";({0}|{1})", inTangent, outTangent));
                         if (inWeight != 0f || outWeight != 0f)
                         {
                             if (weightedMode != 0) sb.Append(string.Format(";{0}:", weightedMode));
                             else sb.Append(";");
-                            if (inWeight == outWeight) sb.Append(string.Format("[{0}]", inWeight));
-                            else sb.Append(string.Format("[{0}|{1}]", inWeight, outWeight));
+                            if (inWeight == outWeight) sb.Append(string.Format(CultureInfo.InvariantCulture, "[{0}]", inWeight));
+                            else sb.Append(string.Format(CultureInfo.InvariantCulture, "[{0}|{1}]", inWeight, outWeight));
                         }
                         else if (weightedMode != 0) sb.Append(string.Format(";{0}", weightedMode));
                     }

@@ -115,7 +115,7 @@ internal class CharacterPatch {
           ClimbSpeed *= CharacterSettings.FastClimbMultiplier.Value;
         }
 
-        if (ClimbSpeed != 4f)
+        if (__instance.climbSpeed != ClimbSpeed)
           __instance.climbSpeed = ClimbSpeed;
       }
     }

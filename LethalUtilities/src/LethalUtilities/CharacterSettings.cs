@@ -70,7 +70,7 @@ internal static class CharacterSettings {
     );
 
   /// <summary>
-  /// CharacterPatch writes climbSpeed only when the result differs from 4, the default here.
+  /// CharacterPatch writes climbSpeed on a ladder when the result differs from the player's current speed.
   /// </summary>
   public static ConfigEntry<float> ClimbSpeed =
     UtilsMod.CharacterConfig.Bind(
