@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using BepInEx;
@@ -338,8 +339,8 @@ namespace Mods.Tests
             Assert.Equal((0f, 5f), (one.Value.keys[0].time, one.Value.keys[0].value));
             Assert.Equal("5", one.GetSerializedValue());
 
-            var culture = System.Globalization.CultureInfo.CurrentCulture;
-            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
             try
             {
                 two.SetSerializedValue("0:0.5, 1.5:0.25");
@@ -348,7 +349,7 @@ namespace Mods.Tests
             }
             finally
             {
-                System.Globalization.CultureInfo.CurrentCulture = culture;
+                CultureInfo.CurrentCulture = culture;
             }
         }
     }
